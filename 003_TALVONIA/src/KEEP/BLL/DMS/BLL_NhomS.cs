@@ -1,0 +1,160 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using TALVONIA.KEEP.DAL.DMS;
+using TALVONIADataService.DataEngine;
+
+namespace TALVONIA.KEEP.BLL.DMS
+{
+    /// <summary>
+    /// Thin pass-through over DAL_NhomS. Every call goes to the single data-layer object made in
+    /// the constructor, and most calls then copy its error message for the caller to read.
+    /// </summary>
+    public class BLL_NhomS : IDisposable
+    {
+        /// <summary>
+        /// Starts empty and is overwritten after each forwarded call. It reflects only the most
+        /// recent call, not the first failure in a sequence.
+        /// </summary>
+        private string _TALVONIAException = "";
+        private DAL_NhomS _objCmd = null;
+        public BLL_NhomS()
+        {
+            _objCmd = new DAL_NhomS();
+        }
+
+        public string TALVONIAException
+        {
+            get { return _TALVONIAException; }
+        }
+
+        /// <summary>
+        /// The SqlDataReader is handed straight to the caller, who owns it and must close it, since
+        /// an open reader keeps its connection busy. TotalRecords is passed by ref so the data
+        /// layer can write the count back.
+        /// </summary>
+        public System.Data.SqlClient.SqlDataReader GetListDataReader(string SQL, ref int TotalRecords)
+        {
+            System.Data.SqlClient.SqlDataReader result = _objCmd.GetListDataReader(SQL, ref TotalRecords);
+            _TALVONIAException = _objCmd.TALVONIAException;
+            return result;
+        }
+
+        public System.Data.SqlClient.SqlDataReader GetListDataReader(DataEntity Item, string SQL)
+        {
+            System.Data.SqlClient.SqlDataReader result = _objCmd.GetListDataReader(Item, SQL);
+            _TALVONIAException = _objCmd.TALVONIAException;
+            return result;
+        }
+        public System.Data.SqlClient.SqlDataReader GetListDataReader(DataEntity Item, string StoreName,
+                                                                     ref int TotalRecords)
+        {
+            System.Data.SqlClient.SqlDataReader result = _objCmd.GetListDataReader(Item, StoreName, ref TotalRecords);
+            _TALVONIAException = _objCmd.TALVONIAException;
+            return result;
+        }
+
+        public DataEntity GetByID(string ID)
+        {
+            DataEntity result = _objCmd.GetByID(ID);
+            _TALVONIAException = _objCmd.TALVONIAException;
+            return result;
+        }
+
+        public DataEntity GetByID(string ID, string Query)
+        {
+            DataEntity result = _objCmd.GetByID(ID, Query);
+            _TALVONIAException = _objCmd.TALVONIAException;
+            return result;
+        }
+        public DataEntity GetDataEntity(DataEntity Item, string StoreName)
+        {
+            DataEntity result = _objCmd.GetDataEntity(Item, StoreName);
+            _TALVONIAException = _objCmd.TALVONIAException;
+            return result;
+        }
+        public ListDataEntity GetListDataEntity(string SQL)
+        {
+            ListDataEntity result = _objCmd.GetListDataEntity(SQL);
+            _TALVONIAException = _objCmd.TALVONIAException;
+            return result;
+        }
+        public ListDataEntity GetListDataEntity(string Condition, string Query)
+        {
+            ListDataEntity result = _objCmd.GetListDataEntity(Condition, Query);
+            _TALVONIAException = _objCmd.TALVONIAException;
+            return result;
+        }
+        public ListDataEntity GetListDataEntity(DataEntity Item, string StoreName)
+        {
+            ListDataEntity result = _objCmd.GetListDataEntity(Item, StoreName);
+            _TALVONIAException = _objCmd.TALVONIAException;
+            return result;
+        }
+
+        public System.Data.DataSet GetListDataSet(string SQL)
+        {
+            // Only this overload passes IDE_Web.AppCode.UserContext.db. The other GetListDataSet
+            // overloads leave the choice of database to the data layer.
+            System.Data.DataSet result = _objCmd.GetListDataSet(SQL, IDE_Web.AppCode.UserContext.db);
+            _TALVONIAException = _objCmd.TALVONIAException;
+            return result;
+        }
+
+        public System.Data.DataSet GetListDataSet(string Condition, string Query)
+        {
+            System.Data.DataSet result = _objCmd.GetListDataSet(Condition, Query);
+            _TALVONIAException = _objCmd.TALVONIAException;
+            return result;
+        }
+
+        public System.Data.DataSet GetListDataSet(DataEntity Item, string StoreName)
+        {
+            System.Data.DataSet result = _objCmd.GetListDataSet(Item, StoreName);
+            _TALVONIAException = _objCmd.TALVONIAException;
+            return result;
+        }
+
+        public int AddNew(DataEntity Item)
+        {
+            int result = _objCmd.AddNew(Item);
+            _TALVONIAException = _objCmd.TALVONIAException;
+            return result;
+        }
+        /// <summary>
+        /// This overload does not copy the data layer's message, so TALVONIAException still holds
+        /// whatever the previous call left there.
+        /// </summary>
+        public int AddNew(ListDataEntity Item)
+        {
+            return _objCmd.AddNew(Item);
+        }
+        public int DeleteByID(string ID)
+        {
+            int result = _objCmd.DeleteByID(ID);
+            _TALVONIAException = _objCmd.TALVONIAException;
+            return result;
+        }
+
+        public int Update(DataEntity Item)
+        {
+            int result = _objCmd.Update(Item);
+            _TALVONIAException = _objCmd.TALVONIAException;
+            return result;
+        }
+        public int UpdateEntity(DataEntity Item, string SetEntity, string Condition)
+        {
+            int result = _objCmd.UpdateEntity(Item, SetEntity, Condition);
+            _TALVONIAException = _objCmd.TALVONIAException;
+            return result;
+        }
+
+        /// <summary>
+        /// Releases nothing, and the data-layer object is not disposed here. A using block around
+        /// this class only ends its scope.
+        /// </summary>
+        public void Dispose()
+        {
+        }
+    }
+}

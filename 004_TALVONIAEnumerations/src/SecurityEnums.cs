@@ -1,0 +1,20 @@
+namespace TALVONIA.Enumerations
+{
+	public class SecurityEnums
+	{
+		public SecurityEnums()
+		{
+		}
+	}
+	/// <summary>
+	/// Values are set explicitly, so stored formats keep their meaning; renumbering would misread
+	/// existing stored passwords.
+	/// </summary>
+	public enum UserPasswordFormat
+	{
+		ClearText=0,
+		MD5Hash=1,
+		Sha1Hash=2,
+		Encyrpted=3
+	}
+}
