@@ -90,9 +90,7 @@ namespace TALVONIA.BLL.DMS
 		}
 		public DataSet GetListDataSet(string SQL)
 		{
-			// This overload passes IDE_Web.AppCode.UserContext.db to the DAL, while the other list
-			// methods pass no connection argument.
-			DataSet rc=_objCmd.GetListDataSet(SQL, IDE_Web.AppCode.UserContext.db);
+			DataSet rc=_objCmd.GetListDataSet(SQL, null);
 			_TALVONIAException=_objCmd.TALVONIAException;
 			return rc;
 		}

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using TALVONIADataService.DataEngine;
-using TALVONIADataService.DataEngine.Provider;
 namespace TALVONIA.BLL.DMS
 {
     /// <summary>

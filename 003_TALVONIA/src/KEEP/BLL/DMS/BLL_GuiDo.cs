@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using TALVONIADataService;
 using TALVONIADataService.DataEngine;
-using TALVONIADataService.DataEngine.Provider;
 
 namespace TALVONIA.KEEP.BLL.DMS
 {
@@ -184,8 +183,7 @@ namespace TALVONIA.KEEP.BLL.DMS
         /// <returns>Trả về đối tượng <see cref="DataSet"/></returns>
         public DataSet GetListDataSet(string SQL)
         {
-            // The database comes from UserContext.db at call time.
-            DataSet _objRecords = _objCmd.GetListDataSet(SQL, IDE_Web.AppCode.UserContext.db);
+            DataSet _objRecords = _objCmd.GetListDataSet(SQL, null);
             _TALVONIAException = _objCmd.TALVONIAException;
             return _objRecords;
         }

@@ -94,9 +94,7 @@ namespace TALVONIA.KEEP.BLL.DMS
 
         public System.Data.DataSet GetListDataSet(string SQL)
         {
-            // Only this overload passes IDE_Web.AppCode.UserContext.db. The other GetListDataSet
-            // overloads leave the choice of database to the data layer.
-            System.Data.DataSet result = _objCmd.GetListDataSet(SQL, IDE_Web.AppCode.UserContext.db);
+            System.Data.DataSet result = _objCmd.GetListDataSet(SQL, null);
             _TALVONIAException = _objCmd.TALVONIAException;
             return result;
         }

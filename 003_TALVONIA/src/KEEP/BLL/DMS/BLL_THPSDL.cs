@@ -100,8 +100,7 @@ namespace TALVONIA.KEEP.BLL.DMS
 
 		public DataSet GetListDataSet(string SQL)
 		{
-			// Only this overload also hands UserContext.db to the data layer.
-			DataSet _Result = _objCmd.GetListDataSet(SQL, IDE_Web.AppCode.UserContext.db);
+			DataSet _Result = _objCmd.GetListDataSet(SQL, null);
 			_TALVONIAException = _objCmd.TALVONIAException;
 			return _Result; 
 		}

@@ -102,7 +102,7 @@ namespace TALVONIA.KEEP.BLL.DMS
         }
         public DataSet GetListDataSet(string SQL)
         {
-            DataSet ListTemp = _objCmd.GetListDataSet(SQL,UserContext.db);
+            DataSet ListTemp = _objCmd.GetListDataSet(SQL, null);
             _TALVONIAException = _objCmd.TALVONIAException;
             return ListTemp;
         }

@@ -41,7 +41,7 @@ namespace TALVONIA.KEEP.DAL.DMS
 		{
 			try
 			{
-				TALVONIADataService.DataEngine.DataEntity ItemResulst=_DataProviderCmd.GetDataEntity_ByID("@PK_ID",ID,"T_BC_CDKT_GetByID", IDE_Web.AppCode.UserContext.db);
+				TALVONIADataService.DataEngine.DataEntity ItemResulst=_DataProviderCmd.GetDataEntity(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_ID", System.Data.DbType.String, ID) }, "SELECT * FROM T_Diem_PS WHERE PK_ID=@PK_ID", System.Data.CommandType.Text, IDE_Web.AppCode.UserContext.db);
 				_TALVONIAException=_DataProviderCmd.TALVONIAException;
 				return ItemResulst;									
 			}
@@ -245,7 +245,7 @@ namespace TALVONIA.KEEP.DAL.DMS
 		{
 			try
 			{
-				int Result=_DataProviderCmd.Execute("@PK_BC_CDKTID",ID,"T_BC_CDKT_Delete", IDE_Web.AppCode.UserContext.db);
+				int Result=_DataProviderCmd.Execute(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_ID", System.Data.DbType.String, ID) }, "DELETE FROM T_Diem_PS WHERE PK_ID=@PK_ID", System.Data.CommandType.Text, IDE_Web.AppCode.UserContext.db);
 				_TALVONIAException=_DataProviderCmd.TALVONIAException;
 				return Result;							
 			}

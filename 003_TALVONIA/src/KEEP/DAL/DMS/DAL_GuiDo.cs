@@ -46,7 +46,7 @@ namespace TALVONIA.KEEP.DAL.DMS
         {
             try
             {
-                DataEntity _DataEntity = _DataProviderCmd.GetDataEntity_ByID("@PK_ID", ID, "T_BC_CDKT_GetByID", IDE_Web.AppCode.UserContext.db);
+                DataEntity _DataEntity = _DataProviderCmd.GetDataEntity(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_ID", System.Data.DbType.String, ID) }, "SELECT * FROM T_GuiDo WHERE PK_ID=@PK_ID", System.Data.CommandType.Text, IDE_Web.AppCode.UserContext.db);
                 _TALVONIAException = _DataProviderCmd.TALVONIAException;
                 return _DataEntity;
             }
@@ -235,7 +235,7 @@ namespace TALVONIA.KEEP.DAL.DMS
         {
             try
             {
-                int _Result = _DataProviderCmd.Execute("@PK_BC_CDKTID", ID, "T_BC_CDKT_Delete", IDE_Web.AppCode.UserContext.db);
+                int _Result = _DataProviderCmd.Execute(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_ID", System.Data.DbType.String, ID) }, "DELETE FROM T_GuiDo WHERE PK_ID=@PK_ID", System.Data.CommandType.Text, IDE_Web.AppCode.UserContext.db);
                 _TALVONIAException = _DataProviderCmd.TALVONIAException;
                 return _Result;
             }
@@ -323,7 +323,7 @@ namespace TALVONIA.KEEP.DAL.DMS
         {
             try
             {
-                DataEntity _DataEntity = _DataProviderCmd.GetDataEntity_ByID("@PK_ID", ID, "T_BC_CDKT_GetByID", IDE_Web.AppCode.UserContext.db);
+                DataEntity _DataEntity = _DataProviderCmd.GetDataEntity(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_ID", System.Data.DbType.String, ID) }, "SELECT * FROM T_Diem_Ngan WHERE PK_ID=@PK_ID", System.Data.CommandType.Text, IDE_Web.AppCode.UserContext.db);
                 _TALVONIAException = _DataProviderCmd.TALVONIAException;
                 return _DataEntity;
             }
@@ -512,7 +512,7 @@ namespace TALVONIA.KEEP.DAL.DMS
         {
             try
             {
-                int _Result = _DataProviderCmd.Execute("@PK_BC_CDKTID", ID, "T_BC_CDKT_Delete", IDE_Web.AppCode.UserContext.db);
+                int _Result = _DataProviderCmd.Execute(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_ID", System.Data.DbType.String, ID) }, "DELETE FROM T_Diem_Ngan WHERE PK_ID=@PK_ID", System.Data.CommandType.Text, IDE_Web.AppCode.UserContext.db);
                 _TALVONIAException = _DataProviderCmd.TALVONIAException;
                 return _Result;
             }
@@ -601,7 +601,7 @@ namespace TALVONIA.KEEP.DAL.DMS
         {
             try
             {
-                DataEntity _DataEntity = _DataProviderCmd.GetDataEntity_ByID("@PK_ID", ID, "T_BC_CDKT_GetByID", IDE_Web.AppCode.UserContext.db);
+                DataEntity _DataEntity = _DataProviderCmd.GetDataEntity(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_ID", System.Data.DbType.String, ID) }, "SELECT * FROM T_THUE WHERE PK_ID=@PK_ID", System.Data.CommandType.Text, IDE_Web.AppCode.UserContext.db);
                 _TALVONIAException = _DataProviderCmd.TALVONIAException;
                 return _DataEntity;
             }
@@ -790,7 +790,7 @@ namespace TALVONIA.KEEP.DAL.DMS
         {
             try
             {
-                int _Result = _DataProviderCmd.Execute("@PK_BC_CDKTID", ID, "T"+ "_BC_CDKT_Delete", IDE_Web.AppCode.UserContext.db);
+                int _Result = _DataProviderCmd.Execute(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_ID", System.Data.DbType.String, ID) }, "DELETE FROM T_THUE WHERE PK_ID=@PK_ID", System.Data.CommandType.Text, IDE_Web.AppCode.UserContext.db);
                 _TALVONIAException = _DataProviderCmd.TALVONIAException;
                 return _Result;
             }

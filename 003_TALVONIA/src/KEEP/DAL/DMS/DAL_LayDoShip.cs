@@ -43,7 +43,7 @@ namespace TALVONIA.KEEP.DAL.DMS
         {
             try
             {
-                DataEntity _data = _DataProviderCmd.GetDataEntity_ByID("@PK_SHIP", ID, "T_BC_CDKT_GetByID", IDE_Web.AppCode.UserContext.db);
+                DataEntity _data = _DataProviderCmd.GetDataEntity(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_SHIP", System.Data.DbType.String, ID) }, "SELECT * FROM T_LayDoShip WHERE PK_SHIP=@PK_SHIP", System.Data.CommandType.Text, IDE_Web.AppCode.UserContext.db);
                 _TALVONIAException = _DataProviderCmd.TALVONIAException;
                 return _data;
             } catch (Exception ex)
@@ -260,7 +260,7 @@ namespace TALVONIA.KEEP.DAL.DMS
         {
             try
             {
-                int _ret = _DataProviderCmd.Execute("@PK_BC_CDKTID", ID, "T_BC_CDKT_Delete", IDE_Web.AppCode.UserContext.db);
+                int _ret = _DataProviderCmd.Execute(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_SHIP", System.Data.DbType.String, ID) }, "DELETE FROM T_LayDoShip WHERE PK_SHIP=@PK_SHIP", System.Data.CommandType.Text, IDE_Web.AppCode.UserContext.db);
                 _TALVONIAException = _DataProviderCmd.TALVONIAException;
                 return _ret;
             }

@@ -45,7 +45,7 @@ namespace TALVONIA.KEEP.DAL.DMS
           #region
           try
           {
-              DataEntity Result = _DataProviderCmd.GetDataEntity_ByID("@PK_ID", ID, "T_BC_CDKT_GetByID", IDE_Web.AppCode.UserContext.db);
+              DataEntity Result = _DataProviderCmd.GetDataEntity(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_ID", System.Data.DbType.String, ID) }, "SELECT * FROM T_Diem_May WHERE PK_ID=@PK_ID", System.Data.CommandType.Text, IDE_Web.AppCode.UserContext.db);
               _TALVONIAException = _DataProviderCmd.TALVONIAException;
               return Result;
           }
@@ -283,7 +283,7 @@ namespace TALVONIA.KEEP.DAL.DMS
         {
             try
             {
-                int Result = _DataProviderCmd.Execute("@PK_BC_CDKTID", ID, "T_BC_CDKT_Delete", IDE_Web.AppCode.UserContext.db);
+                int Result = _DataProviderCmd.Execute(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_ID", System.Data.DbType.String, ID) }, "DELETE FROM T_Diem_May WHERE PK_ID=@PK_ID", System.Data.CommandType.Text, IDE_Web.AppCode.UserContext.db);
                 _TALVONIAException = _DataProviderCmd.TALVONIAException;
                 return Result;
             }
@@ -386,7 +386,7 @@ namespace TALVONIA.KEEP.DAL.DMS
             #region
             try
             {
-                DataEntity Result = _DataProviderCmd.GetDataEntity_ByID("@PK_ID", ID, "T_BC_CDKT_GetByID", IDE_Web.AppCode.UserContext.db);
+                DataEntity Result = _DataProviderCmd.GetDataEntity(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_ID", System.Data.DbType.String, ID) }, "SELECT * FROM T_Diem WHERE PK_ID=@PK_ID", System.Data.CommandType.Text, IDE_Web.AppCode.UserContext.db);
                 _TALVONIAException = _DataProviderCmd.TALVONIAException;
                 return Result;
             }
@@ -647,7 +647,7 @@ namespace TALVONIA.KEEP.DAL.DMS
         {
             try
             {
-                int Result = _DataProviderCmd.Execute("@PK_BC_CDKTID", ID, "T_BC_CDKT_Delete", IDE_Web.AppCode.UserContext.db);
+                int Result = _DataProviderCmd.Execute(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_ID", System.Data.DbType.String, ID) }, "DELETE FROM T_Diem WHERE PK_ID=@PK_ID", System.Data.CommandType.Text, IDE_Web.AppCode.UserContext.db);
                 _TALVONIAException = _DataProviderCmd.TALVONIAException;
                 return Result;
             }
@@ -751,7 +751,7 @@ namespace TALVONIA.KEEP.DAL.DMS
             #region
             try
             {
-                DataEntity Result = _DataProviderCmd.GetDataEntity_ByID("@PK_ID", ID, "T_BC_CDKT_GetByID", IDE_Web.AppCode.UserContext.db);
+                DataEntity Result = _DataProviderCmd.GetDataEntity(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_ID", System.Data.DbType.String, ID) }, "SELECT * FROM T_MatHang WHERE PK_ID=@PK_ID", System.Data.CommandType.Text, IDE_Web.AppCode.UserContext.db);
                 _TALVONIAException = _DataProviderCmd.TALVONIAException;
                 return Result;
             }
@@ -989,7 +989,7 @@ namespace TALVONIA.KEEP.DAL.DMS
         {
             try
             {
-                int Result = _DataProviderCmd.Execute("@PK_BC_CDKTID", ID, "T_BC_CDKT_Delete", IDE_Web.AppCode.UserContext.db);
+                int Result = _DataProviderCmd.Execute(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_ID", System.Data.DbType.String, ID) }, "DELETE FROM T_MatHang WHERE PK_ID=@PK_ID", System.Data.CommandType.Text, IDE_Web.AppCode.UserContext.db);
                 _TALVONIAException = _DataProviderCmd.TALVONIAException;
                 return Result;
             }

@@ -37,7 +37,7 @@ namespace TALVONIA.KEEP.DAL.DMS
         {
             try
             {
-                TALVONIADataService.DataEngine.DataEntity Item = _DataProviderCmd.GetDataEntity_ByID("@PK_ID", ID, "T_BC_CDKT_GetByID",UserContext.db);
+                TALVONIADataService.DataEngine.DataEntity Item = _DataProviderCmd.GetDataEntity(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_ID", System.Data.DbType.String, ID) }, "SELECT * FROM T_Users WHERE PK_ID=@PK_ID", System.Data.CommandType.Text, UserContext.db);
                 _TALVONIAException = _DataProviderCmd.TALVONIAException;
                 return Item;
             }
@@ -305,7 +305,7 @@ namespace TALVONIA.KEEP.DAL.DMS
         {
             try
             {
-                int NRec = _DataProviderCmd.Execute("@PK_BC_CDKTID", ID, "T_BC_CDKT_Delete", UserContext.db);
+                int NRec = _DataProviderCmd.Execute(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_ID", System.Data.DbType.String, ID) }, "DELETE FROM T_Users WHERE PK_ID=@PK_ID", System.Data.CommandType.Text, UserContext.db);
                 _TALVONIAException = _DataProviderCmd.TALVONIAException;
                 return NRec;
             }

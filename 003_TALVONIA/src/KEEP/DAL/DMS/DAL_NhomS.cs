@@ -40,7 +40,7 @@ namespace TALVONIA.KEEP.DAL.DMS
         {
             try
             {
-                DataEntity objTemp = _DataProviderCmd.GetDataEntity_ByID("@PK_NhomID", ID, "T_BC_CDKT_GetByID", IDE_Web.AppCode.UserContext.db);
+                DataEntity objTemp = _DataProviderCmd.GetDataEntity(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_NhomID", System.Data.DbType.String, ID) }, "SELECT * FROM T_Nhoms WHERE PK_NhomID=@PK_NhomID", System.Data.CommandType.Text, IDE_Web.AppCode.UserContext.db);
                 _TALVONIAException = _DataProviderCmd.TALVONIAException;
                 return objTemp;
             }
@@ -240,7 +240,7 @@ namespace TALVONIA.KEEP.DAL.DMS
         {
             try
             {
-                int intTemp = _DataProviderCmd.Execute("@PK_BC_CDKTID", ID, "T_BC_CDKT_Delete",IDE_Web.AppCode.UserContext.db);
+                int intTemp = _DataProviderCmd.Execute(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_NhomID", System.Data.DbType.String, ID) }, "DELETE FROM T_Nhoms WHERE PK_NhomID=@PK_NhomID", System.Data.CommandType.Text, IDE_Web.AppCode.UserContext.db);
                 _TALVONIAException = _DataProviderCmd.TALVONIAException;
                 return intTemp;
             }

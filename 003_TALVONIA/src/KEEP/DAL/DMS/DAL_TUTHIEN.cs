@@ -33,7 +33,7 @@ namespace TALVONIA.KEEP.DAL.DMS
         {
             try
             {
-                DataEntity Result = _DataProviderCmd.GetDataEntity_ByID("@PK_ID", ID, "T_BC_CDKT_GetByID", IDE_Web.AppCode.UserContext.db);
+                DataEntity Result = _DataProviderCmd.GetDataEntity(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_ID", System.Data.DbType.String, ID) }, "SELECT * FROM T_TUTHIEN WHERE PK_ID=@PK_ID", System.Data.CommandType.Text, IDE_Web.AppCode.UserContext.db);
                 _TALVONIAException = _DataProviderCmd.TALVONIAException;
                 return Result;
             }
@@ -264,7 +264,7 @@ namespace TALVONIA.KEEP.DAL.DMS
         {
             try
             {
-                Int32 Result = _DataProviderCmd.Execute("@PK_BC_CDKTID", ID, "T_BC_CDKT_Delete", IDE_Web.AppCode.UserContext.db);
+                Int32 Result = _DataProviderCmd.Execute(new TALVONIADataService.DataEngine.DataEntity { new TALVONIADataService.DataEngine.Entity("PK_ID", System.Data.DbType.String, ID) }, "DELETE FROM T_TUTHIEN WHERE PK_ID=@PK_ID", System.Data.CommandType.Text, IDE_Web.AppCode.UserContext.db);
                 _TALVONIAException = _DataProviderCmd.TALVONIAException;
                 return Result;
             }

@@ -1,0 +1,37 @@
+#!/usr/bin/env bash
+# Starts, if not running, what the programs need: a private MariaDB on 127.0.0.1:3307 holding the
+# database "keeping" (made from db/ when it is missing, or anew with --reset-db) and the data-service
+# host (stubs/TALVONIADataService) on tcp://127.0.0.1:7013/DataProvider.
+# "services.sh stop" stops both. State lives in $KEEPING_RUN (default /tmp/keeping).
+set -e
+ROOT=$(cd "$(dirname "$0")/.." && pwd)
+RUN=${KEEPING_RUN:-/tmp/keeping}
+SOCK=$RUN/mysqld.sock
+M="mariadb --socket=$SOCK -uroot"
+listening() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
+
+if [ "$1" = "stop" ]; then
+  [ -f "$RUN/dataservice.pid" ] && kill "$(cat "$RUN/dataservice.pid")" 2>/dev/null || true
+  [ -f "$RUN/mysqld.pid" ] && kill "$(cat "$RUN/mysqld.pid")" 2>/dev/null || true
+  exit 0
+fi
+
+mkdir -p "$RUN"
+if ! mariadb-admin --socket="$SOCK" -uroot ping >/dev/null 2>&1; then
+  [ -d "$RUN/mysql/mysql" ] || mariadb-install-db --user=root --datadir="$RUN/mysql" >"$RUN/install.log" 2>&1
+  setsid mariadbd --user=root --datadir="$RUN/mysql" --socket="$SOCK" --port=3307 --bind-address=127.0.0.1 \
+    --lower-case-table-names=1 --pid-file="$RUN/mysqld.pid" </dev/null >"$RUN/mysqld.log" 2>&1 &
+  for i in $(seq 60); do mariadb-admin --socket="$SOCK" -uroot ping >/dev/null 2>&1 && break; sleep 1; done
+fi
+if [ "$1" = "--reset-db" ] || ! $M -e "use keeping" 2>/dev/null; then
+  bash "$ROOT/db/create.sh" keeping --socket="$SOCK" -uroot
+  $M -e "CREATE USER IF NOT EXISTS 'keeping'@'localhost' IDENTIFIED BY 'keeping';
+         CREATE USER IF NOT EXISTS 'keeping'@'127.0.0.1' IDENTIFIED BY 'keeping';
+         GRANT ALL ON keeping.* TO 'keeping'@'localhost'; GRANT ALL ON keeping.* TO 'keeping'@'127.0.0.1';"
+fi
+if ! listening 7013; then
+  setsid mono "$ROOT/stubs/TALVONIADataService/Host/bin/Debug/TALVONIADataService.Host.exe" </dev/null >"$RUN/dataservice.log" 2>&1 &
+  echo $! >"$RUN/dataservice.pid"
+  for i in $(seq 30); do listening 7013 && break; sleep 1; done
+  listening 7013 || { cat "$RUN/dataservice.log"; exit 1; }
+fi
