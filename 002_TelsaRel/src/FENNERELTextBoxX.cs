@@ -15,7 +15,11 @@ namespace TelsaRel
         {
             FENNERELNumber,
             FENNERELText,
-            FENNERELDecimal
+            FENNERELDecimal,
+            // The names the programs' designers use for the same three kinds.
+            Number = FENNERELNumber, Numeric = FENNERELNumber, TypeNumber = FENNERELNumber, Interger = FENNERELNumber,
+            Text = FENNERELText, String = FENNERELText, Words = FENNERELText, TypeString = FENNERELText,
+            Decimal = FENNERELDecimal
         }
 
         public FENNERELTextBoxX()

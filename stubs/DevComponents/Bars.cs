@@ -29,8 +29,14 @@ namespace DevComponents.DotNetBar
             SuspendLayout();
             try
             {
-                Items.Clear();
-                BaseItem.AddViews(Items, items, false);
+                List<ToolStripItem> views = BaseItem.CollectViews(items, false);
+                // A ToolStrip lays right-aligned items out from the right edge; DotNetBar keeps their order
+                // left to right, so they go in reversed.
+                var ordered = views.FindAll(v => v.Alignment != ToolStripItemAlignment.Right);
+                var right = views.FindAll(v => v.Alignment == ToolStripItemAlignment.Right);
+                right.Reverse();
+                ordered.AddRange(right);
+                BaseItem.SyncViews(Items, ordered);
             }
             finally
             {
@@ -61,9 +67,6 @@ namespace DevComponents.DotNetBar
         public eDockSide DockSide { get; set; }
         public int ItemSpacing { get; set; }
 
-        /// <summary>Raised after any item of the bar was clicked; the sender is the item.</summary>
-        public event EventHandler ItemClick;
-
         protected override Size DefaultSize => new Size(200, 25);
 
         public void BeginInit() { _initializing = true; }
@@ -79,7 +82,7 @@ namespace DevComponents.DotNetBar
             if (!_initializing) _strip.Show(Items);
         }
 
-        void IItemHost.OnItemClick(BaseItem item, EventArgs e) { ItemClick?.Invoke(item, e); }
+        void IItemHost.OnItemClick(BaseItem item, EventArgs e) { }
 
         /// <summary>Controls placed on the bar by the designer stay above the item strip.</summary>
         protected override void OnControlAdded(ControlEventArgs e)
@@ -255,17 +258,6 @@ namespace DevComponents.DotNetBar
                 GlobalManager.SetScheme(value);
                 FindForm()?.Invalidate(true);
             }
-        }
-
-        /// <summary>The selected tab.</summary>
-        public RibbonTabItem SelectedRibbonTabItem
-        {
-            get
-            {
-                foreach (RibbonTabItem t in Tabs()) if (t.Checked) return t;
-                return null;
-            }
-            set { value?.Select(); }
         }
 
         protected override Size DefaultSize => new Size(400, 100);

@@ -18,7 +18,7 @@ namespace DevComponents.DotNetBar
             Shortcuts = new ShortcutsCollection(this);
         }
 
-        public eButtonColor ColorTable { get; set; } = eButtonColor.Orange;
+        public eButtonColor ColorTable { get; set; } = eButtonColor.OrangeWithBackground;
         public eDotNetBarStyle Style { get; set; } = eDotNetBarStyle.StyleManagerControlled;
 
         /// <summary>Text colour; shown through <see cref="Control.ForeColor"/>.</summary>
@@ -65,14 +65,17 @@ namespace DevComponents.DotNetBar
             {
                 if (m.Msg != WM_KEYDOWN && m.Msg != WM_SYSKEYDOWN) return false;
                 Keys key = ((Keys)(int)(long)m.WParam & Keys.KeyCode) | Control.ModifierKeys;
-                return ProcessKey(key);
+                if (s_buttons.Count == 0) return false;
+                // The shortcuts apply to the form that receives the key (or to its active MDI child).
+                Form target = Control.FromChildHandle(m.HWnd)?.FindForm() ?? Form.ActiveForm;
+                return target != null && ProcessKey(key, target);
             }
 
-            internal static bool ProcessKey(Keys key)
+            private static bool ProcessKey(Keys key, Form target)
             {
                 foreach (ButtonX b in s_buttons.ToArray())
                 {
-                    if (b.IsDisposed || !b.Shortcuts.Contains(key) || !b.CanSelectForShortcut()) continue;
+                    if (b.IsDisposed || !b.Shortcuts.Contains(key) || !b.CanSelectForShortcut(target)) continue;
                     b.PerformClick();
                     return true;
                 }
@@ -80,13 +83,11 @@ namespace DevComponents.DotNetBar
             }
         }
 
-        private bool CanSelectForShortcut()
+        private bool CanSelectForShortcut(Form target)
         {
             if (!IsHandleCreated || !Visible || !Enabled) return false;
             Form form = FindForm();
-            if (form == null) return false;
-            Form active = Form.ActiveForm;
-            return active == form || (active != null && active.ActiveMdiChild == form);
+            return form != null && (form == target || target.ActiveMdiChild == form);
         }
 
         internal void OnShortcutAdded() { ShortcutFilter.Register(this); }
@@ -203,10 +204,9 @@ namespace DevComponents.DotNetBar
 
 namespace DevComponents.DotNetBar.Controls
 {
-    /// <summary>TextBox with DotNetBar border settings.</summary>
+    /// <summary>TextBox; nothing DotNetBar-specific is used.</summary>
     public class TextBoxX : TextBox
     {
-        public ElementStyle Border { get; } = new ElementStyle();
     }
 
     /// <summary>CheckBox with DotNetBar styling properties.</summary>
@@ -303,11 +303,8 @@ namespace DevComponents.DotNetBar.Controls
         }
     }
 
-    /// <summary>Panel with DotNetBar styling properties.</summary>
+    /// <summary>Panel; nothing DotNetBar-specific is used.</summary>
     public class PanelEx : Panel
     {
-        public Color CanvasColor { get; set; } = SystemColors.Control;
-        public eDotNetBarStyle ColorSchemeStyle { get; set; } = eDotNetBarStyle.Office2007;
-        public ItemStyle Style { get; } = new ItemStyle();
     }
 }

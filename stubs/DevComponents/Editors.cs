@@ -10,7 +10,7 @@ using DevComponents.DotNetBar;
 namespace DevComponents.Editors
 {
     /// <summary>Format of a DateTimeInput (a different enum from <see cref="DateTimePickerFormat"/>).</summary>
-    public enum eDateTimePickerFormat { Short, Long, ShortTime, LongTime, Custom }
+    public enum eDateTimePickerFormat { Short, Custom }
 
     /// <summary>Settings of one of the input's buttons (drop-down, clear, ...).</summary>
     public class InputButtonSettings
@@ -21,12 +21,7 @@ namespace DevComponents.Editors
     /// <summary>Entry of a ComboBoxItem list; shows its <see cref="Text"/>.</summary>
     public class ComboItem
     {
-        public ComboItem() { }
-
-        public ComboItem(string text) { Text = text; }
-
         public string Text { get; set; } = "";
-        public object Value { get; set; }
 
         public override string ToString() { return Text; }
     }
@@ -50,17 +45,7 @@ namespace DevComponents.Editors.DateTimeAdv
             set
             {
                 _format = value;
-                switch (value)
-                {
-                    case eDateTimePickerFormat.Long: base.Format = DateTimePickerFormat.Long; break;
-                    case eDateTimePickerFormat.ShortTime:
-                        base.CustomFormat = "HH:mm";
-                        base.Format = DateTimePickerFormat.Custom;
-                        break;
-                    case eDateTimePickerFormat.LongTime: base.Format = DateTimePickerFormat.Time; break;
-                    case eDateTimePickerFormat.Custom: base.Format = DateTimePickerFormat.Custom; break;
-                    default: base.Format = DateTimePickerFormat.Short; break;
-                }
+                base.Format = value == eDateTimePickerFormat.Custom ? DateTimePickerFormat.Custom : DateTimePickerFormat.Short;
             }
         }
 

@@ -100,7 +100,7 @@ namespace DevComponents.DotNetBar
         public SubItemsCollection SubItems { get; }
 
         /// <summary>The item this one is a sub item of, or null for a top-level item.</summary>
-        public BaseItem Parent { get; internal set; }
+        internal BaseItem Parent;
 
         /// <summary>The control that shows this item's tree, found through the parent chain.</summary>
         internal IItemHost RootHost
@@ -190,18 +190,44 @@ namespace DevComponents.DotNetBar
             return Regex.Replace(text, @"</?(b|i|u|font|br|div|span|a|strong|em)(\s[^>]*)?/?>", "", RegexOptions.IgnoreCase);
         }
 
-        /// <summary>Adds the views of the items to a ToolStrip or drop-down; ItemContainers are flattened.</summary>
-        internal static void AddViews(ToolStripItemCollection target, IEnumerable<BaseItem> items, bool inMenu)
+        private ToolStripSeparator _separator;
+
+        /// <summary>The views of the items for a ToolStrip or drop-down; ItemContainers are flattened.</summary>
+        internal static List<ToolStripItem> CollectViews(IEnumerable<BaseItem> items, bool inMenu)
+        {
+            var list = new List<ToolStripItem>();
+            Collect(list, items, inMenu);
+            return list;
+        }
+
+        private static void Collect(List<ToolStripItem> list, IEnumerable<BaseItem> items, bool inMenu)
         {
             foreach (BaseItem item in items)
             {
                 if (item is ItemContainer)
                 {
-                    AddViews(target, item.SubItems, inMenu);
+                    Collect(list, item.SubItems, inMenu);
                     continue;
                 }
-                if (item.BeginGroup && target.Count > 0) target.Add(new ToolStripSeparator());
-                target.Add(item.GetView(inMenu));
+                if (item.BeginGroup && list.Count > 0)
+                    list.Add(item._separator ?? (item._separator = new ToolStripSeparator()));
+                list.Add(item.GetView(inMenu));
+            }
+        }
+
+        /// <summary>
+        /// Makes <paramref name="target"/> hold exactly <paramref name="views"/>, in order, touching only what
+        /// differs (removing and re-adding a hosted text box or combo box makes Mono shrink it).
+        /// </summary>
+        internal static void SyncViews(ToolStripItemCollection target, List<ToolStripItem> views)
+        {
+            for (int i = target.Count - 1; i >= 0; i--)
+                if (!views.Contains(target[i])) target.RemoveAt(i);
+            for (int i = 0; i < views.Count; i++)
+            {
+                if (i < target.Count && target[i] == views[i]) continue;
+                if (target.Contains(views[i])) target.Remove(views[i]);
+                target.Insert(i, views[i]);
             }
         }
 
@@ -211,6 +237,7 @@ namespace DevComponents.DotNetBar
             {
                 View.Dispose();
                 View = null;
+                _separator?.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -233,15 +260,6 @@ namespace DevComponents.DotNetBar
             try { foreach (BaseItem i in items) Add(i); }
             finally { _suspend--; }
             Changed();
-        }
-
-        public BaseItem this[string name]
-        {
-            get
-            {
-                foreach (BaseItem i in this) if (i.Name == name) return i;
-                return null;
-            }
         }
 
         protected override void InsertItem(int index, BaseItem item)
@@ -331,12 +349,6 @@ namespace DevComponents.DotNetBar
         private eButtonStyle _buttonStyle = eButtonStyle.Default;
         private eImagePosition _imagePosition = eImagePosition.Left;
 
-        public ButtonItem() { }
-
-        public ButtonItem(string name) { Name = name; }
-
-        public ButtonItem(string name, string text) { Name = name; Text = text; }
-
         public Image Image
         {
             get { return _image; }
@@ -390,9 +402,6 @@ namespace DevComponents.DotNetBar
         public Command Command { get; set; }
         public object CommandParameter { get; set; }
 
-        /// <summary>Shows a large image above the text (ribbon bars).</summary>
-        internal bool ImageAboveText => RootHost is RibbonBar;
-
         internal override int GetViewKind(bool inMenu)
         {
             if (inMenu) return 1;
@@ -419,19 +428,16 @@ namespace DevComponents.DotNetBar
             {
                 v.ImageScaling = ToolStripItemImageScaling.None;
                 v.TextImageRelation = _imagePosition == eImagePosition.Right ? TextImageRelation.TextBeforeImage
-                    : _imagePosition == eImagePosition.Top || ImageAboveText ? TextImageRelation.ImageAboveText
-                    : _imagePosition == eImagePosition.Bottom ? TextImageRelation.TextAboveImage
                     : TextImageRelation.ImageBeforeText;
             }
-            if (_fontBold) v.Font = new Font(v.Font, FontStyle.Bold);
+            if (_fontBold && (v.Font == null || !v.Font.Bold)) v.Font = new Font(v.Font ?? Control.DefaultFont, FontStyle.Bold);
             if (!_foreColor.IsEmpty) v.ForeColor = _foreColor;
             if (v is ToolStripButton) ((ToolStripButton)v).Checked = _checked;
             if (v is ToolStripMenuItem) ((ToolStripMenuItem)v).Checked = _checked;
             var dd = v as ToolStripDropDownItem;
             if (dd != null)
             {
-                dd.DropDownItems.Clear();
-                AddViews(dd.DropDownItems, SubItems, true);
+                SyncViews(dd.DropDownItems, CollectViews(SubItems, true));
                 if (dd is ToolStripDropDownButton) ((ToolStripDropDownButton)dd).ShowDropDownArrow = ShowDropDownArrow;
             }
         }
@@ -557,10 +563,6 @@ namespace DevComponents.DotNetBar
         private Font _font;
         private Color _foreColor = Color.Empty;
 
-        public LabelItem() { }
-
-        public LabelItem(string name, string text) { Name = name; Text = text; }
-
         public Image Image
         {
             get { return _image; }
@@ -594,8 +596,19 @@ namespace DevComponents.DotNetBar
     /// <summary>Text box in a bar; <see cref="Text"/> is the box content and <see cref="TextChanged"/> follows it.</summary>
     public class TextBoxItem : BaseItem
     {
-        private readonly ToolStripTextBox _box = new ToolStripTextBox();
+        private readonly SizedTextBox _box = new SizedTextBox();
         private bool _syncing;
+
+        /// <summary>Text box that keeps the width it is given (Mono otherwise sizes it to its text).</summary>
+        private sealed class SizedTextBox : ToolStripTextBox
+        {
+            public int FixedWidth = 64;
+
+            public override Size GetPreferredSize(Size constrainingSize)
+            {
+                return new Size(FixedWidth, base.GetPreferredSize(constrainingSize).Height);
+            }
+        }
 
         public TextBoxItem()
         {
@@ -609,8 +622,6 @@ namespace DevComponents.DotNetBar
             };
         }
 
-        public TextBoxItem(string name) : this() { Name = name; }
-
         public event EventHandler TextChanged;
 
         public override string Text
@@ -621,8 +632,8 @@ namespace DevComponents.DotNetBar
 
         public int TextBoxWidth
         {
-            get { return _box.Width; }
-            set { _box.Width = value; }
+            get { return _box.FixedWidth; }
+            set { _box.FixedWidth = value; _box.Width = value; }
         }
 
         public HorizontalAlignment TextAlign
@@ -632,7 +643,6 @@ namespace DevComponents.DotNetBar
         }
 
         public Color WatermarkColor { get; set; } = SystemColors.GrayText;
-        public string WatermarkText { get; set; } = "";
 
         internal override ToolStripItem CreateView(bool inMenu) { return _box; }
 
@@ -667,15 +677,24 @@ namespace DevComponents.DotNetBar
     /// <summary>Drop-down list in a bar.</summary>
     public class ComboBoxItem : BaseItem
     {
-        private readonly ToolStripComboBox _combo = new ToolStripComboBox();
+        private readonly SizedComboBox _combo = new SizedComboBox();
+
+        /// <summary>Combo box that keeps the width it is given.</summary>
+        private sealed class SizedComboBox : ToolStripComboBox
+        {
+            public int FixedWidth = 121;
+
+            public override Size GetPreferredSize(Size constrainingSize)
+            {
+                return new Size(FixedWidth, base.GetPreferredSize(constrainingSize).Height);
+            }
+        }
 
         public ComboBoxItem()
         {
             _combo.DropDownStyle = ComboBoxStyle.DropDownList;
             _combo.SelectedIndexChanged += (s, e) => SelectedIndexChanged?.Invoke(this, e);
         }
-
-        public ComboBoxItem(string name) : this() { Name = name; }
 
         public event EventHandler SelectedIndexChanged;
 
@@ -687,16 +706,10 @@ namespace DevComponents.DotNetBar
             set { _combo.SelectedIndex = value; }
         }
 
-        public object SelectedItem
-        {
-            get { return _combo.SelectedItem; }
-            set { _combo.SelectedItem = value; }
-        }
-
         public int ComboWidth
         {
-            get { return _combo.Width; }
-            set { _combo.Width = value; }
+            get { return _combo.FixedWidth; }
+            set { _combo.FixedWidth = value; _combo.Width = value; }
         }
 
         public int DropDownHeight
@@ -709,12 +722,6 @@ namespace DevComponents.DotNetBar
         {
             get { return _combo.ComboBox.ItemHeight; }
             set { _combo.ComboBox.ItemHeight = value; }
-        }
-
-        public ComboBoxStyle DropDownStyle
-        {
-            get { return _combo.DropDownStyle; }
-            set { _combo.DropDownStyle = value; }
         }
 
         internal override ToolStripItem CreateView(bool inMenu) { return _combo; }

@@ -49,44 +49,45 @@ namespace DevComponents.DotNetBar
         public int GradientAngle { get; set; }
     }
 
-    public enum eCornerType { Inherit, Square, Rounded, Diagonal }
+    // Enums carry the values the code uses (plus a zero "None"/"Default" where a neutral default is needed).
+    public enum eCornerType { Square, Rounded }
 
-    public enum eDotNetBarStyle { OfficeXP, Office2003, VS2005, Office2007, Office2010, Windows7, StyleManagerControlled, Metro }
+    public enum eDotNetBarStyle { StyleManagerControlled, Office2007, Office2010, Metro }
 
     public enum eButtonColor
     {
-        Flat, Blue, BlueWithBackground, BlueOrb, Magenta, MagentaWithBackground, Office2007WithBackground, Orange, OrangeWithBackground
+        OrangeWithBackground, BlueWithBackground, BlueOrb, Magenta, MagentaWithBackground, Office2007WithBackground
     }
 
     public enum eItemAlignment { Near, Center, Far }
 
-    public enum eButtonStyle { Default, TextOnlyAlways, ImageAndText }
+    public enum eButtonStyle { Default, ImageAndText }
 
-    public enum eImagePosition { Left, Right, Top, Bottom }
+    public enum eImagePosition { Left, Right }
 
-    public enum eHotTrackingStyle { Default, None, Image, Color }
+    public enum eHotTrackingStyle { Default, Image }
 
     public enum eOrientation { Horizontal, Vertical }
 
-    public enum eSplitterStyle { Default, Office2007, Mozilla }
+    public enum eSplitterStyle { Default, Office2007 }
 
     [Flags]
-    public enum eBorderSide { None = 0, Left = 1, Right = 2, Top = 4, Bottom = 8, All = 15 }
+    public enum eBorderSide { None = 0, Left = 1, Right = 2, Bottom = 8 }
 
-    public enum eBorderType { None, SingleLine, DoubleLine, Etched, Raised, Sunken }
+    public enum eBorderType { None, SingleLine }
 
-    public enum eStyleBorderType { None, Solid, Dash, Dot, DashDot, DashDotDot, Double, Etched }
+    public enum eStyleBorderType { None, Solid }
 
-    public enum eStyleTextAlignment { Near, Center, Far }
+    public enum eStyleTextAlignment { Near, Center }
 
-    public enum eDockSide { None, Left, Right, Top, Bottom, Document }
+    public enum eDockSide { None, Left, Bottom, Document }
 
-    public enum eTabLayoutType { FitContainer, FixedWithNavigationBox, MultilineWithNavigationBox, Multiline }
+    public enum eTabLayoutType { FixedWithNavigationBox, Multiline }
 
     public enum eColorSchemePart
     {
-        None, BarBackground, BarBackground2, BarDockedBorder, ItemCheckedBackground, ItemPressedBackground,
-        ItemPressedBackground2, ItemText, PanelBackground, PanelBackground2, PanelBorder, PanelText
+        None, BarBackground, BarBackground2, BarDockedBorder, ItemCheckedBackground, ItemPressedBackground2,
+        ItemText, PanelBackground, PanelBackground2, PanelBorder, PanelText
     }
 
     /// <summary>Keyboard shortcuts of <see cref="ButtonX"/>; each value is the matching <see cref="Keys"/> combination.</summary>
@@ -108,17 +109,11 @@ namespace DevComponents.DotNetBar
     /// <summary>Holds the global renderer; the stand-in has one Office 2007 renderer and paints nothing with it.</summary>
     public static class GlobalManager
     {
-        private static BaseRenderer s_renderer = new Office2007Renderer();
-        public static BaseRenderer Renderer
-        {
-            get { return s_renderer; }
-            set { s_renderer = value ?? new Office2007Renderer(); }
-        }
+        public static Office2007Renderer Renderer { get; } = new Office2007Renderer();
 
         internal static void SetScheme(eOffice2007ColorScheme scheme)
         {
-            var r = s_renderer as Office2007Renderer;
-            if (r != null) r.ColorTable.InitialColorScheme = scheme;
+            Renderer.ColorTable.InitialColorScheme = scheme;
         }
     }
 
@@ -130,26 +125,19 @@ namespace DevComponents.DotNetBar
             GlobalManager.SetScheme(colorScheme);
             rootControl?.Invalidate(true);
         }
-
-        public static void ChangeOffice2007ColorTable(Control rootControl, eOffice2007ColorScheme colorScheme)
-        {
-            ChangeOffice2007ColorTable(rootControl, colorScheme, Color.Empty);
-        }
     }
 }
 
 namespace DevComponents.DotNetBar.Rendering
 {
-    public enum eOffice2007ColorScheme { Blue, Black, Silver, VistaGlass }
-
-    public abstract class BaseRenderer { }
+    public enum eOffice2007ColorScheme { Blue, Black, Silver }
 
     public class Office2007ColorTable
     {
         public eOffice2007ColorScheme InitialColorScheme { get; set; } = eOffice2007ColorScheme.Blue;
     }
 
-    public class Office2007Renderer : BaseRenderer
+    public class Office2007Renderer
     {
         public Office2007ColorTable ColorTable { get; set; } = new Office2007ColorTable();
     }

@@ -21,13 +21,11 @@ namespace DevComponents.DotNetBar
     /// <summary>Data of the SelectedTabChanged event.</summary>
     public class TabStripTabChangedEventArgs : EventArgs
     {
-        public TabStripTabChangedEventArgs(TabItem oldTab, TabItem newTab)
+        internal TabStripTabChangedEventArgs(TabItem newTab)
         {
-            OldTab = oldTab;
             NewTab = newTab;
         }
 
-        public TabItem OldTab { get; }
         public TabItem NewTab { get; }
     }
 
@@ -65,12 +63,6 @@ namespace DevComponents.DotNetBar
             set { _text = value ?? ""; View.Text = _text; }
         }
 
-        public string Tooltip
-        {
-            get { return View.ToolTipText; }
-            set { View.ToolTipText = value; }
-        }
-
         /// <summary>False hides the tab (and its page); a hidden selected tab passes the selection on.</summary>
         public bool Visible
         {
@@ -97,9 +89,6 @@ namespace DevComponents.DotNetBar
                 Owner?.UpdatePanels();
             }
         }
-
-        /// <summary>The tab control the tab belongs to.</summary>
-        public TabControl Parent => Owner;
 
         public override string ToString() { return _text; }
     }
@@ -130,15 +119,6 @@ namespace DevComponents.DotNetBar
         private readonly TabControl _owner;
 
         internal TabsCollection(TabControl owner) { _owner = owner; }
-
-        public TabItem this[string name]
-        {
-            get
-            {
-                foreach (TabItem t in this) if (t.Name == name) return t;
-                return null;
-            }
-        }
 
         protected override void InsertItem(int index, TabItem item)
         {
@@ -250,11 +230,10 @@ namespace DevComponents.DotNetBar
                 UpdatePanels();
                 return;
             }
-            TabItem old = _selected;
             _selected = tab;
             UpdateHeader();
             UpdatePanels();
-            OnSelectedTabChanged(new TabStripTabChangedEventArgs(old, tab));
+            OnSelectedTabChanged(new TabStripTabChangedEventArgs(tab));
         }
 
         protected virtual void OnSelectedTabChanged(TabStripTabChangedEventArgs e)

@@ -1496,9 +1496,9 @@ namespace TelsaRel.Tools
             this.Label4 = new System.Windows.Forms.Label();
             this.radOr = new System.Windows.Forms.RadioButton();
             this.chkpriority = new System.Windows.Forms.CheckBox();
-            this.btnLoc = new TelsaRel.Tools.FENNERELButtonX();
-            this.btn_XemTatCa = new TelsaRel.Tools.FENNERELButtonX();
-            this.btnDung = new TelsaRel.Tools.FENNERELButtonX();
+            this.btnLoc = new TelsaRel.FENNERELButtonX();
+            this.btn_XemTatCa = new TelsaRel.FENNERELButtonX();
+            this.btnDung = new TelsaRel.FENNERELButtonX();
             this.c1XLBook1 = new C1.C1Excel.C1XLBook();
             this.Group0.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.NudTu)).BeginInit();

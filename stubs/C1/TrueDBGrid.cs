@@ -1,0 +1,197 @@
+// Stand-in for the ComponentOne C1TrueDBGrid library (C1.Win.C1TrueDBGrid), written from this project's callers.
+// A DataGridView bound through DataSource; C1-style members are layered on it: Columns is the list of data
+// columns (DataField, FilterText), Splits[0].DisplayColumns[i] their display side, this[row, col] a cell value,
+// Row/Col the current cell. Setting a column's FilterText raises FilterChange.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+
+namespace C1.Win.C1TrueDBGrid
+{
+    public enum MarqueeEnum { DottedCellBorder, SolidCellBorder, HighlightCell, HighlightRow, HighlightRowRaiseCell, NoMarquee, FloatingEditor, DottedRowBorder }
+    public enum AlignHorzEnum { General, Near, Center, Far, Justify }
+
+    /// <summary>Print preview window settings (designer only).</summary>
+    public class PreviewInfo
+    {
+        public Point Location { get; set; }
+        public Size Size { get; set; }
+        public int ZoomFactor { get; set; } = 100;
+    }
+
+    /// <summary>Print settings (designer only).</summary>
+    public class PrintInfo
+    {
+        public PageSettings PageSettings { get; set; }
+    }
+
+    /// <summary>Data side of a grid column.</summary>
+    public class C1DataColumn
+    {
+        private readonly C1TrueDBGrid _grid;
+        internal readonly DataGridViewColumn _column;
+        private string _filterText = "";
+        internal C1DataColumn(C1TrueDBGrid grid, DataGridViewColumn column) { _grid = grid; _column = column; }
+        public string DataField { get { return string.IsNullOrEmpty(_column.DataPropertyName) ? _column.Name : _column.DataPropertyName; } }
+        public string Caption { get { return _column.HeaderText; } set { _column.HeaderText = value; } }
+        public string NumberFormat { get { return _column.DefaultCellStyle.Format; } set { _column.DefaultCellStyle.Format = value; } }
+        /// <summary>Filter-bar text of the column; setting it raises the grid's FilterChange.</summary>
+        public string FilterText
+        {
+            get { return _filterText; }
+            set { _filterText = value ?? ""; _grid.RaiseFilterChange(); }
+        }
+    }
+
+    public class C1DataColumnCollection : IEnumerable
+    {
+        private readonly C1TrueDBGrid _grid;
+        internal C1DataColumnCollection(C1TrueDBGrid grid) { _grid = grid; }
+        public int Count { get { return _grid.BaseColumns.Count; } }
+        public C1DataColumn this[int index] { get { return _grid.DataColumnFor(_grid.BaseColumns[index]); } }
+        public C1DataColumn this[string name]
+        {
+            get
+            {
+                foreach (DataGridViewColumn c in _grid.BaseColumns)
+                    if (string.Equals(c.DataPropertyName, name, StringComparison.OrdinalIgnoreCase) || string.Equals(c.Name, name, StringComparison.OrdinalIgnoreCase))
+                        return _grid.DataColumnFor(c);
+                return null;
+            }
+        }
+        public IEnumerator GetEnumerator()
+        {
+            var list = new List<C1DataColumn>();
+            foreach (DataGridViewColumn c in _grid.BaseColumns) list.Add(_grid.DataColumnFor(c));
+            return list.GetEnumerator();
+        }
+    }
+
+    /// <summary>Display side of a grid column.</summary>
+    public class C1DisplayColumn
+    {
+        private readonly DataGridViewColumn _column;
+        internal C1DisplayColumn(DataGridViewColumn column) { _column = column; }
+        public bool Visible { get { return _column.Visible; } set { _column.Visible = value; } }
+        public int Width { get { return _column.Width; } set { _column.Width = value; } }
+    }
+
+    public class C1DisplayColumnCollection
+    {
+        private readonly C1TrueDBGrid _grid;
+        internal C1DisplayColumnCollection(C1TrueDBGrid grid) { _grid = grid; }
+        public int Count { get { return _grid.BaseColumns.Count; } }
+        public C1DisplayColumn this[int index] { get { return new C1DisplayColumn(_grid.BaseColumns[index]); } }
+        public C1DisplayColumn this[string name]
+        {
+            get
+            {
+                foreach (DataGridViewColumn c in _grid.BaseColumns)
+                    if (string.Equals(c.DataPropertyName, name, StringComparison.OrdinalIgnoreCase) || string.Equals(c.Name, name, StringComparison.OrdinalIgnoreCase))
+                        return new C1DisplayColumn(c);
+                return null;
+            }
+        }
+    }
+
+    public class Split
+    {
+        internal Split(C1TrueDBGrid grid) { DisplayColumns = new C1DisplayColumnCollection(grid); }
+        public C1DisplayColumnCollection DisplayColumns { get; }
+    }
+
+    public class SplitCollection
+    {
+        private readonly Split _split;
+        internal SplitCollection(C1TrueDBGrid grid) { _split = new Split(grid); }
+        public int Count { get { return 1; } }
+        public Split this[int index] { get { if (index != 0) throw new ArgumentOutOfRangeException(nameof(index)); return _split; } }
+    }
+
+    /// <summary>Stand-in for C1TrueDBGrid.</summary>
+    public class C1TrueDBGrid : DataGridView
+    {
+        private readonly C1DataColumnCollection _columns;
+        private readonly SplitCollection _splits;
+        private readonly Dictionary<DataGridViewColumn, C1DataColumn> _dataColumns = new Dictionary<DataGridViewColumn, C1DataColumn>();
+
+        public C1TrueDBGrid()
+        {
+            _columns = new C1DataColumnCollection(this);
+            _splits = new SplitCollection(this);
+            AllowUserToAddRows = false;
+            AllowUserToDeleteRows = false;
+        }
+
+        public event EventHandler FilterChange;
+
+        #region designer-only settings
+        public bool AllowFilter { get; set; } = true;
+        public string GroupByCaption { get; set; } = "";
+        public List<Image> Images { get; } = new List<Image>();
+        public MarqueeEnum MarqueeStyle { get; set; } = MarqueeEnum.DottedCellBorder;
+        public PreviewInfo PreviewInfo { get; } = new PreviewInfo();
+        public PrintInfo PrintInfo { get; } = new PrintInfo();
+        private string _propBag;
+        public string PropBag { get { return _propBag; } set { if (value != null) _propBag = value; } }
+        public int RowHeight { get { return RowTemplate.Height; } set { if (value > 0) RowTemplate.Height = value; } }
+        #endregion
+
+        internal DataGridViewColumnCollection BaseColumns { get { return base.Columns; } }
+
+        internal C1DataColumn DataColumnFor(DataGridViewColumn c)
+        {
+            C1DataColumn d;
+            if (!_dataColumns.TryGetValue(c, out d)) { d = new C1DataColumn(this, c); _dataColumns[c] = d; }
+            return d;
+        }
+
+        internal void RaiseFilterChange() { FilterChange?.Invoke(this, EventArgs.Empty); }
+
+        /// <summary>The data columns (C1 style), in grid order.</summary>
+        public new C1DataColumnCollection Columns { get { return _columns; } }
+        public SplitCollection Splits { get { return _splits; } }
+
+        /// <summary>Value of a cell by row and column index.</summary>
+        public object this[int row, int col]
+        {
+            get { return base[col, row].Value; }
+            set { base[col, row].Value = value; }
+        }
+
+        /// <summary>Row of the current cell (-1 when none); setting moves the current cell.</summary>
+        public int Row
+        {
+            get { return CurrentCell == null ? -1 : CurrentCell.RowIndex; }
+            set { MoveTo(value, Col < 0 ? FirstVisibleColumn() : Col); }
+        }
+        /// <summary>Column of the current cell (-1 when none); setting moves the current cell.</summary>
+        public int Col
+        {
+            get { return CurrentCell == null ? -1 : CurrentCell.ColumnIndex; }
+            set { MoveTo(Row < 0 ? 0 : Row, value); }
+        }
+
+        private int FirstVisibleColumn()
+        {
+            for (int i = 0; i < base.Columns.Count; i++) if (base.Columns[i].Visible) return i;
+            return -1;
+        }
+
+        private void MoveTo(int row, int col)
+        {
+            if (row < 0 || row >= RowCount || col < 0 || col >= base.Columns.Count || !base.Columns[col].Visible) return;
+            CurrentCell = base[col, row];
+        }
+
+        protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e)
+        {
+            e.ThrowException = false;
+            base.OnDataError(false, e);
+        }
+    }
+}
