@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
 # Starts, if not running, what the programs need: a private MariaDB on 127.0.0.1:3307 holding the
 # database "keeping" (made from db/ when it is missing, or anew with --reset-db) and the data-service
-# host (stubs/TALVONIADataService) on tcp://127.0.0.1:7013/DataProvider.
+# host (stubs/TALVONIADataService) on tcp://127.0.0.1:7013/DataProvider, and the web stand-in
+# (stubs/web) on http://127.0.0.1:8090 serving $KEEPING_RUN/web and logging to $KEEPING_RUN/web.log.
 # "services.sh stop" stops both. State lives in $KEEPING_RUN (default /tmp/keeping).
 set -e
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
@@ -11,7 +12,7 @@ M="mariadb --socket=$SOCK -uroot"
 listening() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 
 if [ "$1" = "stop" ]; then
-  [ -f "$RUN/dataservice.pid" ] && kill "$(cat "$RUN/dataservice.pid")" 2>/dev/null || true
+  for p in dataservice web; do [ -f "$RUN/$p.pid" ] && kill "$(cat "$RUN/$p.pid")" 2>/dev/null || true; done
   [ -f "$RUN/mysqld.pid" ] && kill "$(cat "$RUN/mysqld.pid")" 2>/dev/null || true
   exit 0
 fi
@@ -34,4 +35,9 @@ if ! listening 7013; then
   echo $! >"$RUN/dataservice.pid"
   for i in $(seq 30); do listening 7013 && break; sleep 1; done
   listening 7013 || { cat "$RUN/dataservice.log"; exit 1; }
+fi
+if ! listening 8090; then
+  setsid python3 "$ROOT/stubs/web/server.py" 8090 "$RUN/web" "$RUN/web.log" </dev/null >"$RUN/web.out" 2>&1 &
+  echo $! >"$RUN/web.pid"
+  for i in $(seq 10); do listening 8090 && break; sleep 1; done
 fi

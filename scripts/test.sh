@@ -10,7 +10,7 @@ dotnet build KEEPING.slnx -nologo -v q
 bash scripts/services.sh --reset-db
 RUNNER=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
-xvfb-run -a mono "$RUNNER" $(ls tests/*/bin/Debug/*.Tests.dll) -parallel none -noappdomain -xml /tmp/keeping-tests.xml
+xvfb-run -a mono "$RUNNER" $(ls tests/*/bin/Debug/*.Tests.dll) -parallel none -xml /tmp/keeping-tests.xml
 rc=$?
 set -e
 python3 - <<'PY'

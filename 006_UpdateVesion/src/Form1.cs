@@ -29,6 +29,8 @@ namespace UpdateVesion
         ArrayList m_FileName = new ArrayList();
 
         string m_PathSRVDLL = @"\Update\Eden\";
+        // App.config's ServiceHost, when set, points the update server at this machine.
+        string m_Server = System.Configuration.ConfigurationManager.AppSettings["ServiceHost"] ?? "http://www.updateserver.example";
 
         private System.ComponentModel.IContainer components = null;
 
@@ -74,7 +76,7 @@ namespace UpdateVesion
 
                     string FileName = m_PathSRVDLL + m_FileName[i].ToString();
                     FileName = Base64Encode(FileName);
-                    string url = "http://www.updateserver.example/KeppJSon/Service.svc/FileDowloadStringBase.html?i=" + FileName;
+                    string url = m_Server + "/KeppJSon/Service.svc/FileDowloadStringBase.html?i=" + FileName;
 
                     try
                     {
