@@ -67,11 +67,11 @@ INSERT INTO T_Diem_Ngan (PK_ID, MaNgan, FK_DiemID, FK_UserID, NoiDung, SoTien, L
 -- One administrator (RoleName 1 = AdminTELVILIN, frm_Talmevia.cs Role), attached to station 1.
 -- PK_ID 2: Edit_Users callers treat an id in -1..1 as a failed save
 -- (KEEPING.Admin.frm_User.cs:279), so the account must not be id 1 to stay editable.
--- MatKhau / SetMatKhau are left empty on purpose: the password hash and its salt are set by the
--- back-office login issue.
+-- Its password is "admin": MatKhau is the SHA1 form of SetMatKhau (the salt) + password, as the
+-- user screen stores it (TALVONIA.Security.Security.Encrypt).
 -- ---------------------------------------------------------------------------------------------
 INSERT INTO T_Users (PK_ID, DienThoai, RoleName, MatKhau, SetMatKhau, Ten, TenGoi, DiaChi, Email,
                      Zalo, Face, MoTa, MaVach, SoDu, SoCho, FK_DienID, FK_QuanID, FK_PhuongID, MaVuViec)
 VALUES
-    (2, 'admin', 1, '', '', 'Admin', 'Administrator', NULL, 'admin@localhost',
+    (2, 'admin', 1, '6+0ukK+4CM2P1vZA/ZzPl4wxNIY=', 'c2VlZHNhbHQtYWRtaW4=', 'Admin', 'Administrator', NULL, 'admin@localhost',
      NULL, NULL, 'Administrator account', NULL, 0, 0, '1', NULL, NULL, 0);

@@ -15,6 +15,10 @@ namespace TALVONIA.Enumerations
 		ClearText=0,
 		MD5Hash=1,
 		Sha1Hash=2,
-		Encyrpted=3
+		Encyrpted=3,
+		// The names the programs store passwords with.
+		SHA1=Sha1Hash,
+		PBKDF2=4,
+		Hashed=5
 	}
 }

@@ -153,5 +153,28 @@ namespace dalsaTec.AppCode
         public int LoaiPhieuID { set; get; }
         public DateTime NgayTao { set; get; }
         public string NoiDung { set; get; }
+
+        /// <summary>
+        /// Codes of the point log: LoaiPhieuID values, the sv_GetList list code and the compartment
+        /// states read with them (the literals frm_Home_02 uses for the same cases).
+        /// </summary>
+        public static class eLoaiPhieu
+        {
+            public const int Lỗi_Code = 21;
+            public const int Lấy_Đồ = 51;
+            public const int Nap_Tien = 52;
+            public const int Nghỉ_Có_Vật = 25;
+            public const int Nghỉ_Không_Vật = 26;
+        }
+    }
+
+    /// <summary>
+    /// Screen codes of the sender's screen (the values its twin in the back office uses).
+    /// </summary>
+    public enum LOAI_PHIEU
+    {
+        QUETMA_QUAY = 51,
+        TRA_HANG = 52,
+        THANH_TOAN = 53
     }
 }

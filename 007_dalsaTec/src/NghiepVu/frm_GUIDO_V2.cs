@@ -17,7 +17,6 @@ using static System.Windows.Forms.VisualStyles.VisualStyleElement.Window;
 using TALVONIADataService.DataEngine;
 using dalsaTec.NghiepVu.ColseOpen;
 using dalsaTec.NghiepVu.ColseOpen.Box;
-using MICM;
 using dalsaTec.UI;
 
 namespace dalsaTec.NghiepVu
@@ -55,7 +54,7 @@ namespace dalsaTec.NghiepVu
 
         private void Frm_GUIDO_V2_Load(object sender, EventArgs e)
         {
-            this.BackColor = Color.FromArgb(194, 217, 247);
+            this.BackColor = System.Drawing.Color.FromArgb(194, 217, 247);
             Set_Titel();
             plan_footer.Visible = false;
             if (LOAIPHIEU == _GuiDo_Giat)

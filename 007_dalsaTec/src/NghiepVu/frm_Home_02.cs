@@ -6,12 +6,10 @@ using System.Linq;
 using System.Windows.Forms;
 using dalsaTec.Base;
 using dalsaTec.AppCode;
-using Factory.Class;
 using TALVONIADataService.DataEngine;
 using dalsaTec.UI;
 using C1.Win.C1FlexGrid;
 using TALVONIADataService;
-using dalsaTec.NghiepVu.Rpt;
 using IDE_Web.AppCode;
 
 namespace dalsaTec.NghiepVu
@@ -432,7 +430,7 @@ namespace dalsaTec.NghiepVu
 
                 if (_flex_GuiDo.Rows.Count == 0) { lbl_GuiDo.Visible = _flex_GuiDo.Visible = false; _filex.Dock = DockStyle.Fill; }
 
-                _flex_GuiDo.Cols["Click"].StyleDisplay.ForeColor = Color.Blue;
+                _flex_GuiDo.Cols["Click"].StyleDisplay.ForeColor = System.Drawing.Color.Blue;
                 for (int k = 0; k < _flex_GuiDo.Rows.Count; k++)
                 {
                     _flex_GuiDo.Rows[k].Height = 50;  

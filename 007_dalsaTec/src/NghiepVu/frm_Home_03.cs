@@ -1,4 +1,3 @@
-using AppCode;
 using IDE_Web.AppCode;
 using TALVONIADataService;
 using TALVONIADataService.DataEngine;

@@ -1,9 +1,7 @@
 using C1.Win.C1FlexGrid;
 using DevComponents.DotNetBar;
 using IDE_Web.AppCode;
-using TALVONIAData;
 using TALVONIADataService.DataEngine;
-using Security;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -14,7 +12,6 @@ using System.Text;
 using System.Windows.Forms;
 using dalsaTec.AppCode;
 using dalsaTec.Base;
-using dalsaTec.Factory;
 using dalsaTec.UI;
 
 namespace dalsaTec.NghiepVu

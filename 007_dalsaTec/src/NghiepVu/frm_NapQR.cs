@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 using dalsaTec.Base;
 using System.Data.SqlClient;
-using TALMEVIA;
 using System.Drawing.Imaging;
 using DevComponents.DotNetBar;
 using IDE_Web.AppCode;

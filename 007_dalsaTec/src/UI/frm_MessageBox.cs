@@ -30,6 +30,9 @@ namespace dalsaTec.UI
         /// </summary>
         public bool _Caption = false;
         public DialogResult _dlgResult;
+        public frm_MessageBox(string i_tile, string i_messa) : this(i_tile, i_messa, false)
+        {
+        }
         public frm_MessageBox(string i_tile,string i_messa,bool i_Question)
         {
             InitializeComponent();

@@ -20,6 +20,18 @@ namespace IDE_Web.AppCode
         /// </summary>
         public static bool admin = false; 
 
+        /// <summary>
+        /// Kinds of business record that ZCopy_NghiepVu copies (its LoaiID).
+        /// </summary>
+        public class ObjLoaiHD
+        {
+            public enum LoaiHD
+            {
+                // A deposit record copied when more goods go into the same compartment.
+                _emCoDocPhieu = 1
+            }
+        }
+
         private static BLL_TUTHIEN cmdTU_THIEN = new TALVONIA.KEEP.BLL.DMS.BLL_TUTHIEN();
         public static BLL_TUTHIEN TUTHIENCmd
         {

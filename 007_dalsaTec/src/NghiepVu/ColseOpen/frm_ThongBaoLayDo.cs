@@ -1,4 +1,3 @@
-using AZWashCare;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -7,8 +6,6 @@ using DevComponents.DotNetBar;
 using IDE_Web.AppCode;
 using TALVONIA.Enumerations;
 using TALVONIA.Security;
-using Ordering_v1.Common;
-using Ordering_v1.Enum;
 
 namespace dalsaTec.NghiepVu.ColseOpen
 {

@@ -1,13 +1,6 @@
-using IDE.Controls.ICTControl;
-using IDE.MasterPage;
 using System;
 using System.Windows.Forms;
-using vFrameworks.BaseClass;
-using TALVONIA.Enumeration;
-using Az;
 using dalsaTec.Base;
-using vFrameworks;
-using TALVONIA.Communication.Common.Define;
 
 namespace dalsaTec.NghiepVu.ColseOpen.Box
 {
