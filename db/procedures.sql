@@ -686,4 +686,61 @@ BEGIN
     SELECT 100;
 END//
 
+-- ---------------------------------------------------------------------------------------------
+-- login_form: the kiosk's home screen for a customer (RoleName 0) or shipper (5) who has just
+-- scanned in at a station (frm_Main.wb_Open_Page_Store). One row whose first cell is the screen
+-- number, from what the user has waiting at this station, in the filters of the screens themselves:
+--   2 frm_Home_02: clean laundry to collect (T_Giat 41) or parcels sent to them (T_GuiDo 20/22)
+--   3 frm_Home_03: their own orders to put into a compartment (T_GuiDo FK_UserGui, 3)
+--   4 frm_Home_04: ship orders to drop for the courier (T_SHIP FK_UserSendI, 0)
+--   5 frm_Home_05: shipments to take out as the courier (T_SHIP 20 listed in T_SHIP_User)
+--   6 frm_Home_06: pick-up orders to drop as the courier (T_LayDoShip FK_UserShip, 40)
+--   7 frm_Home_07: pick-up orders to collect (T_LayDoShip FK_UserSendI, 41)
+-- No row when nothing waits (the kiosk then shows frm_ThongBao).
+-- ---------------------------------------------------------------------------------------------
+DROP PROCEDURE IF EXISTS login_form//
+CREATE PROCEDURE login_form(
+    IN FK_UserID INT,
+    IN FK_DiemID INT)
+BEGIN
+    SELECT v.Form FROM (
+        SELECT 2 AS Form FROM T_Giat t WHERE t.FK_DiemID = FK_DiemID AND t.FK_UserID = FK_UserID AND t.TinhTrang = 41
+        UNION ALL SELECT 2 FROM T_GuiDo t WHERE t.FK_DiemID = FK_DiemID AND t.FK_UserNhan = FK_UserID AND t.TinhTrang IN (20, 22)
+        UNION ALL SELECT 3 FROM T_GuiDo t WHERE t.FK_DiemID = FK_DiemID AND t.FK_UserGui = FK_UserID AND t.TinhTrang = 3
+        UNION ALL SELECT 4 FROM T_SHIP t WHERE t.FK_UserSendI = FK_UserID AND t.TinhTrang = 0
+        UNION ALL SELECT 5 FROM T_SHIP t WHERE t.FK_DiemID = FK_DiemID AND t.TinhTrang = 20
+            AND t.PK_SHIP IN (SELECT u.FK_SHIP FROM T_SHIP_User u WHERE u.FK_UserID = FK_UserID)
+        UNION ALL SELECT 6 FROM T_LayDoShip t WHERE t.FK_DiemID = FK_DiemID AND t.FK_UserShip = FK_UserID AND t.TinhTrang = 40
+        UNION ALL SELECT 7 FROM T_LayDoShip t WHERE t.FK_DiemID = FK_DiemID AND t.FK_UserSendI = FK_UserID AND t.TinhTrang = 41
+    ) v ORDER BY v.Form LIMIT 1;
+END//
+
+-- ---------------------------------------------------------------------------------------------
+-- Edit_LogDiem: one row of a station's offline log (log\DiemPS.xml) uploaded by the kiosk
+-- (frm_Main.Upload); NgayAcc is when the server took it. AddOrEdit true adds the row, false
+-- updates it. Returns 100 once the row is stored (the kiosk then drops it from its file).
+-- ---------------------------------------------------------------------------------------------
+DROP PROCEDURE IF EXISTS Edit_LogDiem//
+CREATE PROCEDURE Edit_LogDiem(
+    IN AddOrEdit     TINYINT(1),
+    IN Diem          INT,
+    IN ID            VARCHAR(36),
+    IN IDPhieu       VARCHAR(255),
+    IN LoaiPhieuID   INT,
+    IN NgayTao       DATETIME,
+    IN NoiDung       TEXT,
+    IN UserIDCreate  VARCHAR(255),
+    IN UserIDRevcie  VARCHAR(255))
+BEGIN
+    IF AddOrEdit THEN
+        INSERT INTO T_LogDiem (ID, Diem, IDPhieu, LoaiPhieuID, NgayTao, NgayAcc, NoiDung, UserIDCreate, UserIDRevcie)
+        VALUES (ID, Diem, IDPhieu, LoaiPhieuID, NgayTao, NOW(), NoiDung, UserIDCreate, UserIDRevcie);
+    ELSE
+        UPDATE T_LogDiem t SET t.Diem = Diem, t.IDPhieu = IDPhieu, t.LoaiPhieuID = LoaiPhieuID, t.NgayTao = NgayTao,
+            t.NoiDung = NoiDung, t.UserIDCreate = UserIDCreate, t.UserIDRevcie = UserIDRevcie
+        WHERE t.ID = ID;
+    END IF;
+    SELECT 100;
+END//
+
 DELIMITER ;

@@ -47,12 +47,14 @@ INSERT INTO T_TSTC (PK_ID, Ten1, LoaiID) VALUES
 -- ---------------------------------------------------------------------------------------------
 -- One station (T_Diem PK_ID 1). LoaiDiem 5 = locker point (TINH_TRANG.DIEM_TU_GIAT; 4 is a
 -- laundry workshop, frm_GiatTELVILIN.2.cs:355).
--- No T_Module row is seeded for it: the kiosk's query on Ma = MaDiem with LoaiID 4
--- (D/UI/frm_Main.cs:266) reads advert image URLs (KIEU_DT.HINH_ANH = 4), and with no row the
--- slideshow is simply skipped.
+-- Its adverts: T_Module rows with Ma = MaDiem and LoaiID 4 (KIEU_DT.HINH_ANH) whose NoiDung is
+-- the picture's URL (D/UI/frm_Main.cs:266), here pictures the web stand-in serves.
 -- ---------------------------------------------------------------------------------------------
 INSERT INTO T_Diem (PK_ID, MaDiem, DiaChi, LoaiDiem, SoTien) VALUES
     (1, 'DIEM01', 'Điểm tủ số 1', 5, 0);
+INSERT INTO T_Module (PK_ID, Ma, NoiDung, STT, FK_ParentID, LoaiID) VALUES
+    ('QC-DIEM01-1', 'DIEM01', 'http://127.0.0.1:8090/images/qc1.png', 1, NULL, 4),
+    ('QC-DIEM01-2', 'DIEM01', 'http://127.0.0.1:8090/images/qc2.png', 2, NULL, 4);
 
 -- Its compartments, one of each size. MaNgan is "board-lock" (frm_Home_02.cs:241-242,
 -- frm_GUIDO_V2.cs:158-159). Free = Khoa 2 (KHOA) and TinhTrang 10 (RONG), the values the kiosk

@@ -36,6 +36,7 @@ if ! listening 7013; then
   for i in $(seq 30); do listening 7013 && break; sleep 1; done
   listening 7013 || { cat "$RUN/dataservice.log"; exit 1; }
 fi
+mkdir -p "$RUN/web" && cp -rn "$ROOT/stubs/web/files/." "$RUN/web/"
 if ! listening 8090; then
   setsid python3 "$ROOT/stubs/web/server.py" 8090 "$RUN/web" "$RUN/web.log" </dev/null >"$RUN/web.out" 2>&1 &
   echo $! >"$RUN/web.pid"

@@ -54,8 +54,9 @@ namespace dalsaTec.UI
             {
                 WB_ReadBarcode(string.Empty);
             }
+            // The session screens are forms, so they are opened on the UI thread; the worker waits.
             if (IDE_Web.AppCode.CmdKEEPS.et_UserLogin != null)
-                wb_Open_Page_Store();
+                this.Invoke(new Action(wb_Open_Page_Store));
             // Clears the scanned code after the session so it is not read a second time.
             if (txt_MaVach.Text.Length >= 6)
                 this.Invoke(new Action(() => {
@@ -589,13 +590,13 @@ namespace dalsaTec.UI
             _pot.ComBarCode = aConfig.GetValue_Style("ComBarcode");
             _pot.LockVersion = aConfig.GetValue_Style("VersionLock");
             string t_value = aConfig.GetValue_Style("SLMG");
-            // SLMG is optional, and when it is empty SoLuongTien keeps its default.
-            if (t_value.Trim().Length > 0)
+            // SLMG is optional, and when it is empty or missing ("Blue") SoLuongTien keeps its default.
+            if (t_value.Trim().Length > 0 && t_value != "Blue")
                 _pot.SoLuongTien = Convert.ToInt32(t_value);
             t_value = aConfig.GetValue_Style("HourDayBiiling");
-            if (t_value.Trim().Length > 0)
+            if (t_value.Trim().Length > 0 && t_value != "Blue")
                 _pot.HourDayBiiling = Convert.ToDecimal(t_value);
-            _pot.Shipping = Convert.ToBoolean(aConfig.GetValue_Style("Shipping"));
+            _pot.Shipping = string.Equals(aConfig.GetValue_Style("Shipping"), "True", StringComparison.OrdinalIgnoreCase);
             try
             {
                 // Any of these values missing sends the user to frm_Config, and et_PortThietBi is

@@ -1,0 +1,136 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using dalsaTec.UI;
+using IDE_Web.AppCode;
+using TALVONIA.KEEP.ETL.DMS;
+using TALVONIADataService.DataEngine;
+using Xunit;
+
+namespace dalsaTec.Tests
+{
+    /// <summary>The kiosk's barcode login, routing and offline log, through frm_Main's own methods.</summary>
+    public class KioskTests
+    {
+        public KioskTests()
+        {
+            UserContext.ConnecString = "tcp://127.0.0.1:7013/DataProvider";
+            CmdKEEPS.et_DiemLogin = new ETL_Diem { Data = CmdKEEPS.Diemcmd.GetByID("1", null) };
+            CmdKEEPS.et_PortThietBi = new PortThietBi { ComBarCode = "0", ComBox = "0" };
+            CmdKEEPS.et_UserLogin = null;
+        }
+
+        private static object Call(frm_Main form, string method, params object[] args)
+        {
+            return typeof(frm_Main).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        /// <summary>A customer (RoleName 0) with a 6-character code; returns the new id.</summary>
+        private static int Customer(string code, int maVuViec)
+        {
+            string phone = "09" + new Random().Next(10000000, 99999999);
+            CmdKEEPS.ObjCmd.ExecuteObj("insert into T_Users (DienThoai, TenGoi, RoleName, MaVach, MaVuViec, SoDu) values ('" + phone + "', 'Khách', 0, '" + code + "', " + maVuViec + ", 100000)");
+            return Convert.ToInt32(CmdKEEPS.ObjCmd.GetListDataSet("select PK_ID from T_Users where DienThoai='" + phone + "'").Tables[0].Rows[0][0]);
+        }
+
+        /// <summary>The attract screen as it stands once started, without its start-up (station login, ports).</summary>
+        private static frm_Main Shown()
+        {
+            frm_Main form = new frm_Main();
+            form.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form, "Frm_Main_Load");
+            form.Show();
+            return form;
+        }
+
+        private static int LoginForm(int user)
+        {
+            DataSet ds = CmdKEEPS.ObjCmd.GetListDataSet(new DataEntity { new Entity("FK_UserID", DbType.Int32, user), new Entity("FK_DiemID", DbType.Int32, 1) }, "login_form");
+            return ds.Tables[0].Rows.Count == 0 ? 0 : Convert.ToInt32(ds.Tables[0].Rows[0][0]);
+        }
+
+        [Fact]
+        public void A_known_code_signs_the_customer_in_and_opens_the_screen_login_form_picks()
+        {
+            string code = Guid.NewGuid().ToString("N").Substring(0, 6);
+            int user = Customer(code, 0);
+            CmdKEEPS.ObjCmd.ExecuteObj("insert into T_LayDoShip (PK_SHIP, FK_DiemID, FK_UserSendI, TinhTrang, NgayGui) values ('" + Guid.NewGuid() + "', 1, " + user + ", 41, now())");
+            using (frm_Main form = Shown())
+            {
+                Call(form, "WB_ReadBarcode", code);
+                Assert.Equal(user, CmdKEEPS.et_UserLogin.PK_ID);
+                // A code that is not kept (MaVuViec 0) is replaced, and the user is bound to this station.
+                DataRow row = CmdKEEPS.ObjCmd.GetListDataSet("select MaVach, FK_DienID from T_Users where PK_ID=" + user).Tables[0].Rows[0];
+                Assert.NotEqual(code, row["MaVach"].ToString());
+                Assert.Equal("1", row["FK_DienID"].ToString());
+
+                string opened = null;
+                Timer closer = new Timer { Interval = 200 };
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f != form && f.Visible) { opened = f.GetType().Name; f.Close(); closer.Stop(); break; }
+                };
+                closer.Start();
+                Call(form, "wb_Open_Page_Store");
+                closer.Dispose();
+                Assert.Equal("frm_Home_07", opened);
+                Assert.Null(CmdKEEPS.et_UserLogin);
+            }
+        }
+
+        [Fact]
+        public void An_unknown_code_signs_nobody_in_and_flags_the_wrong_code_picture()
+        {
+            using (frm_Main form = new frm_Main())
+            {
+                Call(form, "WB_ReadBarcode", "zz" + new Random().Next(1000, 9999));
+                Assert.Null(CmdKEEPS.et_UserLogin);
+                Assert.Equal(200, typeof(frm_Main).GetField("_rowIndex", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+            }
+        }
+
+        [Fact]
+        public void Login_form_picks_the_screen_of_what_waits_for_the_user_at_this_station()
+        {
+            int user = Customer("", 100);
+            Assert.Equal(0, LoginForm(user));
+            string[] waiting =
+            {
+                "insert into T_LayDoShip (PK_SHIP, FK_DiemID, FK_UserShip, TinhTrang) values ('{0}', 1, {1}, 40)",
+                "insert into T_SHIP (PK_SHIP, FK_DiemID, TinhTrang) values ('{0}', 1, 20); insert into T_SHIP_User (FK_SHIP, FK_UserID) values ('{0}', {1})",
+                "insert into T_SHIP (PK_SHIP, FK_DiemID, FK_UserSendI, TinhTrang) values ('{0}', 1, {1}, 0)",
+                "insert into T_GuiDo (PK_ID, FK_DiemID, FK_UserGui, TinhTrang) values ('{0}', 1, {1}, 3)",
+                "insert into T_GuiDo (PK_ID, FK_DiemID, FK_UserNhan, TinhTrang) values ('{0}', 1, {1}, 22)",
+            };
+            // Each added waiting item is the first in screen order, so the screen moves 6, 5, 4, 3, 2.
+            for (int i = 0; i < waiting.Length; i++)
+            {
+                CmdKEEPS.ObjCmd.ExecuteObj(string.Format(waiting[i], Guid.NewGuid(), user));
+                Assert.Equal(6 - i, LoginForm(user));
+            }
+            // What waits at another station does not count.
+            int other = Customer("", 100);
+            CmdKEEPS.ObjCmd.ExecuteObj("insert into T_Giat (PK_ID, FK_DiemID, FK_UserID, TinhTrang) values ('" + Guid.NewGuid() + "', 2, " + other + ", 41)");
+            Assert.Equal(0, LoginForm(other));
+        }
+
+        [Fact]
+        public void The_offline_log_is_uploaded_and_removed_once_accepted()
+        {
+            AppCode.Cmd.CraeteDataSetLogDiem();
+            string id = Guid.NewGuid().ToString();
+            AppCode.Cmd.LogDem_AddRecord(new AppCode.ObjLogDiem
+            {
+                Diem = 1, ID = id, IDPhieu = "P1", LoaiPhieuID = AppCode.ObjLogDiem.eLoaiPhieu.Lỗi_Code, NgayTao = DateTime.Now,
+                NoiDung = "Ngăn tủ 1-1 ko mở được", UserIDCreate = AppCode.CreateRequest.Base64Encode("0901"), UserIDRevcie = AppCode.CreateRequest.Base64Encode("0901")
+            });
+            using (frm_Main form = new frm_Main())
+                Call(form, "Upload");
+            DataRow row = CmdKEEPS.ObjCmd.GetListDataSet("select Diem, LoaiPhieuID, UserIDCreate from T_LogDiem where ID='" + id + "'").Tables[0].Rows[0];
+            Assert.Equal(21, Convert.ToInt32(row["LoaiPhieuID"]));
+            Assert.Equal("0901", row["UserIDCreate"].ToString());
+            Assert.Empty(AppCode.Cmd.DataSet_LogDiem.Tables[0].Select("ID='" + id + "'"));
+        }
+    }
+}
