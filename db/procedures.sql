@@ -743,4 +743,43 @@ BEGIN
     SELECT 100;
 END//
 
+
+-- ---------------------------------------------------------------------------------------------
+-- The three dispatchers the code calls with a code (notes/data.md §2.1): each runs the procedure
+-- of that code, named <dispatcher>_<code>, which the area files (procedures_*.sql) define.
+--   Load_DMS(Cod, LoaiID)   lists; Cod is a WHERE fragment (" and …") or a bare value, per code
+--   sv_GetList(Cod, Loai)   lists of the kiosk screens, Cod as above
+--   DelByID(PK_ID, LoaiID)  deletes one row; returns what the code's procedure returns (100)
+-- An unknown code is an error (no such procedure), which the callers see as a failed call.
+-- ---------------------------------------------------------------------------------------------
+DROP PROCEDURE IF EXISTS Load_DMS//
+CREATE PROCEDURE Load_DMS(IN Cod TEXT, IN LoaiID INT)
+BEGIN
+    SET @Cod = Cod;
+    SET @s = CONCAT('CALL Load_DMS_', LoaiID, '(@Cod)');
+    PREPARE st FROM @s;
+    EXECUTE st;
+    DEALLOCATE PREPARE st;
+END//
+
+DROP PROCEDURE IF EXISTS sv_GetList//
+CREATE PROCEDURE sv_GetList(IN Cod TEXT, IN Loai INT)
+BEGIN
+    SET @Cod = Cod;
+    SET @s = CONCAT('CALL sv_GetList_', Loai, '(@Cod)');
+    PREPARE st FROM @s;
+    EXECUTE st;
+    DEALLOCATE PREPARE st;
+END//
+
+DROP PROCEDURE IF EXISTS DelByID//
+CREATE PROCEDURE DelByID(IN PK_ID VARCHAR(36), IN LoaiID INT)
+BEGIN
+    SET @PK_ID = PK_ID;
+    SET @s = CONCAT('CALL DelByID_', LoaiID, '(@PK_ID)');
+    PREPARE st FROM @s;
+    EXECUTE st;
+    DEALLOCATE PREPARE st;
+END//
+
 DELIMITER ;

@@ -8,6 +8,8 @@ RUN=${KEEPING_RUN:-/tmp/keeping}
 cd "$ROOT"
 dotnet build KEEPING.slnx -nologo -v q
 bash scripts/services.sh
+bash stubs/devices/start.sh "$RUN"
+. "$RUN/devices.env"
 KIOSK=007_dalsaTec/bin/Debug
 DIR=006_UpdateVesion/bin/Debug
 mkdir -p "$RUN/web/Update/Eden"
