@@ -35,7 +35,7 @@ namespace TelsaRel {
       if (c.FilterText.Length > 0)
        {
        if(sb.Length > 0) sb.Append(" AND ");
-       sb.Append(c.DataField + " like '" + c.FilterText.Replace("'", "''") + "*'");
+       sb.Append("Convert([" + c.DataField + "], 'System.String') like '" + c.FilterText.Replace("'", "''") + "*'");
      }
     }
     ((DataTable)this.DataSource).DefaultView.RowFilter = sb.ToString();   

@@ -306,14 +306,55 @@ namespace C1.Win.C1Input
         public void EndInit() { if (_init > 0) _init--; if (_init == 0) RefreshDisplay(); }
     }
 
-    /// <summary>Stand-in for C1DropDownControl: a C1TextBox with drop-down buttons (none are shown by this project).</summary>
+    /// <summary>Stand-in for C1DropDownControl: a C1TextBox with a drop-down button (or Alt+Down / F4) that opens the
+    /// DropDownForm named by DropDownFormClassName below the box.</summary>
     public class C1DropDownControl : C1TextBox
     {
-        public DropDownControlButtonFlags VisibleButtons { get; set; } = DropDownControlButtonFlags.DropDown;
+        private readonly Control _button = new Control { Dock = DockStyle.Right, Width = 17, Cursor = Cursors.Default };
+        private DropDownControlButtonFlags _visibleButtons = DropDownControlButtonFlags.DropDown;
+        private DropDownForm _dropDown;
+
+        public C1DropDownControl()
+        {
+            _button.Paint += (s, e) => ControlPaint.DrawComboButton(e.Graphics, _button.ClientRectangle, ButtonState.Normal);
+            _button.Click += (s, e) => OpenDropDown();
+            Controls.Add(_button);
+        }
+
+        public DropDownControlButtonFlags VisibleButtons
+        {
+            get { return _visibleButtons; }
+            set { _visibleButtons = value; _button.Visible = (value & DropDownControlButtonFlags.DropDown) != 0; }
+        }
+
+        /// <summary>Full name of the DropDownForm class that the drop-down opens ("" opens nothing).</summary>
+        public string DropDownFormClassName { get; set; } = "";
+
+        /// <summary>Opens the drop-down form below the box; it starts from the box's text (OwnerControlValueChanged).</summary>
+        public void OpenDropDown()
+        {
+            if (_dropDown != null || string.IsNullOrEmpty(DropDownFormClassName)) return;
+            Type type = null;
+            foreach (System.Reflection.Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+                if ((type = a.GetType(DropDownFormClassName)) != null) break;
+            if (type == null) return;
+            _dropDown = (DropDownForm)Activator.CreateInstance(type);
+            _dropDown.OwnerControl = this;
+            _dropDown.FormClosed += (s, e) => { _dropDown = null; Focus(); };
+            _dropDown.Location = PointToScreen(new Point(0, Height));
+            _dropDown.Show(FindForm());
+            _dropDown.RaiseOwnerValueChanged();
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyData == (Keys.Alt | Keys.Down) || e.KeyData == Keys.F4) { OpenDropDown(); e.Handled = true; return; }
+            base.OnKeyDown(e);
+        }
     }
 
-    /// <summary>Stand-in for DropDownForm: the form a C1DropDownControl drops down. Nothing in this project opens
-    /// one, so OwnerControl stays null and the events are never raised.</summary>
+    /// <summary>Stand-in for DropDownForm: the form a C1DropDownControl drops down. Enter closes it with its changes
+    /// accepted (PostChanges), Escape closes it without.</summary>
     public class DropDownForm : Form
     {
         public DropDownForm()
@@ -321,6 +362,7 @@ namespace C1.Win.C1Input
             FormBorderStyle = FormBorderStyle.None;
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.Manual;
+            KeyPreview = true;
         }
 
         /// <summary>The drop-down control that opened the form.</summary>
@@ -330,6 +372,13 @@ namespace C1.Win.C1Input
         public event EventHandler PostChanges;
         internal void RaiseOwnerValueChanged() { OwnerControlValueChanged?.Invoke(this, EventArgs.Empty); }
         internal void RaisePostChanges() { PostChanges?.Invoke(this, EventArgs.Empty); }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyData == Keys.Enter) { RaisePostChanges(); Close(); e.SuppressKeyPress = true; }
+            else if (e.KeyData == Keys.Escape) { Close(); e.SuppressKeyPress = true; }
+            base.OnKeyDown(e);
+        }
     }
 
     /// <summary>Stand-in for C1DbNavigator: First/Previous/Next/Last buttons and a position label over DataSource.</summary>

@@ -1,7 +1,8 @@
 // Stand-in for the ComponentOne C1TrueDBGrid library (C1.Win.C1TrueDBGrid), written from this project's callers.
 // A DataGridView bound through DataSource; C1-style members are layered on it: Columns is the list of data
 // columns (DataField, FilterText), Splits[0].DisplayColumns[i] their display side, this[row, col] a cell value,
-// Row/Col the current cell. Setting a column's FilterText raises FilterChange.
+// Row/Col the current cell. Setting a column's FilterText raises FilterChange; FilterBar shows a text box under
+// each column header that sets it as the user types.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -125,6 +126,60 @@ namespace C1.Win.C1TrueDBGrid
             _splits = new SplitCollection(this);
             AllowUserToAddRows = false;
             AllowUserToDeleteRows = false;
+            ColumnAdded += (s, e) => SyncFilterBar();
+            ColumnRemoved += (s, e) => SyncFilterBar();
+            ColumnWidthChanged += (s, e) => SyncFilterBar();
+            ColumnStateChanged += (s, e) => SyncFilterBar();
+            DataBindingComplete += (s, e) => SyncFilterBar();
+            Scroll += (s, e) => SyncFilterBar();
+            SizeChanged += (s, e) => SyncFilterBar();
+        }
+
+        private bool _filterBar;
+        private readonly Dictionary<DataGridViewColumn, TextBox> _filterBoxes = new Dictionary<DataGridViewColumn, TextBox>();
+
+        /// <summary>Shows the filter bar: a text box under each column header whose text is the column's FilterText.</summary>
+        public bool FilterBar
+        {
+            get { return _filterBar; }
+            set
+            {
+                _filterBar = value;
+                ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+                // the caption stays centred above the boxes
+                ColumnHeadersHeight = value ? 2 * FilterBoxHeight + Font.Height : FilterBoxHeight + 4;
+                SyncFilterBar();
+            }
+        }
+
+        private int FilterBoxHeight { get { return Font.Height + 6; } }
+
+        /// <summary>Keeps one filter box per column, placed at the bottom of its header.</summary>
+        private void SyncFilterBar()
+        {
+            foreach (DataGridViewColumn c in new List<DataGridViewColumn>(_filterBoxes.Keys))
+            {
+                if (_filterBar && c.DataGridView == this) continue;
+                _filterBoxes[c].Dispose();
+                _filterBoxes.Remove(c);
+            }
+            if (!_filterBar) return;
+            int h = FilterBoxHeight;
+            foreach (DataGridViewColumn c in base.Columns)
+            {
+                TextBox box;
+                if (!_filterBoxes.TryGetValue(c, out box))
+                {
+                    DataGridViewColumn column = c;
+                    box = new TextBox { BorderStyle = BorderStyle.FixedSingle };
+                    box.TextChanged += (s, e) => DataColumnFor(column).FilterText = ((TextBox)s).Text;
+                    _filterBoxes[c] = box;
+                    Controls.Add(box);
+                }
+                Rectangle r = GetColumnDisplayRectangle(c.Index, false);
+                box.Visible = c.Visible && r.Width > 0;
+                box.SetBounds(r.X, ColumnHeadersHeight - h, r.Width, h);
+            }
         }
 
         public event EventHandler FilterChange;
@@ -138,7 +193,8 @@ namespace C1.Win.C1TrueDBGrid
         public PrintInfo PrintInfo { get; } = new PrintInfo();
         private string _propBag;
         public string PropBag { get { return _propBag; } set { if (value != null) _propBag = value; } }
-        public int RowHeight { get { return RowTemplate.Height; } set { if (value > 0) RowTemplate.Height = value; } }
+        /// <summary>Row height; never below what the font needs (Mono draws no text in a row too low for it).</summary>
+        public int RowHeight { get { return RowTemplate.Height; } set { if (value > 0) RowTemplate.Height = Math.Max(value, Font.Height + 9); } }
         #endregion
 
         internal DataGridViewColumnCollection BaseColumns { get { return base.Columns; } }

@@ -432,8 +432,9 @@ namespace TelsaRel.Helper
         }
         public static void AccepDecimalKeys(object sender, KeyPressEventArgs e)
         {
-            // The existing text is not checked, so a second dot is accepted as well.
             AcceptKeys(e, FENNERELUtility.AZICTeKeys.IsDigit, ".");
+            // A second dot is dropped when the sender is a text box already holding one.
+            if (e.KeyChar == '.' && sender is TextBoxBase && ((TextBoxBase)sender).Text.Contains(".")) e.Handled = true;
         }
         public static void AccepLetterOrDigitKeys(object sender, KeyPressEventArgs e)
         {

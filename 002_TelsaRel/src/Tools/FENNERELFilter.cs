@@ -283,7 +283,7 @@ namespace TelsaRel.Tools
                     // Number filters reuse the "from" box. Its range and decimal places are
                     // widened here and narrowed back to whole numbers up to 9999 by the text, date
                     // and length cases.
-                    NudTu.Maximum = 100000000000;NudTu.ThousandsSeparator = true;NudTu.DecimalPlaces = 2;
+                    NudTu.Maximum = 100000000000;NudTu.Minimum = -100000000000;NudTu.ThousandsSeparator = true;NudTu.DecimalPlaces = 2;
                 }
                 else
                 {
@@ -486,15 +486,12 @@ namespace TelsaRel.Tools
                 ComboFieldName.DataSource = TableColumnFilter;
                 ComboFieldName.DisplayMember = "FieldName";
                 ComboFieldName.ValueMember = "DataType";
-                // With a single column, index 1 does not exist, so setting it throws. The
-                // exception is caught below and shown as a message, and in that case flag stays
-                // false.
                 if (ComboFieldName.Items.Count > 0)
                 {
-                    // Selecting index 1 raises SelectedIndexChanged before flag is set. The
+                    // Selecting index 0 raises SelectedIndexChanged before flag is set. The
                     // field-name handlers check flag, so they skip reloading conditions during
                     // this load.
-                    ComboFieldName.SelectedIndex = 1;
+                    ComboFieldName.SelectedIndex = 0;
                 }
                 // flag set to true turns on the field-name change handlers. CreateGroupCondition
                 // sets it back to false before loading a new row's combo.
@@ -835,12 +832,12 @@ namespace TelsaRel.Tools
                         break;
 
                     case 8: //"Trống"
-                        pFormulasFilter = ((nameFiled) + " LIKE ''");
+                        pFormulasFilter = "ISNULL(" + nameFiled + ", '') = ''";
                         pDesFilter = ComboFieldName.Text + " " + ComboConditionFilter.Text;
                         break;
 
                     case 9: //"Không Trống"
-                        pFormulasFilter = (nameFiled) + " NOT LIKE ''";
+                        pFormulasFilter = "ISNULL(" + nameFiled + ", '') <> ''";
                         pDesFilter = ComboFieldName.Text + " " + ComboConditionFilter.Text;
                         break;
 
@@ -872,9 +869,9 @@ namespace TelsaRel.Tools
                         {
                             case 0: //"Ngày"
                                 // The date is converted to a string and sliced by position:
-                                // characters 1 to 2 are taken as the day, 4 to 5 as the month, 7
-                                // to 10 as the year, and 1 to 10 as the whole date. This only
-                                // lines up when the culture's date string has the form dd/MM/yyyy.
+                                // characters 1 to 2 are taken as the day, 4 to 5 as the month and 7
+                                // to 10 as the year. This only lines up when the culture's date
+                                // string has the form dd/MM/yyyy.
                                 pFormulasFilter = (" SUBSTRING(CONVERT([" +
                                     nameFiled + "],System.String),1,2)" + cbodatecon.Text + Convert.ToString(Nudptu.Value));
                                 pDesFilter = ComboFieldName.Text + " " + ComboConditionFilter.Text + " " + cbodatecon.Text + " " + Convert.ToString(Nudptu.Value);
@@ -894,18 +891,24 @@ namespace TelsaRel.Tools
                                 break;
 
                             case 3: //"Ngày/tháng/năm"
-                                pFormulasFilter = (" SUBSTRING(CONVERT([" +
-                                    nameFiled + "],System.String),1,10)" + cbodatecon.Text + "'" + datetimepicker.Text + "'");
+                                // Compared as dates: a cell on the picked day counts as that day
+                                // whatever its time of day.
+                                string dateCol = "[" + nameFiled + "]", op = cbodatecon.Text;
+                                string day = "#" + datetimepicker.Value.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#";
+                                string nextDay = "#" + datetimepicker.Value.Date.AddDays(1).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#";
+                                pFormulasFilter = op == "=" ? "(" + dateCol + " >= " + day + " AND " + dateCol + " < " + nextDay + ")"
+                                    : op == "<>" ? "(" + dateCol + " < " + day + " OR " + dateCol + " >= " + nextDay + ")"
+                                    : op == ">" ? dateCol + " >= " + nextDay : op == "<=" ? dateCol + " < " + nextDay : dateCol + " " + op + " " + day;
                                 pDesFilter = ComboFieldName.Text + " " + cbodatecon.Text + "'" + datetimepicker.Value + "'";
                                 break;
 
                             case 4: //"Trống"
-                                pFormulasFilter = (" SUBSTRING(CONVERT([" + nameFiled + "],System.String),1,10) = ''");
+                                pFormulasFilter = "[" + nameFiled + "] IS NULL";
                                 pDesFilter = ComboFieldName.Text + " " + ComboConditionFilter.Text;
                                 break;
 
                             case 5: //"Không trống"
-                                pFormulasFilter = " SUBSTRING(CONVERT([" + nameFiled + "],System.String),1,10)<>''";
+                                pFormulasFilter = "[" + nameFiled + "] IS NOT NULL";
                                 pDesFilter = ComboFieldName.Text + " " + ComboConditionFilter.Text;
                                 break;
                         }
@@ -1105,6 +1108,7 @@ namespace TelsaRel.Tools
             this.NudTo.Size = new System.Drawing.Size(45, 20);
             this.NudTo.Maximum = 9999;
             this.NudTo.Minimum = 1;
+            this.NudTo.Value = 9999;
             this.NudTo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.NudTo.Tag = IndexTag;
             this.NudTo.Name = "NudTo" + Convert.ToString(IndexTag);
@@ -1360,6 +1364,7 @@ namespace TelsaRel.Tools
                         ((Control)Arr[(index - 1) * 12 + 7]).Left = 272;
                         ((Control)Arr[(index - 1) * 12 + 7]).Width = 200;
                         ((NumericUpDown)Arr[(index - 1) * 12 + 7]).Maximum = 100000000000;
+                        ((NumericUpDown)Arr[(index - 1) * 12 + 7]).Minimum = -100000000000;
                         ((NumericUpDown)Arr[(index - 1) * 12 + 7]).ThousandsSeparator = true;
                         ((NumericUpDown)Arr[(index - 1) * 12 + 7]).DecimalPlaces = 2;
                     }
@@ -1624,7 +1629,7 @@ namespace TelsaRel.Tools
             this.NudDen.Tag = "0";
             this.NudDen.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.NudDen.Value = new decimal(new int[] {
-            1,
+            9999,
             0,
             0,
             0});
