@@ -107,7 +107,7 @@ namespace dalsaTec.NghiepVu
 
                 et_Log.NgayTao = DateTime.Now;
                 et_Log.NoiDung = "Lỗi hệ thống xử lý dữ liệu, tủ có mở ";
-                et_Log.UserIDCreate = et_Log.UserIDRevcie = AppCode.CreateRequest.Base64Encode(IDE_Web.AppCode.CmdKEEPS.et_UserLogin.DienThoai.ToString());
+                et_Log.UserIDCreate = et_Log.UserIDRevcie = AppCode.CreateRequest.Base64Encode(et_VN.DienThoai.ToString());
                 dalsaTec.AppCode.Cmd.LogDem_AddRecord(et_Log);
                 _date_colse = DateTime.Now;
                 _timer.Enabled = true;
@@ -133,7 +133,7 @@ namespace dalsaTec.NghiepVu
 
                     et_Log.NgayTao = DateTime.Now;
                     et_Log.NoiDung = "Lỗi hàm thêm mới bản ghi gửi đồ khi thêm đồ vào ngăn có đồ rồi..! ";
-                    et_Log.UserIDCreate = et_Log.UserIDRevcie = AppCode.CreateRequest.Base64Encode(IDE_Web.AppCode.CmdKEEPS.et_UserLogin.DienThoai.ToString());
+                    et_Log.UserIDCreate = et_Log.UserIDRevcie = AppCode.CreateRequest.Base64Encode(et_VN.DienThoai.ToString());
                     dalsaTec.AppCode.Cmd.LogDem_AddRecord(et_Log);
                 }
             }
@@ -163,8 +163,8 @@ namespace dalsaTec.NghiepVu
             // The recipient is the logged-in user only while the result dialog runs and the lock
             // failure is logged. It is cleared to null afterwards.
             IDE_Web.AppCode.CmdKEEPS.et_UserLogin = et_VN;
-            mc.ShowDialog(this);
-            if (kq != 100)
+            if (kq == 100) mc.ShowDialog(this);
+            else
             {
                 //log loi nua
                 et_Log.Diem = IDE_Web.AppCode.CmdKEEPS.et_DiemLogin.PK_ID;
@@ -176,6 +176,8 @@ namespace dalsaTec.NghiepVu
                 et_Log.NoiDung = "Ngăn tủ " + _row["Tu"].ToString() + " ko mở được";
                 et_Log.UserIDCreate = et_Log.UserIDRevcie = AppCode.CreateRequest.Base64Encode(IDE_Web.AppCode.CmdKEEPS.et_UserLogin.DienThoai.ToString());
                 dalsaTec.AppCode.Cmd.LogDem_AddRecord(et_Log);
+                frm = new UI.frm_MessageBox("Thông báo", "Không mở được ngăn tủ, xin vui lòng thử lại!", false);
+                frm.ShowDialog(this);
             }
             IDE_Web.AppCode.CmdKEEPS.et_UserLogin = null;
             _timer.Enabled = true;
@@ -187,7 +189,11 @@ namespace dalsaTec.NghiepVu
             frm.LOAIPHIEU = AppCode.ObjLogDiem.eLoaiPhieu.Nap_Tien;
             this.Hide();
             _timer.Enabled = false;
+            // The top-up credits the signed-in user, here the parcel's receiver, while it runs.
+            IDE_Web.AppCode.CmdKEEPS.et_UserLogin = et_VN;
             frm.ShowDialog(this);
+            IDE_Web.AppCode.CmdKEEPS.et_UserLogin = null;
+            lbl_SoDu.Text = et_VN.SoDu.ToString("N0");
             // The idle clock restarts after the top-up screen.
             _date_colse = DateTime.Now;
             _timer.Enabled = true;
@@ -241,7 +247,7 @@ namespace dalsaTec.NghiepVu
                 // Btn_Open_Click reads Rows[0], so opening stays disabled when no row comes back.
                 if (ds_DuLieu == null || ds_DuLieu.Tables.Count == 0 || ds_DuLieu.Tables[0].Rows.Count == 0)
                 {
-                    btn_Open.Enabled = btn_NapTien.Enabled = false;
+                    btn_Open.Enabled = btn_NapTien.Enabled = btn_ThemDo.Enabled = false;
                     return;
                 }
 
@@ -296,7 +302,7 @@ namespace dalsaTec.NghiepVu
             catch
             {
                 // Any load failure leaves the same buttons disabled, as for an empty result.
-                btn_Open.Enabled = btn_NapTien.Enabled = false;
+                btn_Open.Enabled = btn_NapTien.Enabled = btn_ThemDo.Enabled = false;
             }
         }
     }

@@ -288,10 +288,15 @@ namespace dalsaTec.NghiepVu
                         };
 
                         // These three columns exist on p_row only because the phone lookup added
-                        // them to the result table.
-                        p_row["PhiNhan"] = _flex_KichThuc.Rows[_flex_KichThuc.RowSel]["PhiNhan"];
-                        p_row["PhiGui"] = _flex_KichThuc.Rows[_flex_KichThuc.RowSel]["PhiGui"];
-                        p_row["Zalo"] = _flex_KichThuc.Rows[_flex_KichThuc.RowSel]["Zalo"];
+                        // them to the result table. A rented compartment (size grid hidden) carries
+                        // no fees.
+                        if (_flex_KichThuc.Visible)
+                        {
+                            p_row["PhiNhan"] = _flex_KichThuc.Rows[_flex_KichThuc.RowSel]["PhiNhan"];
+                            p_row["PhiGui"] = _flex_KichThuc.Rows[_flex_KichThuc.RowSel]["PhiGui"];
+                            p_row["Zalo"] = _flex_KichThuc.Rows[_flex_KichThuc.RowSel]["Zalo"];
+                        }
+                        else { p_row["PhiNhan"] = p_row["PhiGui"] = 0; p_row["Zalo"] = "0"; }
                         frmShow.p_Row = p_row;
                         frmShow.PK_UserID = Convert.ToInt32(this.PK_ID);
                         frmShow.LOAIPHIEU = 71;
@@ -382,12 +387,14 @@ namespace dalsaTec.NghiepVu
                         this.Show();
                         _date_colse = _date_colse.AddSeconds(-15);
                         _timer.Enabled = true;
-                    }
-                    else
-                    {
-
+                        return;
                     }
                 }
+                _timer.Enabled = false;
+                frm_MessageBox _Msg = new dalsaTec.UI.frm_MessageBox("Hệ thống", "Không thể mở được ngăn tủ, xin vui lòng ngăn khác", false);
+                _Msg.ShowDialog(this);
+                _date_colse = DateTime.Now;
+                _timer.Enabled = true;
             }
         }
         private void _flex_KichThuc_RowColChange(object sender, EventArgs e)
@@ -617,7 +624,7 @@ namespace dalsaTec.NghiepVu
             }
 
             _flex_Ngan.SelectionMode = SelectionModeEnum.Default;
-            if (_flex_KichThuc.Rows.Count == 0)
+            if (_flex_Ngan.Rows.Count == 0)
             {
                 _timer.Enabled = false;
                 frm_MessageBox _Msg = new dalsaTec.UI.frm_MessageBox("Thông báo", "Không còn ngăn trống!", false);

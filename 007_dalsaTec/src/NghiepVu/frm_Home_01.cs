@@ -86,16 +86,19 @@ namespace dalsaTec.NghiepVu
                 // The timer stays off while a dialog is shown, so an idle close cannot dispose
                 // this form under it.
                 _timer.Enabled = false;
-                frm_ThongBaoMoTu frmm_ = new frm_ThongBaoMoTu();
-                frmm_.PK_ID = _flex_Ngan.Rows[_flex_Ngan.RowSel]["PK_ID"].ToString();
-                frmm_.FK_ID = _flex_Ngan.Rows[_flex_Ngan.RowSel]["MaNgan"].ToString();
-                frmm_._TenNgan = _flex_Ngan.Rows[_flex_Ngan.RowSel]["NoiDung"].ToString();
-                this.Hide();
-                frmm_.ShowDialog(this);
+                if (isSuccess == 100)
+                {
+                    frm_ThongBaoMoTu frmm_ = new frm_ThongBaoMoTu();
+                    frmm_.PK_ID = _flex_Ngan.Rows[_flex_Ngan.RowSel]["PK_ID"].ToString();
+                    frmm_.FK_ID = _flex_Ngan.Rows[_flex_Ngan.RowSel]["MaNgan"].ToString();
+                    frmm_._TenNgan = _flex_Ngan.Rows[_flex_Ngan.RowSel]["NoiDung"].ToString();
+                    this.Hide();
+                    frmm_.ShowDialog(this);
+                }
                 // The order already exists at this point, so a lock that did not open is logged
-                // against it rather than rolled back. The log is written after the notice dialog
-                // closes.
-                if (isSuccess != 100)
+                // against it rather than rolled back, and the customer is told instead of the
+                // notice.
+                else
                 {
                     it_log.Diem = CmdKEEPS.et_DiemLogin.PK_ID;
                     it_log.ID = Guid.NewGuid().ToString();
@@ -108,6 +111,9 @@ namespace dalsaTec.NghiepVu
                     it_log.UserIDRevcie =
                     it_log.UserIDCreate = CreateRequest.Base64Encode(CmdKEEPS.et_UserLogin.DienThoai.ToString());
                     Cmd.LogDem_AddRecord(it_log);
+                    frm = new frm_MessageBox("Hệ thống", "Không thể mở được ngăn tủ, xin vui lòng chọn ngăn khác", false);
+                    frm.ShowDialog(this);
+                    _date_colse = DateTime.Now;
                 }
                 _timer.Enabled = true;
                 this.Show();

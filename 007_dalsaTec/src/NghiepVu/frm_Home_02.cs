@@ -214,8 +214,8 @@ namespace dalsaTec.NghiepVu
             _entity.Add(new Entity("TinhTrang", DbType.Int32, 42));
             _entity.Add(new Entity("FK_NganID", DbType.Int32, Convert.ToInt32(draws[0]["FK_NganID"].ToString())));
             // Here the transaction is recorded before the door is driven. From this point the
-            // local debit always happens, and a door that does not open is only logged
-            // (LoaiPhieuID 11).
+            // local debit always happens, and a door that does not open is logged (LoaiPhieuID
+            // 11) and told to the customer instead of the notice.
             if (CmdKEEPS.ObjCmd.ExecuteObj(_entity, "Xuong_GiaoDo_Sale") != 100)
             {
                 _timer.Enabled = false;
@@ -257,8 +257,11 @@ namespace dalsaTec.NghiepVu
             _util.SoTien = Convert.ToDecimal(draws[0]["SoTien"]);
             CmdKEEPS.et_UserLogin.SoDu -= _util.SoTien;
             _timer.Enabled = false;
-            this.Hide();
-            _util.ShowDialog(this);
+            if (value == 100)
+            {
+                this.Hide();
+                _util.ShowDialog(this);
+            }
             Set_Titel();
             _filex.Rows.Remove(_filex.Rows[_filex.RowSel]);
             if (value == 100 == false)
@@ -271,6 +274,8 @@ namespace dalsaTec.NghiepVu
                 ldiem.NoiDung = "Ngăn tủ " + draws[0]["NoiDung"].ToString() + " ko mở được";
                 ldiem.UserIDCreate = ldiem.UserIDRevcie = CreateRequest.Base64Encode(CmdKEEPS.et_UserLogin.DienThoai.ToString());
                 AppCode.Cmd.LogDem_AddRecord(ldiem); 
+                msg = new frm_MessageBox("Thông báo", "Không mở được ngăn tủ, xin vui lòng thử lại!", false);
+                msg.ShowDialog(this);
             }
             // More than 1 row means data rows remain beyond the header.
             if (_filex.Rows.Count > 1) _date_colse = DateTime.Now;

@@ -48,6 +48,7 @@ namespace dalsaTec.NghiepVu
             this.Hide();
             _frm_NapTien.ShowDialog(this);
             Set_Titel();
+            this.Show();
             _date_colse = DateTime.Now;
             _timer.Enabled = true;
         }

@@ -120,6 +120,8 @@ namespace dalsaTec.NghiepVu
                         // to the LoaiPhieuID 31 log entry.
                         if (CmdKEEPS.ObjCmd.ExecuteObj(_entu, "Ship_form5") == 100)//inset Data
                         {
+                            // The deposit now held is taken from the balance shown and checked.
+                            CmdKEEPS.et_UserLogin.SoDu -= coc;
                             ColseOpen.Box.ThongBaoMoTu_LayDo xfrm_Sag = new ColseOpen.Box.ThongBaoMoTu_LayDo();
                             xfrm_Sag.p_Row = xx[0];
                             xfrm_Sag.LOAIPHIEU = 56;

@@ -213,14 +213,10 @@ namespace dalsaTec.NghiepVu
                     ngayGui = ngayGui.Date.AddDays(1);
                     TimeSpan span = now - ngayGui;
                     if (now.Date == ngayGui.Date) span = now.TimeOfDay - ngayGui.TimeOfDay;
-                    decimal soGio = 0;
-                    // Elapsed hours are rounded up: any nonzero hundredths add a whole hour. For
-                    // example, drop-off at 10:00 and pickup at 03:20 two days later gives 3.33 h,
-                    // so 4 h is billed, and 5.00 h bills 5 h. Commas are replaced so the split on
-                    // '.' finds the fraction.
-                    string[] parts = Convert.ToDecimal(span.TotalHours).ToString("N02").Replace(",", ".").Split('.');
-                    if (Convert.ToDecimal(parts[1]) > 0) soGio = Convert.ToDecimal(parts[0]) + 1;
-                    else soGio = Convert.ToDecimal(parts[0]);
+                    // Elapsed hours, taken to hundredths, are rounded up: any nonzero hundredths
+                    // add a whole hour. For example, drop-off at 10:00 and pickup at 03:20 the
+                    // next day gives 3.33 h, so 4 h is billed, and 5.00 h bills 5 h.
+                    decimal soGio = Math.Ceiling(Math.Round(Convert.ToDecimal(span.TotalHours), 2, MidpointRounding.AwayFromZero));
                     // The fee is the hourly rate from PhiNhan times the billed hours, rounded to a
                     // whole amount. For example, a rate of 2,500 for 4 h gives 10,000.
                     _flex.Rows[index]["PhiNhan"] = Math.Round(Convert.ToDecimal(_flex.Rows[index]["PhiNhan"]) * soGio, 0, MidpointRounding.AwayFromZero);

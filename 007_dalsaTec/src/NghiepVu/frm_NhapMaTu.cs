@@ -32,8 +32,9 @@ namespace dalsaTec.NghiepVu
                 i.ShowDialog(this);
                 this.Show();
             }
-            // Runs on every path, so this form closes whether or not a code was entered.
-            this.Dispose();
+            // Runs on every path, so this form closes whether or not a code was entered. Ending the
+            // dialog closes it: disposed inside Load, it breaks the ShowDialog that is showing it.
+            this.DialogResult = DialogResult.Cancel;
         }
 
 

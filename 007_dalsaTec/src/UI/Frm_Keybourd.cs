@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Windows.Forms;
 using TelsaRel;
@@ -71,6 +71,7 @@ namespace dalsaTec.UI
         }
 
         public AZICTC1TextBox _txtBox = null;
+        public bool isDoGiat = false;
         private System.Windows.Forms.Timer _timer = new System.Windows.Forms.Timer();
         private System.DateTime _date_colse = System.DateTime.Now;
 
@@ -94,7 +95,11 @@ namespace dalsaTec.UI
                     _ds = IDE_Web.AppCode.CmdKEEPS.Diem_nganCmd.GetListDataSet(_where, " top 1 PK_ID");
                     if (_ds == null || _ds.Tables.Count == 0 || _ds.Tables[0].Rows.Count == 0)
                     {
+                        // Six digits may be the start of a 7-digit code, so only a 7-digit miss
+                        // is a wrong code.
+                        if (this.txt_So.Text.Length == 6) return;
                          this.Hide();
+                        new frm_MessageBox("Thông báo", "Mã mở ngăn tủ không đúng, xin vui lòng kiểm tra lại!").ShowDialog();
                         this.Dispose();
                     }
                     else

@@ -78,7 +78,7 @@ namespace dalsaTec.UI
             this.lbl_title.Text = "NHẬP SỐ ĐT NGƯỜI NHẬN ĐỒ";
             this.lbl_title.TextAlignment = System.Drawing.StringAlignment.Center;
             // txt_So
-            this.txt_So.FENNERELTypeData = TelsaRel.AZICTC1TextBox.eTypeData.Interger;
+            this.txt_So.FENNERELTypeData = TelsaRel.AZICTC1TextBox.eTypeData.String;
             this.txt_So.DisplayFormat.Inherit = ((C1.Win.C1Input.FormatInfoInheritFlags)(((((C1.Win.C1Input.FormatInfoInheritFlags.CustomFormat | C1.Win.C1Input.FormatInfoInheritFlags.NullText) 
             | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull) 
             | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart) 
