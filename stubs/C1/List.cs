@@ -159,6 +159,13 @@ namespace C1.Win.C1List
             }
         }
 
+        /// <summary>The selected row; an index past the list (such as 0 of an empty list) selects none.</summary>
+        public override int SelectedIndex
+        {
+            get { return base.SelectedIndex; }
+            set { base.SelectedIndex = value < Items.Count ? value : -1; }
+        }
+
         /// <summary>Value of the ValueMember field of the selected row; setting selects the row with that value (-1 if none).</summary>
         public new object SelectedValue
         {

@@ -1,4 +1,4 @@
-namespace KEEPING
+namespace KEEPING.AppCode
 {
     /// <summary>
     /// Laundry order record. NgayLap and NgayTT are strings, and no format is enforced here.

@@ -1,6 +1,6 @@
 using System;
 
-namespace KEEPING
+namespace KEEPING.AppCode
 {
     /// <summary>
     /// One point-log row. Cmd.LogDem_AddRecord copies each property into the matching LogDiem.Field

@@ -1,4 +1,4 @@
-namespace KEEPING
+namespace KEEPING.AppCode
 {
     /// <summary>
     /// Email template pair: two ids, each with its own title and body.

@@ -1501,7 +1501,7 @@ namespace dalsaTec.DocTien
     /// Appends a timestamped line to a file one directory above the working directory. The file is
     /// opened and closed on each call.
     /// </summary>
-    class TraceText
+    public class TraceText
     {
         public void Trace_Text (string name)
         {

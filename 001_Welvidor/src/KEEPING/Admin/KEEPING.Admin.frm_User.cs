@@ -7,7 +7,7 @@ using TALVONIA.KEEP.ETL.DMS;
 
 namespace KEEPING.Admin
 {
-    public class frm_User : KEEPING.Base.azBase
+    public class frm_User : dalsaTec.Base.frm_Talmevia
     {
         public frm_User()
         {

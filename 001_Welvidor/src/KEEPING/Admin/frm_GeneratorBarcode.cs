@@ -3,14 +3,12 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using IDE_Web.AppCode;
-using Az_ERP;
 using TALVONIADataService.DataEngine;
-using TALVONIADataService.Service;
-using KEEPING.Base;
+using dalsaTec.Base;
 using System.Net.Mail;
 namespace KEEPING.Admin
 {
-    public partial class frm_GeneratorBarcode : azBase
+    public partial class frm_GeneratorBarcode : frm_Talmevia
     {
         public frm_GeneratorBarcode()
         {

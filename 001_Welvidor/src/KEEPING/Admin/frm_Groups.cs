@@ -7,7 +7,7 @@ using TALVONIA.KEEP.ETL.DMS;
 
 namespace KEEPING.Admin
 {
-    public partial class frm_Groups : KEEPING.Base.azBase
+    public partial class frm_Groups : dalsaTec.Base.frm_Talmevia
     {
         /// <summary>
         /// Handlers are attached after InitializeComponent because they refer to controls it

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace KEEPING.Admin
 {
-    public partial class frm_SendMail : KEEPING.Base.azBase
+    public partial class frm_SendMail : dalsaTec.Base.frm_Talmevia
     {
 
         public frm_SendMail()

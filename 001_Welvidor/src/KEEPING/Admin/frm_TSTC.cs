@@ -10,11 +10,11 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using TSTCmd = IDE_Web.AppCode.CmdKEEPS.TSTCmd;
+using static IDE_Web.AppCode.CmdKEEPS;
 
 namespace KEEPING.Admin
 {
-    public class frm_TSTC : KEEPING.Base.azBase
+    public class frm_TSTC : dalsaTec.Base.frm_Talmevia
     {
         private DevComponents.DotNetBar.Bar bar1;
         private DevComponents.DotNetBar.LabelItem labelItem1;

@@ -6,15 +6,15 @@ using System.Windows.Forms;
 using System.Threading;
 using TALVONIA.Enumerations;
 using TALVONIA.KEEP.ETL.DMS;
-using KEEPING.Base;
+using dalsaTec.Base;
 using TALVONIADataService.DataEngine;
-using IDE_Web.AppCode.CmdKEEPS;
+using static IDE_Web.AppCode.CmdKEEPS;
 using TelsaRel.Helper;
 using TelsaRel;
 
 namespace KEEPING.Admin
 {
-    public partial class frm_ThueTu : azBase
+    public partial class frm_ThueTu : frm_Talmevia
     {
 
         private enum ButtonClick

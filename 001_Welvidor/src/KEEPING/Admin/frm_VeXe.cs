@@ -11,13 +11,13 @@ using C1.Win.C1FlexGrid;
 using C1.Win.C1FlexGrid.Util;
 using C1.Win.C1Input;
 using System.Data.SqlClient;
-using IDE_Web.AppCode.CmdKEEPS;
+using static IDE_Web.AppCode.CmdKEEPS;
 using TALVONIA.KEEP.ETL.DMS;
-using KEEPING.Base;
+using dalsaTec.Base;
 
 namespace KEEPING.Admin
 {
-    public partial class frm_VeXe : azBase
+    public partial class frm_VeXe : frm_Talmevia
     {
         public frm_VeXe()
         {

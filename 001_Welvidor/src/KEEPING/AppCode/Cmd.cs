@@ -4,7 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using KEEPING;
 using TALVONIA.Security;
-using Welvidor.ThietBi.DocTien;
+using dalsaTec.DocTien;
 
 namespace KEEPING.AppCode
 {

@@ -9,7 +9,7 @@ using C1.Win.C1List;
 
 namespace KEEPING.DanhMuc
 {
-    public partial class frm_DoiTuong : KEEPING.Base.azBase
+    public partial class frm_DoiTuong : dalsaTec.Base.frm_Talmevia
     {
         public frm_DoiTuong()
         {

@@ -1,4 +1,5 @@
 using System;
+using dalsaTec.UI;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;

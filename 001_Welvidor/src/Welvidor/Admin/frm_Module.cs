@@ -11,7 +11,7 @@ using IDE_Web.AppCode;
 using TelsaRel;
 namespace Welvidor.Admin
 {
-    public partial class frm_Module : KEEPING.Base.azBase
+    public partial class frm_Module : dalsaTec.Base.frm_Talmevia
     {
         public const string table_name = "T_Module";
         public const string SP_name = "Edit_Module";

@@ -5,16 +5,15 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using KEEPING.Base;
+using dalsaTec.Base;
 using TelsaRel;
 using TALVONIA.Security;
-using IDE_Web.AppCode.CmdKEEPS;
+using static IDE_Web.AppCode.CmdKEEPS;
 using DevComponents.DotNetBar;
 using TelsaRel.Helper;
-using Toolbox.mUrl;
 namespace Welvidor.Admin
 {
-    public partial class frm_TienVe : azBase
+    public partial class frm_TienVe : frm_Talmevia
     {
         /// <summary>
         /// One filter row per grid. Each is created on the first successful load of its grid and

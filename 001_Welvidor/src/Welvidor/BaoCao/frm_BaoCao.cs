@@ -2,12 +2,12 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using IDE_Web.AppCode.CmdKEEPS;
-using KEEPING.Base;
+using static IDE_Web.AppCode.CmdKEEPS;
+using dalsaTec.Base;
 
 namespace Welvidor.BaoCao
 {
-    public partial class frm_BaoCao : azBase
+    public partial class frm_BaoCao : frm_Talmevia
     {
         #region khai bao
         public frm_BaoCao()

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Welvidor.BaoCao
 {
-    public partial class frm_THDT : KEEPING.Base.azBase
+    public partial class frm_THDT : dalsaTec.Base.frm_Talmevia
     {
         /// <summary>
         /// Both dates must be set by the caller before the form loads, since the load query reads

@@ -8,7 +8,7 @@ using C1.Win.C1FlexGrid;
 
 namespace Welvidor.BaoCao
 {
-    public partial class frm_TTNgan : KEEPING.Base.azBase
+    public partial class frm_TTNgan : dalsaTec.Base.frm_Talmevia
     {
         private TelsaRel.Helper.C1FlexGridFilterRow f_RowCuret = null;
 

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Welvidor.DanhMuc
 {
-    public class frm_DMNganHang_Quan_phuong : KEEPING.Base.azBase
+    public class frm_DMNganHang_Quan_phuong : dalsaTec.Base.frm_Talmevia
     {
         public const string table_name = "T_Module";
         public const string SP_name = "Edit_Module";

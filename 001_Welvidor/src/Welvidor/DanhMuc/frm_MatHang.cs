@@ -4,13 +4,13 @@ using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using DevComponents.DotNetBar;
 using System.Net;
-using IDE_Web.AppCode.CmdKEEPS;
+using static IDE_Web.AppCode.CmdKEEPS;
 using KEEPING.AppCode;
 using TALVONIA.KEEP.ETL.DMS;
 
 namespace Welvidor.DanhMuc
 {
-    public partial class frm_MatHang : KEEPING.Base.azBase
+    public partial class frm_MatHang : dalsaTec.Base.frm_Talmevia
     {
 
         public frm_MatHang()

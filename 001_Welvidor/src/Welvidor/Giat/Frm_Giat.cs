@@ -6,7 +6,7 @@ using TelsaRel;
 using TelsaRel.Helper;
 using C1.Win.C1FlexGrid;
 using DevComponents.DotNetBar;
-using KEEPING.Base;
+using dalsaTec.Base;
 using TALVONIADataService.DataEngine;
 using System.Diagnostics;
 using TALVONIA.KEEP.ETL.DMS;
@@ -14,7 +14,7 @@ using Newtonsoft.Json;
 using KEEPING.AppCode;
 namespace Welvidor.Giat
 {
-    public partial class frm_Giat : azBase
+    public partial class frm_Giat : frm_Talmevia
     {
         const int _CUA_HANG = 10;
         const int _TAI_TU = 20;

@@ -5,22 +5,17 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using IDE_Web.AppCode.CmdKEEPS;
-using KEEPING.Definition;
-using KEEPING.Common;
+using static IDE_Web.AppCode.CmdKEEPS;
 using C1.Win.C1FlexGrid;
 using TelsaRel;
 using TelsaRel.Helper;
 using IDE_Web.AppCode;
-using Welsania.PDA;
-using Welsania.PDA.BillingInfoServices;
 using KEEPING;
 using DevComponents.DotNetBar;
-using TALVONIA.Definition.Enum;
 
 namespace Welvidor.Giat
 {
-    public partial class frm_GiatTELVILIN : KEEPING.Base.azBase
+    public partial class frm_GiatTELVILIN : dalsaTec.Base.frm_Talmevia
     {
         private void _flex_GuiDo_KeyUp(object sender, KeyEventArgs e)
         {

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace Welvidor.Giat
 {
-    public partial class frm_GiatTELVILIN : KEEPING.Base.azBase
+    public partial class frm_GiatTELVILIN : dalsaTec.Base.frm_Talmevia
     {
 
         #region ===== F. VOID =====

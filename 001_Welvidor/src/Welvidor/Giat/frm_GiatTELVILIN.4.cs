@@ -1,4 +1,5 @@
 using System;
+using TALVONIA.Enumerations;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -7,16 +8,14 @@ using System.Windows.Forms;
 
 using TelsaRel;
 using TelsaRel.Helper;
-using KEEPING.Base;
+using dalsaTec.Base;
 using IDE_Web.AppCode;
 using C1.Win.C1FlexGrid;
-using TALVONIA.KEEP.Bug;
-using TALVONIA.KEEP.Control;
 using TALVONIA.KEEP.ETL.DMS;
 
 namespace Welvidor.Giat
 {
-    public partial class frm_GiatTELVILIN : azBase
+    public partial class frm_GiatTELVILIN : frm_Talmevia
     {
         private void SendEmail_GuiDo_V2()
         {

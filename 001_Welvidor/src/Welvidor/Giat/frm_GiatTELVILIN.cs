@@ -1,13 +1,11 @@
 using TelsaRel;
+using Helper = TelsaRel.Helper;
 using DevComponents.DotNetBar;
 using IDE_Web.AppCode;
-using IDE_Web.AppCode.CmdKEEPS;
+using static IDE_Web.AppCode.CmdKEEPS;
 using KEEPING.AppCode;
-using KEEPING.Base;
-using TALVONIA.KEEP.ETL.ERP.Term;
+using dalsaTec.Base;
 using TALVONIADataService.DataEngine;
-using TALVONIADataService.Factory;
-using KEEPING.AppCode.Map;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using C1.Win.C1Input;
@@ -22,7 +20,7 @@ using System.Windows.Forms;
 
 namespace Welvidor.Giat
 {
-    public partial class frm_GiatTELVILIN : azBase
+    public partial class frm_GiatTELVILIN : frm_Talmevia
     {
         private FENNERELPanel fennerelPanel1;
         private Bar bar1;

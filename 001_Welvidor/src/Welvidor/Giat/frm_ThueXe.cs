@@ -3,13 +3,13 @@ using System.Data;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using DevComponents.DotNetBar;
-using IDE_Web.AppCode.CmdKEEPS;
+using static IDE_Web.AppCode.CmdKEEPS;
 using TALVONIA.KEEP.ETL.DMS;
 using TALVONIADataService.DataEngine;
-using KEEPING.Base;
+using dalsaTec.Base;
 namespace Welvidor.Giat
 {
-    public partial class frm_ThueXe : azBase
+    public partial class frm_ThueXe : frm_Talmevia
     {
         public frm_ThueXe()
         {

@@ -5,9 +5,9 @@ using IDE_Web.AppCode;
 
 namespace Welvidor.ThietBi
 {
-    public partial class frm_Config : KEEPING.Base.azBase
+    public partial class frm_Config : dalsaTec.Base.frm_Talmevia
     {
-        KEEPING.UI.AppConfig config = new KEEPING.UI.AppConfig();
+        dalsaTec.UI.AppConfig config = new dalsaTec.UI.AppConfig();
 
         public frm_Config()
         {

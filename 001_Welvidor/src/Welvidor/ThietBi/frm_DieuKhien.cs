@@ -6,18 +6,18 @@ using TALVONIADataService.DataEngine;
 
 namespace Welvidor.ThietBi
 {
-    public partial class frm_DieuKhien : KEEPING.Base.azBase
+    public partial class frm_DieuKhien : dalsaTec.Base.frm_Talmevia
     {
         int err = 0;
         int err2 = 0;
         int err3 = 0;
         string xx = "";
-        private DocTien.eBox _objeBox = new DocTien.eBox();
-        private DocTien.ePanel _epanel = new DocTien.ePanel();
-        private KEEPING.UI.AppConfig config = new KEEPING.UI.AppConfig();
+        private dalsaTec.DocTien.eBox _objeBox = new dalsaTec.DocTien.eBox();
+        private dalsaTec.DocTien.ePanel _epanel = new dalsaTec.DocTien.ePanel();
+        private dalsaTec.UI.AppConfig config = new dalsaTec.UI.AppConfig();
         private string _PortCom_N = string.Empty;
         private string _PortCom_Lock = string.Empty;
-        private TraceText _objTrace = new TraceText();
+        private dalsaTec.DocTien.TraceText _objTrace = new dalsaTec.DocTien.TraceText();
         private int SLMenhGia = 6;
         private DataTable _tbl_MenhGia = null;
         private DataTable _tbl_Lock = null;

@@ -1,6 +1,6 @@
 using DevComponents.DotNetBar;
+using dalsaTec.UI;
 using IDE_Web.AppCode;
-using IDE_Web.Controler.DMS;
 using KEEPING.AppCode;
 using KEEPING.UI;
 using TALVONIA.KEEP.ETL;
@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace Welvidor.ThietBi
 {
-    public partial class frm_Main : KEEPING.Base.azBase
+    public partial class frm_Main : dalsaTec.Base.frm_Talmevia
     {
         System.Windows.Forms.Timer _timer = new System.Windows.Forms.Timer();
         bool _isHome = true;
@@ -130,7 +130,7 @@ namespace Welvidor.ThietBi
 
             try
             {
-                Cmd._epanel = new Welvidor.ThietBi.DocTien.ePanel();
+                Cmd._epanel = new dalsaTec.DocTien.ePanel();
                 Cmd._epanel.OpenPanel(CmdKEEPS.et_PortThietBi.ComLock);
             }
             catch
@@ -140,7 +140,7 @@ namespace Welvidor.ThietBi
             }
             try
             {
-                Cmd._eBox = new Welvidor.ThietBi.DocTien.eBox();
+                Cmd._eBox = new dalsaTec.DocTien.eBox();
                 Cmd._eBox.OpenBox(CmdKEEPS.et_PortThietBi.ComBox);
             }
             catch
@@ -150,7 +150,7 @@ namespace Welvidor.ThietBi
             #endregion
         }
 
-        public void AddControlToPalen(System.Windows.Forms.Control control, bool isHome)
+        public void AddControlToPalen(System.Windows.Forms.Control control, bool isHome = false)
         {
             try
             {

@@ -1,4 +1,4 @@
-namespace KEEPING.AppCode.Ship
+namespace KEEPING.AppCode
 {
     /// <summary>
     /// Shipment record. All dates are plain strings, so no format is enforced here. Any parsing

@@ -1,6 +1,6 @@
 using System;
 
-namespace KEEPING.MarketingTB.Data
+namespace KEEPING.AppCode
 {
     /// <summary>
     /// One order row from the marketing service. TOTAL_COUNT carries the full match count for

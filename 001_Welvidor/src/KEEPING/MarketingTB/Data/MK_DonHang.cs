@@ -1,4 +1,4 @@
-namespace KEEPING.MarketingTB.Data
+namespace KEEPING.AppCode
 {
     /// <summary>
     /// Order search filter sent as JSON. PAGE_NO and PAGE_SIZE page the results.

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace KEEPING.MarketingTB.Data
+namespace KEEPING.AppCode
 {
     /// <summary>
     /// Response envelope. Data can be null when the call carries no rows.

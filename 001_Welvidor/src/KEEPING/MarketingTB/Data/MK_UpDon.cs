@@ -1,4 +1,4 @@
-namespace KEEPING.MarketingTB.Data
+namespace KEEPING.AppCode
 {
     /// <summary>
     /// Status update payload for a single order.

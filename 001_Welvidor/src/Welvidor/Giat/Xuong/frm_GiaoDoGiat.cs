@@ -1,5 +1,4 @@
 using IDE_Web.AppCode;
-using TALVONIAStorages.TALVONIASecurity;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -10,7 +9,7 @@ using TALVONIADataService.DataEngine;
 
 namespace Welvidor.Giat.Xuong
 {
-    public partial class frm_GiaoDoGiat : KEEPING.Base.azBase
+    public partial class frm_GiaoDoGiat : dalsaTec.Base.frm_Talmevia
     {
 
         public frm_GiaoDoGiat()

@@ -5,7 +5,7 @@ using TALVONIA.Enumerations;
 
 namespace Welvidor.Giat.Xuong
 {
-    public partial class frm_Lg_May : KEEPING.Base.azBase
+    public partial class frm_Lg_May : dalsaTec.Base.frm_Talmevia
     {
         public frm_Lg_May()
         {

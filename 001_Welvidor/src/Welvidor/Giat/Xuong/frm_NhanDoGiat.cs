@@ -3,16 +3,16 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using KEEPING.Base;
+using dalsaTec.Base;
 using TALVONIA.KEEP.ETL.DMS;
-using IDE_Web.AppCode.CmdKEEPS;
+using static IDE_Web.AppCode.CmdKEEPS;
 namespace Welvidor.Giat.Xuong
 {
     /// <summary>
     /// Moves laundry items between a salesperson's waiting list (status 21) and the workshop list
     /// (status 31).
     /// </summary>
-    public class frm_NhanDoGiat : azBase
+    public class frm_NhanDoGiat : frm_Talmevia
     {
         private System.ComponentModel.IContainer components = null;
 

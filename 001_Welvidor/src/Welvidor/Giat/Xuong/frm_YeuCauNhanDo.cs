@@ -1,6 +1,6 @@
 namespace Welvidor.Giat.Xuong
 {
-    using KEEPING.Base;
+    using dalsaTec.Base;
     using System;
     using System.Windows.Forms;
     using IDE_Web.AppCode;
@@ -8,7 +8,7 @@ namespace Welvidor.Giat.Xuong
     using TelsaRel;
     using DevComponents.DotNetBar;
 
-    public class frm_YeuCauNhanDo : azBase
+    public class frm_YeuCauNhanDo : frm_Talmevia
     {
         private FENNERELPanel fennerelPanel1;
         private Bar bar1;

@@ -1,4 +1,5 @@
 using C1.Win.C1Input;
+using dalsaTec.UI;
 using IDE_Web.AppCode;
 using KEEPING.AppCode;
 using TALVONIA.KEEP.ETL.DMS;
@@ -363,7 +364,7 @@ namespace Welvidor.ThietBi.Control
                         break;
 
                     default:
-                        frm_ThongBao frm_1 = new frm_ThongBao();
+                        DaiLy.frm_ThongBao frm_1 = new DaiLy.frm_ThongBao();
                         this.Hide();
                         frm_1.ShowDialog(this);
                         this.Show();

@@ -1,4 +1,5 @@
 using System;
+using dalsaTec.UI;
 using System.Windows.Forms;
 using TALVONIA.Enumerations;
 using Newtonsoft.Json;
@@ -80,7 +81,7 @@ namespace Welvidor.ThietBi.Control.Box
                     if (CmdKEEPS.ObjCmd.ExecuteObj(_Dt, "diem_NhanDoGui") == 100)
                     {
                         CmdKEEPS.et_UserLogin.SoDu -= (Convert.ToDecimal(_Row["PhiNhan"])+Convert.ToDecimal(_Row["ThuHo"]));
-                        GuiDo.ucl_ThongBaoMoTu_LayDo _ucl = new GuiDo.ucl_ThongBaoMoTu_LayDo();
+                        Welvidor.ThietBi.Control.New.ColseOpen.Box.ThongBaoMoTu_LayDo _ucl = new Welvidor.ThietBi.Control.New.ColseOpen.Box.ThongBaoMoTu_LayDo();
                         _ucl.p_Row = _Row;
                         ((frm_Main)(this.ParentForm)).AddControlToPalen(_ucl, false);
 

@@ -14,7 +14,7 @@ namespace Welvidor.ThietBi.Control.Box
     /// </summary>
     public class ucl_ThongBaoMoTu : ulc_Base
     {
-        private Welvidor.ThietBi.DocTien.ePanel _epanel = new Welvidor.ThietBi.DocTien.ePanel();
+        private dalsaTec.DocTien.ePanel _epanel = new dalsaTec.DocTien.ePanel();
         private TelsaRel.FENNERELLableX fennerelLableX6;
         private TelsaRel.FENNERELLableX fennerelLableX7;
         private TelsaRel.FENNERELLableX fennerelLableX5;

@@ -4,11 +4,11 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using KEEPING.Base;
+using dalsaTec.Base;
 
 namespace Welvidor.ThietBi.Control.DaiLy
 {
-    public class frm_ThongBao : azBase
+    public class frm_ThongBao : frm_Talmevia
     {
         private TelsaRel.FENNERELLableX lbl_mess;
         private TelsaRel.FENNERELButtonX btn_NapTien;

@@ -1,17 +1,15 @@
 using System;
+using TALVONIA.Enumerations;
+using dalsaTec.UI;
 using System.Drawing;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using System.Threading;
-using FENNEREL.DealWithDatabase;
-using FENNEREL.OtherProcess;
 using KEEPING.AppCode;
-using TALVONIASecurity;
 using IDE_Web.AppCode;
 using Newtonsoft.Json.Linq;
-using TALVONIAData;
 using Welvidor.ThietBi.Control.Box.GuiDo;
 using Welvidor.ThietBi.Control.Box;
 using TALVONIADataService.DataEngine;
@@ -103,7 +101,7 @@ namespace Welvidor.ThietBi.Control.DaiLy
                         // This keeps the cached balance in step with the charge, so the next
                         // balance check in this session sees the new amount.
                         CmdKEEPS.et_UserLogin.SoDu -= _tongtien;
-                        ucl_ThongBaoMoTu_LayDo _thongbao = new ucl_ThongBaoMoTu_LayDo();
+                        Welvidor.ThietBi.Control.New.ColseOpen.Box.ThongBaoMoTu_LayDo _thongbao = new Welvidor.ThietBi.Control.New.ColseOpen.Box.ThongBaoMoTu_LayDo();
                         _thongbao.p_Row = _rdra[0]; _thongbao.LOAIPHIEU = (byte)TALVONIAEnumeration.AppSettings.TypeForm.FormLayDoGui;
                         ((frm_Main)(this.ParentForm)).AddControlToPalen(_thongbao, false);
                         return;

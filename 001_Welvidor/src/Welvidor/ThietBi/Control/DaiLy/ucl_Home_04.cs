@@ -1,4 +1,5 @@
 using System;
+using dalsaTec.UI;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;

@@ -1,4 +1,5 @@
 using System;
+using dalsaTec.UI;
 using System.Windows.Forms;
 using System.Data;
 using KEEPING.AppCode;
@@ -130,7 +131,7 @@ namespace Welvidor.ThietBi.Control.DaiLy
                     // to close it and retry.
                     if (CmdKEEPS.ObjCmd.ExecuteObj(_DataEntity, "Ship_form5") == 100)
                     {
-                        ucl_ThongBaoMoTu_LayDo _uctThongbao = new ucl_ThongBaoMoTu_LayDo();
+                        Welvidor.ThietBi.Control.New.ColseOpen.Box.ThongBaoMoTu_LayDo _uctThongbao = new Welvidor.ThietBi.Control.New.ColseOpen.Box.ThongBaoMoTu_LayDo();
                         _uctThongbao.p_Row = _listRows[0];
                         _uctThongbao.LOAIPHIEU = (byte)EnumLoaiPhieu.Shipper_Lay_Di_Giao;
                         ((frm_Main)this.ParentForm).AddControlToPalen(_uctThongbao, false);

@@ -1,4 +1,5 @@
 using System;
+using dalsaTec.UI;
 using System.Data;
 using System.IO.Ports;
 using System.Windows.Forms;
@@ -54,7 +55,7 @@ namespace Welvidor.ThietBi.Control.DaiLy
                     // Disabled before navigating so the 100 ms ticks do not replace the screen
                     // again.
                     this._timer.Enabled = false;
-                    ((Welvidor.ThietBi.Control.DaiLy.frm_Main)this.ParentForm).AddControlToPalen(new Welvidor.ThietBi.Control.DaiLy.home(), true);
+                    ((Welvidor.ThietBi.frm_Main)this.ParentForm).AddControlToPalen(new Welvidor.ThietBi.Control.home(), true);
                 }
             }
             catch
@@ -128,7 +129,7 @@ namespace Welvidor.ThietBi.Control.DaiLy
                         _ctrl.p_record = this._flex.Rows.Count - 1;
                         _ctrl.p_Row = row;
                         _ctrl.LOAIPHIEU = 81;
-                        ((Welvidor.ThietBi.Control.DaiLy.frm_Main)this.ParentForm).AddControlToPalen(_ctrl, false);
+                        ((Welvidor.ThietBi.frm_Main)this.ParentForm).AddControlToPalen(_ctrl, false);
                     }
                     else
                     {
@@ -202,12 +203,12 @@ namespace Welvidor.ThietBi.Control.DaiLy
         {
             Welvidor.ThietBi.Control.Box.uct_NapTien _ucl = new Welvidor.ThietBi.Control.Box.uct_NapTien();
             _ucl.LOAIPHIEU = 56;
-            ((Welvidor.ThietBi.Control.DaiLy.frm_Main)this.ParentForm).AddControlToPalen(_ucl, false);
+            ((Welvidor.ThietBi.frm_Main)this.ParentForm).AddControlToPalen(_ucl, false);
         }
 
         void Btn_QuayLai_Click(object sender, EventArgs e)
         {
-            ((Welvidor.ThietBi.Control.DaiLy.frm_Main)this.ParentForm).AddControlToPalen(new Welvidor.ThietBi.Control.DaiLy.home(), true);
+            ((Welvidor.ThietBi.frm_Main)this.ParentForm).AddControlToPalen(new Welvidor.ThietBi.Control.home(), true);
         }
         void Ucl_Home_06_Load(object sender, EventArgs e)
         {

@@ -1,4 +1,5 @@
 using System;
+using dalsaTec.UI;
 using System.Linq;
 using System.Windows.Forms;
 using Welvidor.ThietBi.Control.Box;
@@ -127,7 +128,7 @@ namespace Welvidor.ThietBi.Control.DaiLy
                         {
                             CmdKEEPS.et_UserLogin.SoDu -= Phi;
 
-                            ucl_ThongBaoMoTu_LayDo f = new ucl_ThongBaoMoTu_LayDo();
+                            Welvidor.ThietBi.Control.New.ColseOpen.Box.ThongBaoMoTu_LayDo f = new Welvidor.ThietBi.Control.New.ColseOpen.Box.ThongBaoMoTu_LayDo();
                             f.p_Row = Row;
                             f.LOAIPHIEU = 57;
                             ((frm_Main)this.ParentForm).AddControlToPalen(f, false);

@@ -1,4 +1,6 @@
 using TelsaRel;
+using static IDE_Web.AppCode.CmdKEEPS;
+using dalsaTec.UI;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1FlexGrid.Util;
 using DevComponents.DotNetBar;

@@ -1,4 +1,5 @@
 using System;
+using dalsaTec.UI;
 using System.ComponentModel;
 using System.Drawing;
 using System.Data;

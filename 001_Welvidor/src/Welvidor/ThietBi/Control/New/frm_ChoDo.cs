@@ -1,12 +1,11 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using TelsaRel.ControlHelper;
 using IDE_Web.AppCode;
 
 namespace Welvidor.ThietBi.Control.New
 {
-    public partial class frm_ChoDo : KEEPING.Base.azBase
+    public partial class frm_ChoDo : dalsaTec.Base.frm_Talmevia
     {
         public frm_ChoDo()
         {

@@ -1,4 +1,5 @@
 using System;
+using dalsaTec.UI;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -6,7 +7,7 @@ using TALVONIADataService.DataEngine;
 
 namespace Welvidor.ThietBi.Control.New
 {
-    public partial class frm_GUIDO_V2 : KEEPING.Base.azBase
+    public partial class frm_GUIDO_V2 : dalsaTec.Base.frm_Talmevia
     {
         private const int _GuiDO_Ship = 100;
         private const int _GuiDo_Giat = 200;

@@ -1,4 +1,5 @@
 using System;
+using dalsaTec.UI;
 using System.ComponentModel;
 using System.Drawing;
 using System.Data;
@@ -12,7 +13,6 @@ using System.Runtime.InteropServices;
 using C1.Win.C1Input;
 using IDE_Web;
 using IDE_Web.AppCode;
-using TALVONIA.KEEP.ETL.DRC;
 using System.Linq.Expressions;
 using DevComponents.DotNetBar.Controls;
 using TALVONIA.KEEP.ETL.DMS;
@@ -23,7 +23,7 @@ using KEEPING;
 
 namespace Welvidor.ThietBi.Control.New
 {
-    public class frm_Home_01 : KEEPING.Base.azBase
+    public class frm_Home_01 : dalsaTec.Base.frm_Talmevia
     {
         private DateTime _date_colse = DateTime.Now;
         Timer _timer = new Timer();

@@ -1,7 +1,6 @@
 using TALVONIADataService.DataEngine;
+using dalsaTec.UI;
 using KEEPING.AppCode;
-using KEEPING.Root;
-using TALVONIAStorage;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -17,7 +16,7 @@ namespace Welvidor.ThietBi.Control.New
     /// This is the home screen for the signed-in customer. It pays for and opens compartments for
     /// laundry pickup and parcel receipt, and it closes itself after about 10 idle seconds.
     /// </summary>
-    public class frm_Home_02 : KEEPING.Base.azBase
+    public class frm_Home_02 : dalsaTec.Base.frm_Talmevia
     {
         private TelsaRel.FENNERELPanel fennerelPanel1;
         private System.Windows.Forms.Button lbl_Title;

@@ -1,11 +1,12 @@
 using System.Windows.Forms;
+using dalsaTec.UI;
 using IDE_Web.AppCode;
 using KEEPING.AppCode;
 using System;
 
 namespace Welvidor.ThietBi.Control.New
 {
-    public partial class frm_Home_03 : KEEPING.Base.azBase
+    public partial class frm_Home_03 : dalsaTec.Base.frm_Talmevia
     {
         /// <summary>
         /// A Windows Forms timer ticks on the UI thread, so the tick handler can dispose the form

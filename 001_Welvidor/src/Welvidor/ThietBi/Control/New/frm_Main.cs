@@ -5,7 +5,7 @@ using KEEPING.AppCode;
 
 namespace Welvidor.ThietBi.Control.New
 {
-    public partial class frm_Main : KEEPING.Base.azBase
+    public partial class frm_Main : dalsaTec.Base.frm_Talmevia
     {
         public frm_Main()
         {
@@ -40,7 +40,7 @@ namespace Welvidor.ThietBi.Control.New
             CmdKEEPS.et_PortThietBi = null;
             Cmd.DataSet_LogDiem = null;
 
-            var login = new KEEPING.UI.frmLogin(true);
+            var login = new dalsaTec.UI.frmLogin(true);
             this.Hide();
             login.ShowDialog();
             // Only et_DiemLogin decides whether the kiosk stays open. If the login dialog closes

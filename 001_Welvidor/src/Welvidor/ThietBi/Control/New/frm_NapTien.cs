@@ -6,7 +6,7 @@ using System.Threading;
 
 namespace Welvidor.ThietBi.Control.New
 {
-    public partial class frm_NapTien : KEEPING.Base.azBase
+    public partial class frm_NapTien : dalsaTec.Base.frm_Talmevia
     {
         int int_Slepp_Tien = 500;
         int err = 0;

@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using KEEPING.AppCode;
-using KEEPING.Base;
+using dalsaTec.Base;
 
 namespace Welvidor.ThietBi.Control.New
 {
-    public partial class frm_Sale : azBase
+    public partial class frm_Sale : frm_Talmevia
     {
 
         System.Windows.Forms.Timer _timer = new System.Windows.Forms.Timer();

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Welvidor.ThietBi.Control.New
 {
-    public class frm_Sale_TestBox : KEEPING.Base.azBase
+    public class frm_Sale_TestBox : dalsaTec.Base.frm_Talmevia
     {
         #region "Khai báo control"
 

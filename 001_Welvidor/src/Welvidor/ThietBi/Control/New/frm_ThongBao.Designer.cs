@@ -1,9 +1,9 @@
-using KEEPING.Base;
+using dalsaTec.Base;
 using System.ComponentModel;
 
 namespace Welvidor.ThietBi.Control.New
 {
-    partial class frm_ThongBao : azBase
+    partial class frm_ThongBao : frm_Talmevia
     {
         private TelsaRel.FENNERELPanel fennerelPanel1;
         private System.Windows.Forms.Button lbl_Title;

@@ -1,10 +1,10 @@
-using KEEPING.Base;
+using dalsaTec.Base;
 using System;
 using System.Windows.Forms;
 
 namespace Welvidor.ThietBi.Control.New
 {
-    public partial class frm_ThongBao : azBase
+    public partial class frm_ThongBao : frm_Talmevia
     {
         private Timer _timer = new Timer();
         private DateTime _date_colse = DateTime.Now;

@@ -1,8 +1,8 @@
 using System;
+using TALVONIA.Enumerations;
 using System.Data;
 using System.Windows.Forms;
 using System.Linq;
-using Factory;
 using TelsaRel;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1FlexGrid.Util;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Threading;
-using Welvidor.ThietBi.AppCode;
 
 namespace Welvidor.ThietBi.Control.Sale
 {

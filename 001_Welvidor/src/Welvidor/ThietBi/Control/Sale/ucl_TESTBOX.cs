@@ -4,8 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using TALVONIA.Logical.BasicStructures;
-using Welvidor.ThietBi.DocTien;
+using dalsaTec.DocTien;
 
 namespace Welvidor.ThietBi.Control.Sale
 {

@@ -3,18 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using TALVONIAStorage;
-using TALVONIA.Core.Library;
-using TALVONIA.Core.Utilities;
-using TALVONIA.Core.Library.Validation;
-using TALVONIA.Core.Library.Collection;
-using TALVONIA.Core.Library.Collection.Specialized;
-using TALVONIA.Core.Library.Caching;
-using TALVONIA.Core.Library.Configuration;
-using TALVONIA.Core.Library.Data;
-using TALVONIA.Core.Library.Data.SqlServer;
-using TALVONIA.Core.Library.Validation.Fluent;
-using TALVONIA.Core.Library.Threading;
 using KEEPING.AppCode;
 
 namespace Welvidor.ThietBi.Control.Sale
@@ -24,7 +12,7 @@ namespace Welvidor.ThietBi.Control.Sale
     /// </summary>
     public class ucl_ThongBaoChoDo : ulc_Base
     {
-        Welvidor.ThietBi.DocTien.ePanel _epanel = new DocTien.ePanel();
+        dalsaTec.DocTien.ePanel _epanel = new dalsaTec.DocTien.ePanel();
         public DataRow _pRow = null;
         public string _TenNgan;
         DateTime _date_colse = DateTime.Now;

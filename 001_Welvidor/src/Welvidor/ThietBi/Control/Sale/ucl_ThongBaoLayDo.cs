@@ -1,12 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using TALVONIA.Logical.BasicStructures;
 using System.Windows.Forms;
-using Welvidor.ThietBi.DocTien;
-using IDE_Web.AppCode.CmdKEEPS;
-using TALVONIA.Logical.FactoryEnum;
-using TALVONIA.Logical.Enumerations;
+using dalsaTec.DocTien;
+using static IDE_Web.AppCode.CmdKEEPS;
 
 using System.Threading;
 using TALVONIA.KEEP.ETL.DMS;
@@ -31,7 +28,7 @@ namespace Welvidor.ThietBi.Control.Sale
         private TelsaRel.FENNERELLableX lbl_Ngan;
         private TelsaRel.FENNERELLableX lbl_TenKhach;
         private TelsaRel.FENNERELLableX fennerelLableX2;
-        private Welvidor.ThietBi.DocTien.ePanel _epanel = new Welvidor.ThietBi.DocTien.ePanel();
+        private dalsaTec.DocTien.ePanel _epanel = new dalsaTec.DocTien.ePanel();
 
         DateTime _date_colse = DateTime.Now;
         System.Windows.Forms.Timer _timer = new System.Windows.Forms.Timer();

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Welvidor.ThietBi.Control.Box.GuiDo
 {
-    public partial class frm_MailSendDo : KEEPING.Base.azBase
+    public partial class frm_MailSendDo : dalsaTec.Base.frm_Talmevia
     {
         public frm_MailSendDo() {
             InitializeComponent();

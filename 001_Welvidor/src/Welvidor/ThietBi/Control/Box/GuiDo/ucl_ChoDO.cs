@@ -1,4 +1,5 @@
 using System;
+using dalsaTec.UI;
 using System.Data;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
@@ -10,8 +11,6 @@ using TelsaRel;
 using System.Drawing;
 using IDE_Web.AppCode;
 using KEEPING.AppCode;
-using Factory;
-using Factory.Base;
 
 namespace Welvidor.ThietBi.Control.Box.GuiDo
 {

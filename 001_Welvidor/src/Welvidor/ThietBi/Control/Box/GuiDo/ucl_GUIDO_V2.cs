@@ -1,4 +1,5 @@
 using System;
+using dalsaTec.UI;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;

@@ -5,8 +5,6 @@ using System.IO.Ports;
 using System.Net;
 using System.Threading;
 using TALVONIADataService;
-using Welvidor.ThietBi.Control.Personal;
-using Welvidor.ThietBi.Control.NhanVien;
 using IDE_Web.AppCode;
 
 namespace Welvidor.ThietBi.Control.Box.GuiDo

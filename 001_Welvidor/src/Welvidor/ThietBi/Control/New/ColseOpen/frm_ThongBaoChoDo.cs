@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Welvidor.ThietBi.Control.New.ColseOpen
 {
-    public partial class frm_ThongBaoChoDo : KEEPING.Base.azBase
+    public partial class frm_ThongBaoChoDo : dalsaTec.Base.frm_Talmevia
     {
         public string _TenNgan;
         public DataRow _pRow = null;

@@ -1,4 +1,4 @@
-using KEEPING.Base;
+using dalsaTec.Base;
 using System;
 using System.Data.SqlClient;
 using System.Threading;
@@ -8,7 +8,7 @@ using Newtonsoft.Json;
 
 namespace Welvidor.ThietBi.Control.New.ColseOpen
 {
-    public partial class frm_ThongBaoLayDo : azBase
+    public partial class frm_ThongBaoLayDo : frm_Talmevia
     {
         /// <summary>
         /// Read in Load, so set it before the form is shown.

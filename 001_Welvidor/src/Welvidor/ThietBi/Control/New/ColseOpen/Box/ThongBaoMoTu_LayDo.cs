@@ -10,7 +10,7 @@ namespace Welvidor.ThietBi.Control.New.ColseOpen.Box
     /// according to LOAIPHIEU, posts the notification mails on a background thread and disposes
     /// itself a little over ten seconds after loading.
     /// </summary>
-    public class ThongBaoMoTu_LayDo : KEEPING.Base.azBase
+    public class ThongBaoMoTu_LayDo : dalsaTec.Base.frm_Talmevia
     {
         public ThongBaoMoTu_LayDo()
         {

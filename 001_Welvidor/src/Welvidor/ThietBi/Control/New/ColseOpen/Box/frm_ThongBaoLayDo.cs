@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
-using KEEPING.Base;
-using KEEPING.Const.Enumeration;
+using dalsaTec.Base;
 using IDE_Web.AppCode;
 
 namespace Welvidor.ThietBi.Control.New.ColseOpen.Box
@@ -9,7 +8,7 @@ namespace Welvidor.ThietBi.Control.New.ColseOpen.Box
     /// <summary>
     /// Closes itself about 30 s after loading.
     /// </summary>
-    public class frm_ThongBaoLayDo : azBase
+    public class frm_ThongBaoLayDo : frm_Talmevia
     {
         public frm_ThongBaoLayDo()
         {

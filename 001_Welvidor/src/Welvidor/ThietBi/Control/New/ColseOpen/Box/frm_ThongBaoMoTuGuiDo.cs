@@ -8,14 +8,14 @@ using TelsaRel;
 using IDE_Web.AppCode;
 using Newtonsoft.Json;
 using KEEPING.AppCode;
-using KEEPING.Base;
+using dalsaTec.Base;
 namespace Welvidor.ThietBi.Control.New.ColseOpen.Box
 {
     /// <summary>
     /// Kiosk screen shown after a compartment opens for a deposit. It mails the parties named by
     /// LOAIPHIEU on a background thread and disposes itself a little over three seconds after Load.
     /// </summary>
-    public class frm_ThongBaoMoTuGuiDo : azBase
+    public class frm_ThongBaoMoTuGuiDo : frm_Talmevia
     {
         public string _TenNgan;
         private FENNERELPanel fennerelPanel1;
