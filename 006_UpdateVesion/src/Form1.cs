@@ -123,7 +123,7 @@ namespace UpdateVesion
             try
             {
                 string link_md_file = Application.StartupPath;
-                link_md_file += "\\dalsaTec.exe";
+                link_md_file = Path.Combine(link_md_file, "dalsaTec.exe");
 
                 Application.Exit();
                 Process.Start(link_md_file);
