@@ -2,8 +2,9 @@
 # Starts, if not running, what the programs need: a private MariaDB on 127.0.0.1:3307 holding the
 # database "keeping" (made from db/ when it is missing, or anew with --reset-db) and the data-service
 # host (stubs/TALVONIADataService) on tcp://127.0.0.1:7013/DataProvider, and the web stand-in
-# (stubs/web) on http://127.0.0.1:8090 serving $KEEPING_RUN/web and logging to $KEEPING_RUN/web.log.
-# "services.sh stop" stops both. State lives in $KEEPING_RUN (default /tmp/keeping).
+# (stubs/web) on http://127.0.0.1:8090 serving $KEEPING_RUN/web and logging to $KEEPING_RUN/web.log,
+# and the SMTP sink (stubs/web/smtp.py) on 127.0.0.1:2525 keeping each mail in $KEEPING_RUN/mail.
+# "services.sh stop" stops them. State lives in $KEEPING_RUN (default /tmp/keeping).
 set -e
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 RUN=${KEEPING_RUN:-/tmp/keeping}
@@ -12,7 +13,7 @@ M="mariadb --socket=$SOCK -uroot"
 listening() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 
 if [ "$1" = "stop" ]; then
-  for p in dataservice web; do [ -f "$RUN/$p.pid" ] && kill "$(cat "$RUN/$p.pid")" 2>/dev/null || true; done
+  for p in dataservice web smtp; do [ -f "$RUN/$p.pid" ] && kill "$(cat "$RUN/$p.pid")" 2>/dev/null || true; done
   [ -f "$RUN/mysqld.pid" ] && kill "$(cat "$RUN/mysqld.pid")" 2>/dev/null || true
   exit 0
 fi
@@ -41,4 +42,9 @@ if ! listening 8090; then
   setsid python3 "$ROOT/stubs/web/server.py" 8090 "$RUN/web" "$RUN/web.log" </dev/null >"$RUN/web.out" 2>&1 &
   echo $! >"$RUN/web.pid"
   for i in $(seq 10); do listening 8090 && break; sleep 1; done
+fi
+if ! listening 2525; then
+  setsid python3 "$ROOT/stubs/web/smtp.py" 2525 "$RUN/mail" </dev/null >"$RUN/smtp.out" 2>&1 &
+  echo $! >"$RUN/smtp.pid"
+  for i in $(seq 10); do listening 2525 && break; sleep 1; done
 fi

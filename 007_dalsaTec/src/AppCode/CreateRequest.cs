@@ -8,13 +8,42 @@ namespace dalsaTec.AppCode
     public class CreateRequest
     {
         /// <summary>
+        /// App.config's ServiceHost (e.g. http://127.0.0.1:8090), when set, takes the place of the
+        /// scheme and host of the code's fixed service addresses; unset, they are used as written.
+        /// </summary>
+        public static string ServiceHost = System.Configuration.ConfigurationManager.AppSettings["ServiceHost"];
+        /// <summary>
+        /// App.config's SmtpHost ("host:port"), when set, takes the place of the mail server the
+        /// code names, without SSL.
+        /// </summary>
+        public static string SmtpHost = System.Configuration.ConfigurationManager.AppSettings["SmtpHost"];
+
+        public static string ToServiceHost(string pzUrl)
+        {
+            if (string.IsNullOrEmpty(ServiceHost))
+                return pzUrl;
+            return ServiceHost.TrimEnd('/') + new Uri(pzUrl).PathAndQuery;
+        }
+
+        public static void ToSmtpHost(System.Net.Mail.SmtpClient pzClient)
+        {
+            if (string.IsNullOrEmpty(SmtpHost))
+                return;
+            string[] lzHost = SmtpHost.Split(':');
+            pzClient.Host = lzHost[0];
+            if (lzHost.Length > 1)
+                pzClient.Port = Convert.ToInt32(lzHost[1]);
+            pzClient.EnableSsl = false;
+        }
+
+        /// <summary>
         /// Synchronous JSON request. It throws a WebException on network errors or on any
         /// non-success status.
         /// </summary>
         public static string webRequest(string pzUrl, string pzData, string pzAuthorization, string pzMethod)
         {
             string lzContentType = "application/json; charset=utf-8";
-            HttpWebRequest lpReq = (HttpWebRequest)WebRequest.Create(pzUrl);
+            HttpWebRequest lpReq = (HttpWebRequest)WebRequest.Create(ToServiceHost(pzUrl));
             lpReq.ContentType = lzContentType;
             lpReq.Method = pzMethod;
 

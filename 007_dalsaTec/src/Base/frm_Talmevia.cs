@@ -271,6 +271,7 @@ namespace dalsaTec.Base
                 // The connection is plain SMTP on port 25 without SSL, authenticating with the
                 // fixed account constants.
                 _smtpClient.EnableSsl = false;
+                dalsaTec.AppCode.CreateRequest.ToSmtpHost(_smtpClient);
                 _smtpClient.UseDefaultCredentials = false;
                 _smtpClient.Credentials = new System.Net.NetworkCredential(_Email, _PassWordEmail);
                 _smtpClient.DeliveryMethod = System.Net.Mail.SmtpDeliveryMethod.Network;

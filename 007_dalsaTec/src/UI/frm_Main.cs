@@ -510,7 +510,7 @@ namespace dalsaTec.UI
             // A run that starts in the 07:00 minute sends reminders instead of uploading logs.
             // Because Upload runs only after a session ends, reminders depend on a session closing
             // in that minute.
-            if(DateTime.Now.Hour == 7 & DateTime.Now.ToString("tt").ToString() == "AM" & DateTime.Now.Minute == 0)
+            if(DateTime.Now.Hour == 7 & DateTime.Now.Minute == 0)
             {
                 send_Notifile();
             }else

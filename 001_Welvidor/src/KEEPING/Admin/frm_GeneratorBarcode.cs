@@ -42,9 +42,10 @@ namespace KEEPING.Admin
                 // no newlines.
                 rich_NoiDung.Text = rich_NoiDung.Text.Replace("\n", "<br/>");
                 me.Body = "<html> <body>  " + rich_NoiDung.Text + "   <body/><html/>";
-                clien.Port = 587;
-                clien.Host = "smtp.gmail.com";
-                clien.EnableSsl = true;
+                clien.Port = _Port;
+                clien.Host = _SMTP;
+                clien.EnableSsl = false;
+                AppCode.CreateRequest.ToSmtpHost(clien);
                 // The attachment is the image the tool produced for FK_ID; it must exist on disk
                 // before sending.
                 me.Attachments.Add(new Attachment(Application.StartupPath + @"\images\" + FK_ID + ".png"));
@@ -74,7 +75,7 @@ namespace KEEPING.Admin
         {
             try
             {
-                pic.Load(Application.StartupPath + @"\images\" + FK_ID + ".png");
+                pic.Load(Path.Combine(Application.StartupPath, "images", FK_ID + ".png"));
             }
             catch
             {
@@ -120,7 +121,7 @@ namespace KEEPING.Admin
                         // Process.Start returns without waiting for the tool, so this image may
                         // not exist yet when it is loaded; btn_Show reloads it from the same path.
                         System.Diagnostics.Process.Start(Application.StartupPath + @"\BarCodeGenerate.exe");
-                        pic.Load(Application.StartupPath + @"\images\" + fk_ID + ".png");
+                        pic.Load(Path.Combine(Application.StartupPath, "images", fk_ID + ".png"));
                     }
                     catch (Exception)
                     {

@@ -44,9 +44,6 @@ namespace KEEPING.Admin
         {
             try
             {
-                txt_FromEmail.Value = "invoice@mailer.example";
-                txt_PassWord.Value = "<SMTP_PASSWORD>";
-
                 MailMessage mMailMessage = new MailMessage();
                 SmtpClient mSmtpClient = new SmtpClient();
 
@@ -70,9 +67,9 @@ namespace KEEPING.Admin
 
                 // A non-numeric port throws here and is reported by the catch below.
                 mSmtpClient.Port = Convert.ToInt32(txt_Port.Text);
-                // The host comes from _SMTP, not from the server box.
-                mSmtpClient.Host = _SMTP;
+                mSmtpClient.Host = txt_SmtpServer.Text;
                 mSmtpClient.EnableSsl = true;
+                AppCode.CreateRequest.ToSmtpHost(mSmtpClient);
            
                 if (lbl_file.Text.Trim().Length > 0)
                     mMailMessage.Attachments.Add(new System.Net.Mail.Attachment(lbl_file.Text));

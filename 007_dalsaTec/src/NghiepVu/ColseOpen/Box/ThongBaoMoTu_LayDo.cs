@@ -122,9 +122,8 @@ namespace dalsaTec.NghiepVu.ColseOpen.Box
                 objEmail.Body1 += " Phí lưu lại tủ: " + Convert.ToDecimal(p_Row["PhiNhan"]).ToString("N0") + " <br/>";
             objEmail.Body1 += "Trân trọng cảm ơn quý khách đã nhận hàng! </body>";
 
-            // NguoiGiao is '$'-separated: part 1 is the name and part 2 the recipient ID. That ID
-            // is used as stored, while ID1 goes through Base64Encode.
-            objEmail.ID2 = p_Row["NguoiGiao"].ToString().Split('$')[2];
+            // NguoiGiao is '$'-separated: part 1 is the name and part 2 the recipient ID.
+            objEmail.ID2 = CreateRequest.Base64Encode(p_Row["NguoiGiao"].ToString().Split('$')[2]);
             objEmail.Title2 = "Thông báo hoàn thành đơn lấy hàng số " + Guid.NewGuid().ToString().Substring(0, 5).ToUpper();
             objEmail.Body2 = "<body> Chào Bạn " + Enc(p_Row["NguoiGiao"].ToString().Split('$')[1]);
             objEmail.Body2 += " <br/> Khách hàng đã nhận đơn lấy hàng về tủ của " + Enc(p_Row["DTNhan"]) + "; nơi lấy hàng " + Enc(p_Row["NoiNhan"]) + ", kiện hàng " + Enc(p_Row["MoTa"]) + ", Số tiền trả hộ " + Convert.ToDecimal(p_Row["ThuHo"]).ToString("N0") + ", tiền shipper phải cọc " + Convert.ToDecimal(p_Row["Coc"]).ToString("N0") + "; phí ship " + Convert.ToDecimal(p_Row["Phi"]).ToString("N0") + ". <br/> ";
@@ -142,7 +141,7 @@ namespace dalsaTec.NghiepVu.ColseOpen.Box
             objEmail.Body1 += " <br/> Bạn đã nhận đơn giao hàng của ĐT: " + Enc(p_Row["NguoiGui"].ToString().Split('$')[0]) + ", " + Enc(p_Row["NguoiGui"].ToString().Split('$')[1]) + ", tại tủ " + Enc(p_Row["NganTu"].ToString().Split('$')[1]) + " của điểm " + Enc(CmdKEEPS.et_DiemLogin.DiaChi) + "; Gửi cho người nhận " + Enc(p_Row["NguoiNhan"]) + ", có điện thoại " + Enc(p_Row["DTNhan"]) + " và địa chỉ " + Enc(p_Row["NoiNhan"]) + "; Với kiện hàng " + Enc(p_Row["MoTa"]) + ", Số tiền thu hộ " + Convert.ToDecimal(p_Row["ThuHo"]).ToString("N0") + ", tiền shipper phải cọc " + Convert.ToDecimal(p_Row["Coc"]).ToString("N0") + ", phí ship " + Convert.ToDecimal(p_Row["Phi"]).ToString("N0") + ", và thời gian giao hàng " + Convert.ToDateTime(p_Row["NgayGiao"]).ToString("dd/MM/yyyy HH:mm");
             objEmail.Body1 += " <br/> Đề nghị Bạn sắp xếp kế hoạch giao hàng đúng hẹn.  </body>";
 
-            objEmail.ID2 = p_Row["NguoiGui"].ToString().Split('$')[2];
+            objEmail.ID2 = CreateRequest.Base64Encode(p_Row["NguoiGui"].ToString().Split('$')[2]);
             objEmail.Title2 = "Thông báo đơn giao hàng đã chuyển đi từ tuthongminh.example số " + Guid.NewGuid().ToString().Substring(0, 5).ToUpper();
             objEmail.Body2 = "  <body> Kính chào quý khách " + Enc(p_Row["NguoiGui"].ToString().Split('$')[1]);
             objEmail.Body2 += " <br/> Đơn giao hàng vào ngăn " + Enc(p_Row["NganTu"].ToString().Split('$')[1]) + ", tại tủ " + Enc(CmdKEEPS.et_DiemLogin.DiaChi) + ", Nơi nhận " + Enc(p_Row["NoiNhan"]) + ", Số ĐT người nhận " + Enc(p_Row["DTNhan"]) + "; kiện hàng " + Enc(p_Row["MoTa"]) + ", số tiền thu hộ " + Convert.ToDecimal(p_Row["ThuHo"]).ToString("N0") + "; tiền shipper phải cọc " + Convert.ToDecimal(p_Row["Coc"]).ToString("N0") + "; phí ship " + Convert.ToDecimal(p_Row["Phi"]).ToString("N0") + ", thời gian giao " + Convert.ToDateTime(p_Row["NgayGiao"]).ToString("dd/MM/yyyy HH:mm") + ". Được giao bởi " + Enc(CmdKEEPS.et_UserLogin.DienThoai) + ", " + Enc(CmdKEEPS.et_UserLogin.TenGoi) + " </body>";
@@ -174,10 +173,10 @@ namespace dalsaTec.NghiepVu.ColseOpen.Box
             else
                 objEmail.Body1 += " Phí nhận đồ bạn phải chịu là " + Convert.ToDecimal(p_Row["PhiNhan"]).ToString("N0");
 
-            // A result of 100 returns here, so Title2 and Body2 are not posted on that path.
+            // When SMTP has sent the first mail, the service still sends the second (ID2).
             if (Client_SendMail(CmdKEEPS.et_UserLogin.Email, objEmail.Title1, objEmail.Body1) == 100)
             {
-                return;
+                objEmail.ID1 = "NOT";
             }
             Call_Web(objEmail);
         }

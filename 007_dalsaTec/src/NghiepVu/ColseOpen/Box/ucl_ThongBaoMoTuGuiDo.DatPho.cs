@@ -229,7 +229,8 @@ namespace dalsaTec.NghiepVu.ColseOpen.Box
             p.Body2 += " Bạn cần lấy hàng trong ngày, kể từ " + IDE_Web.AppCode.CmdKEEPS.et_PortThietBi.HourDayBiiling.ToString() + " giờ đến 24h trong ngày sẽ bị tính phí gửi tại tủ là: " + Convert.ToDecimal(this.p_Row["PhiNhan"]).ToString("N0") + "/giờ ";
             p.Body2 += " <br/> Kể từ 0g ngày " + DateTime.Now.AddDays(1).ToString("dd/MM/yy") + ", phí lưu đồ tại tủ là: " + Convert.ToDecimal(this.p_Row["Zalo"]).ToString("N0") + "/ngày </body>";
 
-            if (Client_SendMail(IDE_Web.AppCode.CmdKEEPS.et_UserLogin.Email, p.Title1, p.Body1) == 100) return;
+            // When SMTP has sent the sender's mail, the service still sends the recipient's (ID2).
+            if (Client_SendMail(IDE_Web.AppCode.CmdKEEPS.et_UserLogin.Email, p.Title1, p.Body1) == 100) p.ID1 = "NOT";
 
             string json = Newtonsoft.Json.JsonConvert.SerializeObject(p);
             string URL = "http://mail.lockerservice.example/Service.svc/Win/SendMail.html";
