@@ -63,7 +63,7 @@ END//
 DROP PROCEDURE IF EXISTS Load_DMS_16//
 CREATE PROCEDURE Load_DMS_16(IN Cod TEXT)
 BEGIN
-    SET @q = CONCAT('SELECT * FROM (SELECT T_Giat.*, n.MaNgan, n.NoiDung, u.TenGoi, u.DienThoai FROM T_Giat',
+    SET @q = CONCAT('SELECT * FROM (SELECT T_Giat.*, n.MaNgan, n.NoiDung, u.TenGoi, u.DienThoai, u.Email FROM T_Giat',
                     ' LEFT JOIN T_Diem_Ngan n ON n.PK_ID = T_Giat.FK_NganID',
                     ' LEFT JOIN T_Users u ON u.PK_ID = T_Giat.FK_UserID) T_Giat WHERE 1=1 ', COALESCE(Cod, ''));
     PREPARE q FROM @q;
@@ -101,7 +101,7 @@ BEGIN
     SET @q = CONCAT('SELECT * FROM (SELECT g.PK_ID, g.FK_UserGui, g.FK_UserNhan, g.FK_DiemID, g.FK_Ngan, g.FK_TuID,',
                     ' g.NgayLap, g.NgayTT, COALESCE(g.ThuHo, 0) AS ThuHo, g.TinhTrang, g.Huy, g.ImgPath,',
                     ' COALESCE(g.ChiuPhi, 0) AS ChiuPhi, NOW() AS `Now`, COALESCE(n.TinhTrang, 0) AS TT_NganTu,',
-                    ' n.NoiDung AS Tu, n.MaNgan AS MaTu, COALESCE(s.PhiNhan, 0) AS PhiNhan,',
+                    ' n.NoiDung AS Tu, n.MaNgan AS MaTu, COALESCE(s.PhiNhan, 0) AS PhiNhan, g.PhiNhan AS DLPhiNhan,',
                     ' CAST(COALESCE(NULLIF(s.Zalo, ''''), ''0'') AS DECIMAL(18,2)) AS IsRequire,',
                     ' COALESCE(g.PhiGui, s.PhiGui, 0) AS PhiGui,',
                     ' ug.DienThoai AS NguoiGui, ug.TenGoi AS TenNguoiGui, un.DienThoai AS NguoiNhan, un.TenGoi AS TenNguoiNhan',
@@ -173,6 +173,8 @@ END//
 --   41 (frm_ChoDo): the sales staff FK_SaleGiao puts it into compartment FK_NganID (11).
 --   42 (frm_Home_02): the customer takes it out of the locker and pays its bill SoTien (ledger
 --      text NoiDung); the compartment is free again. Only a ticket waiting in the locker (41).
+--   40 / 31 (frm_GiaoDoGiat): the workshop hands a washed ticket (31) to sales staff FK_SaleGiao,
+--      or takes a handed one (40) back.
 -- ---------------------------------------------------------------------------------------------
 DROP PROCEDURE IF EXISTS Xuong_GiaoDo_Sale//
 CREATE PROCEDURE Xuong_GiaoDo_Sale(
@@ -192,6 +194,11 @@ proc: BEGIN
         IF ROW_COUNT() = 0 THEN SELECT 2; LEAVE proc; END IF;
         UPDATE T_Diem_Ngan n SET n.TinhTrang = 11 WHERE n.PK_ID = FK_NganID;
         SELECT 100; LEAVE proc;
+    END IF;
+    IF TinhTrang IN (31, 40) THEN
+        UPDATE T_Giat t SET t.TinhTrang = TinhTrang, t.FK_SaleGiao = NULLIF(FK_SaleGiao, 0)
+        WHERE t.PK_ID = PK_ID AND t.TinhTrang = IF(TinhTrang = 40, 31, 40);
+        SELECT IF(ROW_COUNT() > 0, 100, 2); LEAVE proc;
     END IF;
     IF TinhTrang <> 42 THEN SELECT 2; LEAVE proc; END IF;
     SELECT t.FK_UserID, t.FK_DiemID, t.FK_NganID, COALESCE(t.SoTien, 0) INTO v_user, v_diem, v_ngan, v_tien

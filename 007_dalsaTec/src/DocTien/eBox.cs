@@ -235,6 +235,9 @@ namespace dalsaTec.DocTien
             Pollcommand[7] = (byte)(0x08 ^ ACKin ^ datIn[0] ^ datIn[1] ^ datIn[2]);
             try
             {
+                // A reply left from an earlier poll (one that timed out, or a program that ended
+                // mid-poll) would otherwise be read as this poll's, one state behind.
+                _serialPort.DiscardInBuffer();
                 _serialPort.Write(Pollcommand, 0, 8);
             }
             catch (Exception)

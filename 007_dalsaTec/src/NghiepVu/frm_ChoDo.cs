@@ -150,6 +150,8 @@ namespace dalsaTec.NghiepVu
 
             _timer.Enabled = true;
             _flex_Ngan.Rows.Remove(_flex_Ngan.Rows[_flex_Ngan.RowSel]);
+            // Both picks start afresh for the next delivery.
+            PK_ID = FK_ID = string.Empty;
  
         }
         void _fex_Giat_Click(object sender, EventArgs e)

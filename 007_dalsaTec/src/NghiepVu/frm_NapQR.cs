@@ -71,13 +71,14 @@ namespace dalsaTec.NghiepVu
               lbl_Bank.Text = "NGÂN HÀNG " + config.GetValue_Style("NameBank").ToUpper();
             
             
-              // The configured image shows until the async download below replaces it.
-              pic.Load(config.GetValue_Style("PathQRCode"));
+              // The configured image, if any, shows until the async download below replaces it.
+              if (config.GetValue_Style("PathQRCode").Length > 0)
+                  pic.Load(config.GetValue_Style("PathQRCode"));
             try
             {
                 // The note reads "Naptien " plus the phone number, with the space encoded as %20;
                 // the amount is always 50000.
-                string _str = "https://img.vietqr.io/image/"+config.GetValue_Style("NameBank")+"-" + config.GetValue_Style("AccountBank") + "-compact.png?amount=50000&addInfo=Naptien%20" + CmdKEEPS.et_UserLogin.DienThoai;
+                string _str = dalsaTec.AppCode.CreateRequest.ToServiceHost("https://img.vietqr.io/image/"+config.GetValue_Style("NameBank")+"-" + config.GetValue_Style("AccountBank") + "-compact.png?amount=50000&addInfo=Naptien%20" + CmdKEEPS.et_UserLogin.DienThoai);
 
                 // Failures here are swallowed, leaving the configured image in place.
                 pic.LoadAsync(_str);

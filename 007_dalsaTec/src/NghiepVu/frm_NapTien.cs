@@ -38,7 +38,8 @@ namespace dalsaTec.NghiepVu
 
         void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-
+            // After "Quay lại" the last poll is dropped and no new one starts.
+            if (!_StopRun) return;
             // The delay resets to 500 ms on every cycle, so a 30 s pause applies to one wait only.
             int_Slepp_Tien = 500;
             // Flag 2 set with a zero result from the last command: if the last two characters of
@@ -54,7 +55,9 @@ namespace dalsaTec.NghiepVu
                 _dt_Run = DateTime.Now;
             }
 
-            if ((Cmd._eBox._propertyTCD[3]._Value == 1) & err == 0)
+            // Credited on "Note stacked" (flag 4), an event reported once per note; "Stacking" can
+            // last several polls.
+            if ((Cmd._eBox._propertyTCD[4]._Value == 1) & err == 0)
             {
                 string s = Cmd._eBox._propertyTCD[17]._String;
                 s = s.Substring(s.Length - 2, 2);
@@ -119,8 +122,6 @@ namespace dalsaTec.NghiepVu
             }
             else
             {
-                System.Threading.Thread.Sleep(int_Slepp_Tien);
-
                 // Polling continues only while _StopRun is true.
                 if (_StopRun)
                     bw.RunWorkerAsync();
@@ -134,6 +135,8 @@ namespace dalsaTec.NghiepVu
         void bw_DoWork(object sender, DoWorkEventArgs e)
         {
 
+            // The wait between polls runs here, off the UI thread.
+            System.Threading.Thread.Sleep(int_Slepp_Tien);
             // err is read in the completed handler. Note flags are acted on only when it is 0.
             err = Cmd._eBox.Boxcommand(CmdKEEPS.et_PortThietBi.SoLuongTien);
         }
@@ -155,12 +158,16 @@ namespace dalsaTec.NghiepVu
                 this.Hide();
                 frm_NapQR napQR = new frm_NapQR();
                 napQR.ShowDialog(this);
-                this.Dispose();
+                // Ending the dialog closes it: disposed inside Load, it breaks the ShowDialog
+                // that is showing it.
+                this.DialogResult = DialogResult.Cancel;
 
             }
             else
             {
                 Set_Titel();
+                if (CmdKEEPS.et_UserLogin == null)
+                    return;
                 load_data_2_tble_MenhGia();
                 try
                 {
@@ -175,7 +182,7 @@ namespace dalsaTec.NghiepVu
 
         void btn_Back_Click(object sender, EventArgs e)
         {
-            
+            _StopRun = false;
             this.Dispose();
         }
         void OpenEbox()
@@ -251,7 +258,7 @@ namespace dalsaTec.NghiepVu
         {
             if (CmdKEEPS.et_UserLogin == null)
             {
-                this.Dispose();
+                this.DialogResult = DialogResult.Cancel;
                 return;
             }
             lbl_User.Text = CmdKEEPS.et_UserLogin.TenGoi;

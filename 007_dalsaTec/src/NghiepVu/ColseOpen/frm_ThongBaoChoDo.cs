@@ -63,18 +63,19 @@ namespace dalsaTec.NghiepVu.ColseOpen
 
         void SendMail()
         {
-            GiatDo t = new GiatDo();
-            t.NgayLap = Convert.ToDateTime(_pRow["NgayLap"]).ToString("dd/MM/yyyy");
-            t.LienHe = _TenNgan;
-            t.MoTa = IDE_Web.AppCode.CmdKEEPS.et_DiemLogin.DiaChi;
-            t.SoTien = Convert.ToDecimal(_pRow["SoTien"]);
-            t.DiaChi = _pRow["Email"].ToString();
-            string json = Newtonsoft.Json.JsonConvert.SerializeObject(t);
-            string url = "http://service.example/images/Service.svc/Giat/SaleGiao/ChoDoVaoTu.html";
-            string _KQ = "";
-            // A failed post is dropped; the screen still closes on its timer.
+            // A failed post is dropped, and so is a row that cannot fill the body: an exception
+            // on this thread would end the kiosk. The screen still closes on its timer.
             try
             {
+                GiatDo t = new GiatDo();
+                t.NgayLap = Convert.ToDateTime(_pRow["NgayLap"]).ToString("dd/MM/yyyy");
+                t.LienHe = _TenNgan;
+                t.MoTa = IDE_Web.AppCode.CmdKEEPS.et_DiemLogin.DiaChi;
+                t.SoTien = Convert.ToDecimal(_pRow["SoTien"]);
+                t.DiaChi = _pRow["Email"].ToString();
+                string json = Newtonsoft.Json.JsonConvert.SerializeObject(t);
+                string url = "http://service.example/images/Service.svc/Giat/SaleGiao/ChoDoVaoTu.html";
+                string _KQ = "";
                 _KQ = CreateRequest.webRequest(url, json, null, "POST");
             }
             catch { }
