@@ -119,6 +119,7 @@ CREATE TABLE T_THPS_GRP (
 -- Stations (locker points, laundry workshops). ETL_Diem.cs; selects "PK_ID,MaDiem,DiaChi,LoaiDiem"
 -- (frm_GiatTELVILIN.2.cs:333, frm_BaoCao.cs:148) and "SoTien" (frm_ThueXe.cs:245).
 -- LoaiDiem 4 = laundry workshop (frm_GiatTELVILIN.2.cs:355), 5 = locker point (TINH_TRANG.DIEM_TU_GIAT).
+-- NgayOnline: last heartbeat of the station's device loop (Edit_Diem_Onlie, frm_DieuKhien.cs).
 DROP TABLE IF EXISTS T_Diem;
 CREATE TABLE T_Diem (
     PK_ID     INT NOT NULL AUTO_INCREMENT,
@@ -126,6 +127,7 @@ CREATE TABLE T_Diem (
     DiaChi    VARCHAR(255) NULL,
     LoaiDiem  INT NULL,
     SoTien    DECIMAL(18,2) NULL,
+    NgayOnline DATETIME NULL,
     PRIMARY KEY (PK_ID)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
 
@@ -490,6 +492,51 @@ CREATE TABLE T_LayDoShip (
     PRIMARY KEY (PK_SHIP),
     KEY IX_T_LayDoShip_Diem (FK_DiemID, TinhTrang),
     KEY IX_T_LayDoShip_Ship (FK_UserShip)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+-- T_SHIP_V2: outside delivery orders ("Ship ngoài", Edit_SHIP_V2 / Load_DMS 23 / DelByID 12); the
+-- T_SHIP columns plus the pick-up side (DTGiao, NguoiGiao, NoiGiao), TraHo, the courier who took
+-- it (FK_ShipLay), TrangThai and NgayLayHang. Rows come from the ship service with their point.
+DROP TABLE IF EXISTS T_SHIP_V2;
+CREATE TABLE T_SHIP_V2 (
+    PK_SHIP       VARCHAR(36) NOT NULL,
+    Coc           DECIMAL(18,2) NULL,
+    DTNhan        VARCHAR(255) NULL,
+    FK_DiemID     INT NULL,
+    FK_UserSendI  INT NULL,
+    FK_UserShip   INT NULL,
+    MoTa          TEXT NULL,
+    NgayGiao      DATETIME NULL,
+    NgayGui       DATETIME NULL,
+    NgayNhan      DATETIME NULL,
+    NguoiNhan     VARCHAR(255) NULL,
+    NoiNhan       VARCHAR(255) NULL,
+    Phi           DECIMAL(18,2) NULL,
+    ThuHo         DECIMAL(18,2) NULL,
+    TinhTrang     INT NULL,                  -- 41 delivered, 42 finished (frm_GiatTELVILIN.3.cs)
+    DTGiao        VARCHAR(255) NULL,
+    NguoiGiao     VARCHAR(255) NULL,
+    NoiGiao       VARCHAR(255) NULL,
+    TraHo         DECIMAL(18,2) NULL,
+    FK_ShipLay    INT NULL,
+    TrangThai     INT NULL,
+    NgayLayHang   DATETIME NULL,
+    PRIMARY KEY (PK_SHIP),
+    KEY IX_T_SHIP_V2_Diem (FK_DiemID)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+-- A_Payments: bank transfers (frm_TienVe "CK NẠP TIỀN" TinhTrang 70 waiting / 22 refused / 72 done,
+-- "CK cho khách" 75 / 76 / 77; Load_DMS 21, DelByID 20), made by the web side.
+DROP TABLE IF EXISTS A_Payments;
+CREATE TABLE A_Payments (
+    PK_ID      VARCHAR(36) NOT NULL,
+    FK_UserID  INT NULL,
+    NgayNap    DATETIME NULL,
+    SoTien     DECIMAL(18,2) NULL,
+    TinhTrang  INT NULL,
+    GhiChu     TEXT NULL,
+    PRIMARY KEY (PK_ID),
+    KEY IX_A_Payments_NgayNap (NgayNap)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
 
 SET FOREIGN_KEY_CHECKS = 1;

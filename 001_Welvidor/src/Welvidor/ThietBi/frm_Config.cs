@@ -29,6 +29,8 @@ namespace Welvidor.ThietBi
             s.ComLock = cbo_Lock.Text;
             s.SoLuongTien = Convert.ToInt32(txt_SLMG.Text);
             s.ComBarCode = cbo_Barcode.Text;
+            s.LockVersion = cbo_VersionLock.Text;
+            if (dc_Hour.Text.Trim().Length > 0) s.HourDayBiiling = Convert.ToDecimal(dc_Hour.Text);
             CmdKEEPS.et_PortThietBi = s;
             config.SetValue_Style("ComBox", cbo_Money.Text);
             config.SetValue_Style("ComLock", cbo_Lock.Text);
@@ -38,12 +40,14 @@ namespace Welvidor.ThietBi
             config.SetValue_Style("lg_PW", CreateRequest.Base64Encode(txt_Lg_PW.Text));
             config.SetValue_Style("VersionLock", cbo_VersionLock.Text);
             config.SetValue_Style("HourDayBiiling", dc_Hour.Text);
-            this.Dispose();
+            // Close, not Dispose: under Mono a dialog disposed inside ShowDialog leaves the windows
+            // it disabled (the whole back office) disabled.
+            this.Close();
         }
 
         void btn_Cancel_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
 
         void frm_Config_Load(object sender, EventArgs e)

@@ -254,7 +254,6 @@ namespace Welvidor.ThietBi
             this.btn_Lock_Colse.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.btn_Lock_Colse.TabIndex = 0;
             this.btn_Lock_Colse.Text = "Colse";
-            this.btn_Lock_Colse.Click += new System.EventHandler(this.btn_N_Colse_Click);
             // 
             // fennerelButtonX2
             // 

@@ -55,8 +55,6 @@ namespace Welvidor.ThietBi
             this.bw_Lock.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bw_Lock_RunWorkerCompleted);
             this.bw_Lock.ProgressChanged += new ProgressChangedEventHandler(bw_Lock_ProgressChanged);
             this.btn_Lock_Open.Click += new EventHandler(btn_Lock_Open_Click);
-            // The designer also wires this button to btn_N_Colse_Click, so a click closes the box
-            // port as well.
             this.btn_Lock_Colse.Click += new EventHandler(btn_Lock_Colse_Click);
             //---------------
             this.bw_Time.DoWork += new DoWorkEventHandler(bw_Time_DoWork);
@@ -101,6 +99,8 @@ namespace Welvidor.ThietBi
         {
             _PortCom_Lock = config.GetValue_Style("ComLock");
             if (_PortCom_Lock.Trim().Length == 0) return;
+            IDE_Web.AppCode.CmdKEEPS.et_PortThietBi.ComLock = _PortCom_Lock;
+            IDE_Web.AppCode.CmdKEEPS.et_PortThietBi.LockVersion = config.GetValue_Style("VersionLock");
             _epanel.OpenPanel(_PortCom_Lock);
             btn_Lock_Open.Enabled = false;
             btn_Lock_Colse.Enabled = true;
@@ -187,9 +187,11 @@ namespace Welvidor.ThietBi
             tol_Start.Enabled = true;
             tol_Stop.Enabled = false;
             grp_Box.Enabled = true;
+            grp_Lock.Enabled = true;
         }
         private void bw_DoWork(object sender, DoWorkEventArgs e)
         {
+            System.Threading.Thread.Sleep(int_Slepp_Tien);
             try
             {
                 if (_StartComN)
@@ -283,10 +285,10 @@ namespace Welvidor.ThietBi
                     if (_tbl_Lock != null)
                     {
                         byte[] mangdem = new byte[3];
-                        string MaNgan = _tbl_Lock.Rows[0]["MaNgan"].ToString();
-                        // MaNgan must parse to a value from 0 to 255 for Convert.ToByte.
-                        byte Value = Convert.ToByte(MaNgan);
-                        int result = _epanel.PanelOpenClock(1, Value, ref mangdem, IDE_Web.AppCode.CmdKEEPS.et_PortThietBi.ComLock);
+                        // MaNgan is "board-lock", e.g. "2-15".
+                        string[] MaNgan = _tbl_Lock.Rows[0]["MaNgan"].ToString().Split('-');
+                        byte Value = Convert.ToByte(MaNgan[1]);
+                        int result = _epanel.PanelOpenClock(Convert.ToByte(MaNgan[0]), Value, ref mangdem, IDE_Web.AppCode.CmdKEEPS.et_PortThietBi.ComLock);
                         if (result == 0)
                         {
                             string _Command_N = "update T_Diem_Ngan set TinhTrang=11 where PK_ID='" + _tbl_Lock.Rows[0]["PK_ID"].ToString() + "'";
@@ -298,19 +300,18 @@ namespace Welvidor.ThietBi
                 // Doc su kien khoa mo
                 if (!bl_TienTrinh)
                 {
-                    // Status 11 rows are compartments already commanded open; reading the block is
-                    // needed to see which ones report opened.
+                    // Status 11 rows are compartments already commanded open; reading each lock's
+                    // state is needed to see which ones report opened.
                     string Filter = " and Khoa='3' and TinhTrang=11";
                     load_data_2_tbl_Lock(Filter);
                     if (_tbl_Lock != null)
                     {
-                        _epanel.PanelReadAllOnBlock(1);
                         foreach (DataRow r in _tbl_Lock.Rows)
                         {
-                            string MaNgan = r["MaNgan"].ToString();
-                            // _Lock is zero-based while MaNgan starts at 1, so compartment 1 is
-                            // _Lock[0].
-                            if (_epanel._Lock[Convert.ToInt32(MaNgan)-1]._Value == 1)
+                            // MaNgan is "board-lock"; as on the kiosk, a status of 1 is opened.
+                            string[] MaNgan = r["MaNgan"].ToString().Split('-');
+                            byte[] data = new byte[3];
+                            if (_epanel.PanelReadClockStatus(Convert.ToByte(MaNgan[0]), Convert.ToByte(MaNgan[1]), ref data) == 0 && data[0] == 1)
                             {
                                 // Setting Khoa to 2 drops the row out of the Khoa='3' filter, so
                                 // it is not checked again.
@@ -330,12 +331,9 @@ namespace Welvidor.ThietBi
             if (!this.tol_Start.Enabled)
             {
                 _dt_Run = DateTime.Now;
-                // This handler runs on the UI thread, so the form does not respond during this
-                // wait (500 ms, or 30 s after an unknown note).
-                System.Threading.Thread.Sleep(int_Slepp_Tien);
+                // The next cycle waits in bw_DoWork (500 ms, or 30 s after an unknown note).
                 this.bw.RunWorkerAsync();
             }
-            else this.bw.CancelAsync();
         }
 
 
