@@ -202,8 +202,8 @@ namespace KEEPING.Admin
 
         void frm_User_Load(object sender, EventArgs e)
         {
-            load_data_2_filex();
             load_data_2_cboDIem();
+            load_data_2_filex();
         }
         enum ButtonClick { New = 4, Save = 3, Refesh = 5 };
         void setButtonClick(ButtonClick i_click)

@@ -52,7 +52,7 @@ namespace KEEPING.Admin
                 != DialogResult.Yes) return;
 
 
-            foreach (Row r in _flex_GRP_THPS.Rows)
+            foreach (Row r in _flex_GRP_THPS.Rows.Selected)
             {
                 // Rows with a PK_ID shorter than 12 characters were never stored, such as the
                 // blank entry row, so only stored rows go to DELETE_BYID. A row leaves the grid
@@ -100,7 +100,7 @@ namespace KEEPING.Admin
             etl.SoDu = Convert.ToDecimal(r["SoDu"]);
             // The group key must be numeric, and Convert.ToInt32 throws on an empty PK_ID.
             etl.FK_GroupsID = Convert.ToInt32(PK_ID);
-            etl.FK_UserID = KEEPING.AppCode.Cmd.UserCmd.PK_ID;
+            etl.FK_UserID = IDE_Web.AppCode.CmdKEEPS.et_UserLogin.PK_ID;
             // AddNew serves both insert and update, and 100 signals success.
             int Res = IDE_Web.AppCode.CmdKEEPS.GRP_THPScmd.AddNew(etl.Data);
             if (Res != 100)
@@ -131,7 +131,7 @@ namespace KEEPING.Admin
             if (MessageBoxEx.Show("Bạn có muốn xóa User lựu chọn không?", "Xóa Users", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation)
                == DialogResult.Yes)
             {
-                // The second argument of DELETE_BYID picks the record kind as used on this form: 0
+                // The second argument of DELETE_BYID picks the record kind as used on this form: 6
                 // is a group, 1 a user, 3 a balance entry.
                 if (DELETE_BYID(_flex_User.Rows[_flex_User.RowSel]["PK_ID"].ToString(), 1) == 100)
                     _flex_User.Rows.Remove(_flex_User.Rows[_flex_User.RowSel]);
@@ -350,7 +350,7 @@ namespace KEEPING.Admin
         {
             if (MessageBoxEx.Show("Bạn có muốn xóa Nhóm lựa chọn không?", "Xóa dữ liệu", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation)
                 != DialogResult.Yes) return;
-            if (DELETE_BYID(PK_ID, 0) != 100)
+            if (DELETE_BYID(PK_ID, 6) != 100)
             {
                 MessageBoxEx.Show("Xóa nhóm không thành công!", "Xóa nhóm", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -410,7 +410,7 @@ namespace KEEPING.Admin
                     r["NgayBatDau"] = etl.NgayBatDau;
                     r["SoDu"] = etl.SoDu;
                     r["TenNhom"] = etl.TenNhom;
-                    r["PK_NhomID"] = etl.PK_NhomID;
+                    r["PK_NhomID"] = Res;
                     ((DataTable)_flex.DataSource).Rows.Add(r);
                 }
                 // Holding the returned id makes the next save update this group instead of
@@ -493,6 +493,8 @@ namespace KEEPING.Admin
             if (_DataSet == null || _DataSet.Tables.Count == 0) return;
 
             _flex_DoiTuong.DataSource = _DataSet.Tables[0];
+            // A blank entry row takes a new object, as in frm_DoiTuong.
+            _DataSet.Tables[0].Rows.Add(_DataSet.Tables[0].NewRow());
         }
 
         void _flex_DoiTuong_AfterEdit(object sender, RowColEventArgs e)
@@ -521,6 +523,12 @@ namespace KEEPING.Admin
             {
                 MessageBoxEx.Show("Lưu không thành công", "Đối tượng", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
+            }
+            else if (r["PK_ID"].ToString().Length < 12)
+            {
+                // The saved entry row keeps its id, so later edits update it, and a new blank row follows.
+                r["PK_ID"] = etl.PK_ID;
+                ((DataTable)_flex_DoiTuong.DataSource).Rows.Add(((DataTable)_flex_DoiTuong.DataSource).NewRow());
             }
 
         }

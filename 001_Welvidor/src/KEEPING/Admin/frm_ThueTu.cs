@@ -152,7 +152,7 @@ namespace KEEPING.Admin
             if (!string.IsNullOrEmpty(PK_ID) || txt_SoDienThoai.ReadOnly)
                 return;
             // Doubling single quotes keeps the phone text inside the SQL literal.
-            string strWhere = "DienThoai='" + txt_SoDienThoai.Text.Trim().Replace("'", "''") + "'";
+            string strWhere = " and DienThoai='" + txt_SoDienThoai.Text.Trim().Replace("'", "''") + "'";
             string strRetunFileds = "PK_ID,FK_DienID,TenGoi";
             DataSet ds = NhanViencmd.GetListDataSet(strWhere, strRetunFileds);
             // With several customers on one phone number, the first returned row is used.
@@ -306,7 +306,8 @@ namespace KEEPING.Admin
             ETL_ThueTu bsc = new ETL_ThueTu();
             bsc.Data = THUE_TUCmd.GetByID(PK_ID, null);
             // Action 10 records payment, 15 marks the rental expired and 8 changes the
-            // compartment. All three store the rental as paid and replace the note.
+            // compartment. All three send the rental as paid with a new note; Edit_THUETU keeps of
+            // it what its action changes.
             bsc.Data.Add(new Entity("IsAction", System.Data.DbType.Int32, isAction));
             bsc.NgayTT = dt_NgayTT.Value;
             bsc.IsPay = true;

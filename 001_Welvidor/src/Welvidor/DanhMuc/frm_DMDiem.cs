@@ -51,8 +51,8 @@ namespace Welvidor.DanhMuc
             DataRow row = table.NewRow();
             foreach (DataColumn col in table.Columns)
             {
-                // Non-string columns get 0 instead of DBNull. String columns stay empty.
-                if (col.DataType == typeof(string)) continue;
+                // Number columns get 0 instead of DBNull. String and date columns stay empty.
+                if (col.DataType == typeof(string) || col.DataType == typeof(DateTime)) continue;
                 row[col.ColumnName] = 0;
             }
             row["PK_ID"] = max == DBNull.Value ? 1 : Convert.ToInt32(max) + 1;
