@@ -235,8 +235,8 @@ namespace Welvidor.Giat
                     ((DataTable)_flex_KhachHang.DataSource).ImportRow(_rowuser);
                 }
                 // This keeps PK_ID on the saved customer; ticket saves on the customer tab write
-                // it as FK_UserID.
-                PK_ID = _ID.ToString();
+                // it as FK_UserID. Pk_UserID makes the next save edit this customer.
+                PK_ID = Pk_UserID = _ID.ToString();
             }
         }
         void SendMail_TaiCuaHang()
@@ -686,6 +686,10 @@ namespace Welvidor.Giat
         }
         void frm_Giat_Load(object sender, EventArgs e)
         {
+            // The from-date starts at the first day of the current month at midnight. The dates
+            // are set first, because opening the list tab below already loads the list.
+            dt_TuNgay.Value = Convert.ToDateTime(DateTime.Now.Year.ToString() + "/" + DateTime.Now.Month.ToString() + "/01");
+            dt_DenNgay.Value = DateTime.Now;
             // In _TAI_TU mode the new-customer tab is hidden and the list opens. Otherwise the
             // customer tab is shown and customers are loaded.
             tab_Control.SelectedTab = tab_KhachHang;
@@ -705,9 +709,6 @@ namespace Welvidor.Giat
             // Statuses are limited to LoaiID 1 with keys 20 to 49 inclusive.
             Bind_data_cbo_TinhTrang("and LoaiID=1 and PK_ID>19 and PK_ID<50 order by PK_ID", cbo_TT);
             Bind_data_cbo_MatHang(" and Loai=51 order by MaHang", cbo_matHang);
-            // The from-date starts at the first day of the current month at midnight.
-            dt_TuNgay.Value = Convert.ToDateTime(DateTime.Now.Year.ToString() + "/" + DateTime.Now.Month.ToString() + "/01");
-            dt_DenNgay.Value = DateTime.Now;
         }
         /// <summary>
         /// khách hangg tai diem

@@ -89,7 +89,7 @@ namespace Welvidor.Giat
                 btn_timkiem.Visible = cbo_MK_Pay.Visible = cbo_MK_Tinhtrang.Visible=true;
                 btn_HoanThanh.Visible = true;
             }
-            else
+            else if (e.NewTab == tab_GuiDo)
             {
                 load_data_2_flex_DoGui();
                 tol_SenMail.Enabled =tol_ChuyenNV.Enabled = true;

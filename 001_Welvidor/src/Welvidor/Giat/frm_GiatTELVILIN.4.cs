@@ -105,7 +105,7 @@ namespace Welvidor.Giat
             // site.
             if (r["PK_ID"].ToString().Length > 12) o.Data = IDE_Web.AppCode.CmdKEEPS.TUTHIENCmd.GetByID(r["PK_ID"].ToString(), null);
             else { o.PK_ID = Guid.NewGuid().ToString(); o.FK_DiemID = Convert.ToInt32(cbo_Diem.SelectedValue.ToString()); }
-            o.FK_NganTuID = Convert.ToInt32(r["FK_NganTuID"]); o.FK_NganTuID = Convert.ToInt32(r["FK_NganTuID"]); o.NgayPS = Convert.ToDateTime(r["NgayPS"]); o.NgayTT = Convert.ToDateTime(r["NgayPS"]); o.TinhTrang = Convert.ToInt32(r["TinhTrang"]);
+            o.FK_NganTuID = Convert.ToInt32(r["FK_NganTuID"]); o.FK_UserID = Convert.ToInt32(r["FK_UserID"]); o.NgayPS = Convert.ToDateTime(r["NgayPS"]); o.NgayTT = Convert.ToDateTime(r["NgayTT"]); o.TinhTrang = Convert.ToInt32(r["TinhTrang"]);
             int Kq = 0; Kq = r["PK_ID"].ToString().Length > 12 ? IDE_Web.AppCode.CmdKEEPS.TUTHIENCmd.Update(o.Data) : IDE_Web.AppCode.CmdKEEPS.TUTHIENCmd.AddNew(o.Data);
             if (Kq != 100) { DevComponents.DotNetBar.MessageBoxEx.Show("Lỗi lưu phiếu từ thiện"); return; }
             // After the first save the row keeps its GUID, so later edits go through Update. A new
@@ -138,7 +138,7 @@ namespace Welvidor.Giat
         //Đơn tồn
         private void DonTon_Load_Flex()
         {
-            try { ((System.Data.DataTable)_flex_TuThien.DataSource).Clear(); }
+            try { ((System.Data.DataTable)_flex_DonTon.DataSource).Clear(); }
             catch { }
             // Open parcels up to and including the chosen day are listed, using the same
             // plus-one-day bound.

@@ -197,11 +197,10 @@ namespace Welvidor.Giat
                 return;
             if (DevComponents.DotNetBar.MessageBoxEx.Show("Bạn có muốn xóa dữ liệu log không?", "Hệ thống", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Warning) != System.Windows.Forms.DialogResult.Yes)
                 return;
-            // The bounds are exclusive and each is widened by one day, so every day from TuNgay
-            // through DenNgay is included. For example, TuNgay 03/05 and DenNgay 03/07 give
-            // NgayTao > 03/04 and < 03/08.
-            string sSql = "delete from T_LogDiem where Diem='" + cbo_Diem.SelectedValue.ToString().Replace("'", "''") + "' and NgayTao>'"
-               + dt_TuNgay.Value.AddDays(-1).ToString("yyyy/MM/dd") + "' and NgayTao<'"
+            // Every day from TuNgay through DenNgay is included. For example, TuNgay 03/05 and
+            // DenNgay 03/07 give NgayTao >= 03/05 and < 03/08.
+            string sSql = "delete from T_LogDiem where Diem='" + cbo_Diem.SelectedValue.ToString().Replace("'", "''") + "' and NgayTao>='"
+               + dt_TuNgay.Value.ToString("yyyy/MM/dd") + "' and NgayTao<'"
                + dt_DenNgay.Value.AddDays(1).ToString("yyyy/MM/dd") + "'";
             ObjCmd.ExecuteObj(sSql);
             Log_Load_data_2_flex();
@@ -302,7 +301,7 @@ namespace Welvidor.Giat
                     DataSet uSer = IDE_Web.AppCode.CmdKEEPS.NhanViencmd.GetListDataSet(" and DienThoai='" + r[e.Col].ToString().Trim().Replace("'", "''") + "'", "PK_ID,TenGoi");
                     if (uSer == null || uSer.Tables.Count == 0 || uSer.Tables[0].Rows.Count == 0)
                     {
-                        MessageBox.Show("Số điện thoại của Người gửi không đúng", "Hệ thống", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show("Số điện thoại của Người nhận không đúng", "Hệ thống", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
                     r["FK_UserNhan"] = uSer.Tables[0].Rows[0][0];

@@ -43,9 +43,8 @@ namespace Welvidor.Giat
                 return;
 
             FK_ID = _flex_DanhSach.Rows[_flex_DanhSach.RowSel]["PK_ID"].ToString();
-            // The description takes the name from whichever row is selected in the customer grid,
-            // not from the rental row itself.
-            string i_NoiDung = _flex_KhachHang.Rows[_flex_KhachHang.RowSel]["TenGoi"].ToString() + " thanh toán "
+            // The description takes the name of the rental's own customer.
+            string i_NoiDung = _flex_DanhSach.Rows[_flex_DanhSach.RowSel]["TenGoi"].ToString() + " thanh toán "
                                 + _flex_DanhSach.Rows[_flex_DanhSach.RowSel]["TenMatHang"].ToString() + " "
                                 + _flex_DanhSach.Rows[_flex_DanhSach.RowSel]["NoiDung"].ToString();
             // A return of 100 means success. NgayTT is stamped locally and the button disabled, so
@@ -129,14 +128,13 @@ namespace Welvidor.Giat
             // The branch comes from the logged-in user's FK_DienID.
             M_.FK_DiemID =Convert.ToInt32(IDE_Web.AppCode.CmdKEEPS.et_UserLogin.FK_DienID);
             M_.FK_HangID = r_["FK_HangID"].ToString();
-            // PK_ID holds the selected customer's id, which _flex_KhachHang_RowColChange sets.
-            M_.FK_UserID = Convert.ToInt32(PK_ID);
+            // A listed rental keeps its own customer, read back with GetByID above.
             M_.DonGia = Convert.ToDecimal(r_["DonGia"]);
             M_.SoLuong = Convert.ToDecimal(r_["SoLuong"]);
             M_.ThanhTien = Convert.ToDecimal(r_["ThanhTien"]);
 
             if (r_["NgayNhan"].ToString().Length > 0) M_.NgayNhan = Convert.ToDateTime(r_["NgayNhan"]);
-            if (r_["NgayTra"].ToString().Length > 0) M_.NgayNhan = Convert.ToDateTime(r_["NgayTra"]);
+            if (r_["NgayTra"].ToString().Length > 0) M_.NgayTra = Convert.ToDateTime(r_["NgayTra"]);
             M_.NoiDung = r_["NoiDung"].ToString();
             M_.TinhTrang = Convert.ToInt32(r_["TinhTrang"]);
             if (r_["HanDung"].ToString().Length > 0)
@@ -326,7 +324,7 @@ namespace Welvidor.Giat
             M_.ThanhTien = Convert.ToDecimal(r_["ThanhTien"]);
 
             if (r_["NgayNhan"].ToString().Length > 0) M_.NgayNhan = Convert.ToDateTime(r_["NgayNhan"]);
-            if (r_["NgayTra"].ToString().Length > 0) M_.NgayNhan = Convert.ToDateTime(r_["NgayTra"]);
+            if (r_["NgayTra"].ToString().Length > 0) M_.NgayTra = Convert.ToDateTime(r_["NgayTra"]);
             M_.NoiDung = r_["NoiDung"].ToString();
             M_.TinhTrang = Convert.ToInt32(r_["TinhTrang"]);
             if (r_["HanDung"].ToString().Length > 0)

@@ -86,21 +86,21 @@ namespace Welvidor.Giat.Xuong
             // Index 0 is the "Tất cả" row without an address. Reading Rows by SelectedIndex
             // assumes the combo order matches the table row order.
             if (cbo_Diem.SelectedIndex > 0) txt_DiaChi.Value = ((System.Data.DataTable)cbo_Diem.DataSource).Rows[cbo_Diem.SelectedIndex]["DCDiem"].ToString();
-            Sale_Searching();
+            Xuong_Searching();
         }
 
         void cbo_sale_Diem_SelectedValueChanged(object sender, EventArgs e)
         {
             txt_Sale_DiaChi.Value = "";
             if (cbo_sale_Diem.SelectedIndex > 0) txt_Sale_DiaChi.Value = ((System.Data.DataTable)cbo_sale_Diem.DataSource).Rows[cbo_sale_Diem.SelectedIndex]["DCDiem"].ToString();
-            Xuong_Searching();
+            Sale_Searching();
         }
 
         private void Xuong_Searching()
         {
             // "1=1" matches every row, which removes the point filter.
             string _s = "1=1";
-            if (cbo_sale_Diem.SelectedIndex > 0) _s = "MaDiem='" + cbo_sale_Diem.SelectedValue.ToString() + "'";
+            if (cbo_Diem.SelectedIndex > 0) _s = "MaDiem='" + cbo_Diem.SelectedValue.ToString() + "'";
             // Before a salesperson is loaded the grid is unbound, so setting the filter throws and
             // is ignored.
             try
