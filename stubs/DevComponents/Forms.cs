@@ -8,6 +8,15 @@ namespace DevComponents.DotNetBar
     /// <summary>Office 2007 styled form; a plain <see cref="Form"/> here.</summary>
     public class Office2007Form : Form
     {
+        /// <summary>
+        /// The project's dialogs close themselves with Dispose(). Mono then leaves the windows under the
+        /// dialog disabled, where .NET ends the dialog; closing first ends it the same way.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Modal && !IsDisposed) Close();
+            base.Dispose(disposing);
+        }
     }
 
     /// <summary>Form that hosts a RibbonControl (the main MDI window); a plain <see cref="Form"/> here.</summary>

@@ -69,13 +69,16 @@ namespace dalsaTec.Tests
                 closer.Tick += (s, e) =>
                 {
                     foreach (Form f in Application.OpenForms)
-                        if (f != form && f.Visible) { opened = f.GetType().Name; f.Close(); closer.Stop(); break; }
+                        // The screen ends itself with Dispose() when idle.
+                        if (f != form && f.Visible) { opened = f.GetType().Name; f.Dispose(); closer.Stop(); break; }
                 };
                 closer.Start();
                 Call(form, "wb_Open_Page_Store");
                 closer.Dispose();
                 Assert.Equal("frm_Home_07", opened);
                 Assert.Null(CmdKEEPS.et_UserLogin);
+                // Back at the attract screen, ready for the next code.
+                Assert.True(form.Enabled);
             }
         }
 
