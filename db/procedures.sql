@@ -10,10 +10,9 @@
 --     procedure ends with a single SELECT of its result and produces no other result set.
 --       100       success (all except below)
 --       the id    Edit_Users, Edit_Nhoms, Edit_TSTC (new or updated key)
---       1         insert requested but the key already exists (Edit_THUETU IsAction 4,
---                 Edit_TUTHIEN IsUpdateOrAdd false)
---       2         nothing done: no key, update requested for a missing row, or an action not
---                 implemented yet
+--       1         insert requested but the key already exists (Edit_THUETU IsAction 4 in
+--                 procedures_admin.sql, Edit_TUTHIEN IsUpdateOrAdd false)
+--       2         nothing done: no key, update requested for a missing row, or an unknown action
 --     (1 = duplicate / 2 = error follow the DAL doc comment at DAL_Users.cs:306-310.)
 --   * Upsert: a row with that key exists -> every column is updated from the parameters;
 --     otherwise a row is inserted. Identity tables insert when the key is NULL, 0 or not found.
@@ -326,53 +325,6 @@ proc: BEGIN
                             NoiDung, FK_HangID, SoLuong, DonGia, ThanhTien, TinhTrang)
         VALUES (PK_ID, FK_UserID, FK_DiemID, NgayLap, NgayNhan, NgayTra, HanDung, NgayTT,
                 NoiDung, FK_HangID, SoLuong, DonGia, ThanhTien, TinhTrang);
-    END IF;
-    SELECT 100;
-END//
-
--- ---------------------------------------------------------------------------------------------
--- Edit_THUETU: T_THUETU (ETL_ThueTu) with the mode flag IsAction (K/Admin/frm_ThueTu.cs:270-317):
---   4 insert, 3 update; 10 paid, 15 expired, 8 change compartment (not implemented yet).
--- Without IsAction (a plain DAL AddNew/Update) it is an upsert like the other Edit_ procedures.
--- ---------------------------------------------------------------------------------------------
-DROP PROCEDURE IF EXISTS Edit_THUETU//
-CREATE PROCEDURE Edit_THUETU(
-    IN TuNgay       DATETIME,
-    IN DenNgay      DATETIME,
-    IN NgayTT       DATETIME,
-    IN TinhTrang    TINYINT(1),
-    IN IsPay        TINYINT(1),
-    IN SoTien       DECIMAL(18,2),
-    IN PK_ID        VARCHAR(36),
-    IN FK_UserID    INT,
-    IN FK_DiemID    INT,
-    IN FK_SoNganID  INT,
-    IN GhiChu       TEXT,
-    IN IsAction     INT)
-proc: BEGIN
-    DECLARE v_exists INT DEFAULT 0;
-    IF PK_ID IS NULL OR PK_ID = '' THEN SELECT 2; LEAVE proc; END IF;
-    SELECT COUNT(*) INTO v_exists FROM T_THUETU t WHERE t.PK_ID = PK_ID;
-
-    IF IsAction IS NOT NULL AND IsAction NOT IN (3, 4) THEN
-        -- 10 (paid), 15 (expired) and 8 (change compartment) are left for a later issue:
-        -- nothing is changed and the caller sees a failure.
-        SELECT 2; LEAVE proc;
-    END IF;
-    IF IsAction = 4 AND v_exists > 0 THEN SELECT 1; LEAVE proc; END IF;
-    IF IsAction = 3 AND v_exists = 0 THEN SELECT 2; LEAVE proc; END IF;
-
-    IF v_exists > 0 THEN
-        UPDATE T_THUETU t SET
-            t.TuNgay = TuNgay, t.DenNgay = DenNgay, t.NgayTT = NgayTT, t.TinhTrang = TinhTrang,
-            t.IsPay = IsPay, t.SoTien = SoTien, t.FK_UserID = FK_UserID, t.FK_DiemID = FK_DiemID,
-            t.FK_SoNganID = FK_SoNganID, t.GhiChu = GhiChu
-        WHERE t.PK_ID = PK_ID;
-    ELSE
-        INSERT INTO T_THUETU (PK_ID, TuNgay, DenNgay, NgayTT, TinhTrang, IsPay, SoTien, FK_UserID,
-                              FK_DiemID, FK_SoNganID, GhiChu)
-        VALUES (PK_ID, TuNgay, DenNgay, NgayTT, TinhTrang, IsPay, SoTien, FK_UserID,
-                FK_DiemID, FK_SoNganID, GhiChu);
     END IF;
     SELECT 100;
 END//

@@ -142,24 +142,15 @@ CREATE PROCEDURE sv_Edit_Giat(
     IN FK_SaleGiao   INT,
     IN TinhTrang     INT)
 proc: BEGIN
+    DECLARE v_found INT;
+    DECLARE v_lap DATETIME;
     IF PK_ID IS NULL OR PK_ID = '' THEN SELECT 2; LEAVE proc; END IF;
-    IF EXISTS (SELECT 1 FROM T_Giat t WHERE t.PK_ID = PK_ID) THEN
-        UPDATE T_Giat t SET
-            t.FK_UserID = FK_UserID, t.FK_DiemID = FK_DiemID, t.FK_XuongGiat = FK_XuongGiat,
-            t.FK_NganID = FK_NganID, t.NgayLap = COALESCE(NgayLap, t.NgayLap), t.FK_MayID = FK_MayID,
-            t.SoTien = SoTien, t.MoTa = MoTa, t.NgayTT = NgayTT, t.NhanTu = NhanTu, t.NhanDen = NhanDen,
-            t.FK_Quan = FK_Quan, t.FK_Phuong = FK_Phuong, t.DiaChi = DiaChi, t.LienHe = LienHe,
-            t.GiaoTai = GiaoTai, t.FK_SaleID = FK_SaleID, t.FK_SaleGiao = FK_SaleGiao,
-            t.TinhTrang = TinhTrang
-        WHERE t.PK_ID = PK_ID;
-    ELSE
-        INSERT INTO T_Giat (PK_ID, FK_UserID, FK_DiemID, FK_XuongGiat, FK_NganID, NgayLap, FK_MayID,
-                            SoTien, MoTa, NgayTT, NhanTu, NhanDen, FK_Quan, FK_Phuong, DiaChi, LienHe,
-                            GiaoTai, FK_SaleID, FK_SaleGiao, TinhTrang)
-        VALUES (PK_ID, FK_UserID, FK_DiemID, FK_XuongGiat, FK_NganID, COALESCE(NgayLap, NOW()), FK_MayID,
-                SoTien, MoTa, NgayTT, NhanTu, NhanDen, FK_Quan, FK_Phuong, DiaChi, LienHe,
-                GiaoTai, FK_SaleID, FK_SaleGiao, TinhTrang);
-    END IF;
+    -- The ticket is saved as Edit_Giat saves it, keeping its date when none comes (now for a new one).
+    SELECT COUNT(*), MAX(t.NgayLap) INTO v_found, v_lap FROM T_Giat t WHERE t.PK_ID = PK_ID;
+    CALL Edit_Giat(PK_ID, FK_UserID, FK_DiemID, FK_XuongGiat, FK_NganID,
+                   COALESCE(NgayLap, IF(v_found > 0, v_lap, NOW())), FK_MayID, SoTien, MoTa, NgayTT,
+                   NhanTu, NhanDen, FK_Quan, FK_Phuong, DiaChi, LienHe, GiaoTai, FK_SaleID, FK_SaleGiao,
+                   TinhTrang);
     IF TinhTrang IN (20, -20) THEN
         UPDATE T_Diem_Ngan n SET n.TinhTrang = 11 WHERE n.PK_ID = FK_NganID;
     ELSEIF TinhTrang = 21 THEN
