@@ -409,7 +409,9 @@ END//
 -- and AddOrEdit. Callers:
 --   * kiosk courier drop (D/NghiepVu/frm_Home_06.cs:98-128, W/ThietBi/Control/DaiLy/ucl_Home_06.cs:95-120)
 --     sends only PK_SHIP, FK_NganID (as a string) and TinhTrang 14; every other column is DBNull
---     and must keep its stored value;
+--     and must keep its stored value. Such a drop (14 with a compartment) leaves the order for its
+--     customer: stored as 41 (what frm_Home_07 and login_form list) dated now (NgayGui, which the
+--     storage fee counts from), and the compartment taken by it (12, freed by LdShip_Finish);
 --   * back office (W/Giat/frm_GiatTELVILIN.3.cs:64-92) sends the full row for new and existing
 --     orders, without TinhTrang for a new one.
 -- So an existing row keeps a column whose parameter is NULL (COALESCE), unlike the other upserts.
@@ -443,6 +445,10 @@ proc: BEGIN
     DECLARE v_send INT DEFAULT CAST(NULLIF(TRIM(FK_UserSendI), '') AS SIGNED);
     DECLARE v_ship INT DEFAULT CAST(NULLIF(TRIM(FK_UserShip), '') AS SIGNED);
     IF PK_SHIP IS NULL OR PK_SHIP = '' THEN SELECT 2; LEAVE proc; END IF;
+    IF TinhTrang = 14 AND v_ngan IS NOT NULL THEN
+        SET TinhTrang = 41, NgayGui = NOW();
+        UPDATE T_Diem_Ngan n SET n.TinhTrang = 12 WHERE n.PK_ID = v_ngan;
+    END IF;
     IF EXISTS (SELECT 1 FROM T_LayDoShip t WHERE t.PK_SHIP = PK_SHIP) THEN
         UPDATE T_LayDoShip t SET
             t.Coc          = COALESCE(Coc, t.Coc),

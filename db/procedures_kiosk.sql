@@ -15,8 +15,8 @@
 --   T_Giat.TinhTrang       20 dropped, -20 charity, 21 taken by the sales staff, 41 clean in the
 --                          locker, 42 collected by the customer
 --   T_SHIP.TinhTrang       0 waiting for the sender's drop, 20 in the locker, 40 taken by the courier
---   T_LayDoShip.TinhTrang  40 waiting for the courier, 14 dropped by him (Edit_LayDoShip), 41 to be
---                          collected, 42 collected
+--   T_LayDoShip.TinhTrang  40 waiting for the courier, 41 dropped by him, to be collected (Edit_LayDoShip
+--                          stores his 14 so), 42 collected
 -- Money moves through kiosk_Users_PS: the balance T_Users.SoDu and one line of the ledger
 -- T_Users_PS whose text is the one the screen sends for that amount.
 
@@ -402,7 +402,7 @@ END//
 -- now 42, NgayNhan now) and pays the storage fee PhiNhan (NoiDung4). The courier who brought it
 -- gets, each on its own line, what he paid on the customer's behalf ThuHo (NoiDung1), his fee Phi
 -- (NoiDung2) and his deposit Coc back (NoiDung3). The compartment is freed if it was marked taken
--- (12; Edit_LayDoShip leaves it as it was).
+-- (12, as Edit_LayDoShip marks it on the courier's drop).
 -- ---------------------------------------------------------------------------------------------
 DROP PROCEDURE IF EXISTS LdShip_Finish//
 CREATE PROCEDURE LdShip_Finish(

@@ -469,7 +469,8 @@ CREATE TABLE T_SHIP_User (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
 
 -- Pick-up orders brought to the locker by a courier. Same 16 columns as T_SHIP
--- (ETL_LayDoShip.Field). TinhTrang 40 waiting for the courier, 14 dropped, 41, 42
+-- (ETL_LayDoShip.Field). TinhTrang 40 waiting for the courier, 41 dropped for the customer (the
+-- courier's 14, Edit_LayDoShip), 42 collected
 -- (frm_Home_06.cs, frm_Home_07.cs, frm_GiatTELVILIN.3.cs).
 DROP TABLE IF EXISTS T_LayDoShip;
 CREATE TABLE T_LayDoShip (

@@ -13,7 +13,11 @@ namespace dalsaTec
             IDE_Web.AppCode.UserContext.ConnecString = ConfigurationManager.AppSettings["ConnecString"];
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new dalsaTec.UI.frm_Main());
+            dalsaTec.UI.frm_Main main = new dalsaTec.UI.frm_Main();
+            // An abandoned station login ends the program in main's Load (Application.Exit), which
+            // disposes main while Mono is still showing it.
+            try { Application.Run(main); }
+            catch (ObjectDisposedException) when (main.IsDisposed) { }
         }
     }
 }

@@ -53,7 +53,8 @@ start_one() {
   [ -e "$tty.sim" ] || { cat "$RUN/socat-$name.log" >&2; exit 1; }
   setsid python3 "$HERE/$sim.py" "$tty.sim" "$port" "$log" </dev/null >"$RUN/$sim.out" 2>&1 &
   echo $! >"$RUN/$sim.pid"
-  for i in $(seq 50); do grep -q '^ready' "$RUN/$sim.out" 2>/dev/null && break; alive "$sim" || break; sleep 0.1; done
+  # (not "alive": until setsid has exec'd, the pid still shows this script's command line)
+  for i in $(seq 100); do grep -q '^ready' "$RUN/$sim.out" 2>/dev/null && break; sleep 0.1; done
   grep -q '^ready' "$RUN/$sim.out" 2>/dev/null || { echo "$sim did not start:" >&2; cat "$RUN/$sim.out" >&2; exit 1; }
 }
 

@@ -281,7 +281,7 @@ namespace dalsaTec.Tests
             int customer = User(5000000), courier = User(0, 5);
             Ngan(17);
             string order = Guid.NewGuid().ToString();
-            Exec("insert into T_LayDoShip (PK_SHIP, FK_DiemID, FK_UserSendI, FK_UserShip, TinhTrang, Phi, Coc, ThuHo, MoTa, NoiNhan, DTNhan, NguoiNhan, NgayGui) values ('" + order + "', 1, " + customer + ", " + courier + ", 40, 10000, 20000, 0, 'Hộp', 'Số 3', '0900000002', 'Giao', now() - interval 50 day)");
+            Exec("insert into T_LayDoShip (PK_SHIP, FK_DiemID, FK_UserSendI, FK_UserShip, TinhTrang, Phi, Coc, ThuHo, MoTa, NoiNhan, DTNhan, NguoiNhan, NgayGui) values ('" + order + "', 1, " + customer + ", " + courier + ", 40, 10000, 20000, 0, 'Hộp', 'Số 3', '0900000002', 'Giao', now() - interval 60 day)");
             Login(courier);
             object ngan;
             using (frm_Home_06 f = new frm_Home_06())
@@ -297,10 +297,12 @@ namespace dalsaTec.Tests
                 Assert.Equal(new[] { "frm_ThongBaoMoTuGuiDo" }, d.Seen);
             }
             Assert.True(Opened(ngan));
-            Assert.Equal(14, Convert.ToInt32(One("select TinhTrang from T_LayDoShip where FK_NganID=" + ngan)));
+            // Left for the customer, dated now, in a compartment taken by it.
+            Assert.Equal(41, Convert.ToInt32(One("select TinhTrang from T_LayDoShip where date(NgayGui)=curdate() and FK_NganID=" + ngan)));
+            Assert.Equal(12, Convert.ToInt32(One("select TinhTrang from T_Diem_Ngan where PK_ID=" + ngan)));
 
-            // 14 -> 41 (ready for the customer) is not a kiosk step.
-            Exec("update T_LayDoShip set TinhTrang=41 where PK_SHIP='" + order + "'");
+            // As if dropped 50 days ago.
+            Exec("update T_LayDoShip set NgayGui=now() - interval 50 day where PK_SHIP='" + order + "'");
             Login(customer);
             using (frm_Home_07 f = new frm_Home_07())
             using (Driver d = new Driver(f))
@@ -317,6 +319,7 @@ namespace dalsaTec.Tests
                 Assert.Equal(5000000m - fee, SoDu(customer));
                 Assert.Equal(30000m, SoDu(courier));    // his fee and his deposit back
             }
+            Assert.Equal(10, Convert.ToInt32(One("select TinhTrang from T_Diem_Ngan where PK_ID=" + ngan)));
         }
 
         [Fact]

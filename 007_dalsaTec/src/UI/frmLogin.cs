@@ -29,10 +29,13 @@ namespace dalsaTec.UI
         {
             if (!_station) return;
             AppConfig config = new AppConfig();
+            string user = config.GetValue_Style("lg_URS"), password = config.GetValue_Style("lg_PW");
+            // A missing key reads as AppConfig's default "Blue": no saved account, empty fields.
+            if (user == "Blue" || password == "Blue") return;
             try
             {
-                txt_User.Value = AppCode.CreateRequest.Base64Decode(config.GetValue_Style("lg_URS"));
-                txt_PassWord.Value = AppCode.CreateRequest.Base64Decode(config.GetValue_Style("lg_PW"));
+                txt_User.Value = AppCode.CreateRequest.Base64Decode(user);
+                txt_PassWord.Value = AppCode.CreateRequest.Base64Decode(password);
             }
             catch
             {

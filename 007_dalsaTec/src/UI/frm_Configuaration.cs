@@ -105,13 +105,12 @@ namespace dalsaTec.UI
             cbo_VersionLock.Text = config.GetValue_Style("VersionLock");
             dc_Hour.Value = config.GetValue_Style("HourDayBiiling");
             // A null stored value reads as false.
-            ch_TinhPhi.Checked = string.Equals(config.GetValue_Style("Shipping"), "True", StringComparison.OrdinalIgnoreCase);
+            ch_TinhPhi.Checked = Convert.ToBoolean(config.GetValue_Style("Shipping"));
             txt_Company.Value = config.GetValue_Style("CompanyName");
             txt_Acc.Value = config.GetValue_Style("AccountBank");
             txt_bank.Value = config.GetValue_Style("NameBank");
             txt_PathQRCode.Value = config.GetValue_Style("PathQRCode");
-            int lockWash;
-            cbo_Giat.SelectedIndex = int.TryParse(config.GetValue_Style("LockWash"), out lockWash) ? lockWash : -1;
+            cbo_Giat.SelectedIndex = Convert.ToInt32(config.GetValue_Style("LockWash"));
         }
     }
 }

@@ -590,13 +590,13 @@ namespace dalsaTec.UI
             _pot.ComBarCode = aConfig.GetValue_Style("ComBarcode");
             _pot.LockVersion = aConfig.GetValue_Style("VersionLock");
             string t_value = aConfig.GetValue_Style("SLMG");
-            // SLMG is optional, and when it is empty or missing ("Blue") SoLuongTien keeps its default.
-            if (t_value.Trim().Length > 0 && t_value != "Blue")
+            // SLMG is optional, and when it is empty SoLuongTien keeps its default.
+            if (t_value.Trim().Length > 0)
                 _pot.SoLuongTien = Convert.ToInt32(t_value);
             t_value = aConfig.GetValue_Style("HourDayBiiling");
-            if (t_value.Trim().Length > 0 && t_value != "Blue")
+            if (t_value.Trim().Length > 0)
                 _pot.HourDayBiiling = Convert.ToDecimal(t_value);
-            _pot.Shipping = string.Equals(aConfig.GetValue_Style("Shipping"), "True", StringComparison.OrdinalIgnoreCase);
+            _pot.Shipping = Convert.ToBoolean(aConfig.GetValue_Style("Shipping"));
             try
             {
                 // Any of these values missing sends the user to frm_Config, and et_PortThietBi is
