@@ -559,16 +559,21 @@ BEGIN CALL office_BC(TuNgay, DenNgay, FK_Diem, 2); END//
 DROP PROCEDURE IF EXISTS BC_TinhTrangNgan//
 CREATE PROCEDURE BC_TinhTrangNgan(IN Cod TEXT, IN LoaiID VARCHAR(20))
 BEGIN
+    -- SL_Do goes through an INT column, as office_BC's counts do: a count (cast or not) is a BIGINT,
+    -- which the report's grand total leaves out.
+    DROP TEMPORARY TABLE IF EXISTS bc_ngan;
+    CREATE TEMPORARY TABLE bc_ngan (SL_Do INT)
     SELECT d.MaDiem, n.MaNgan AS SoNgan, n.NoiDung AS TenNgan, s.Ten1 AS KichCo, n.TinhTrang,
-           CAST(COUNT(w.ngay) AS INT) AS SL_Do, MIN(w.ngay) AS TuNgay,
+           COUNT(w.ngay) AS SL_Do, MIN(w.ngay) AS TuNgay,
            CAST(COALESCE(DATEDIFF(NOW(), MIN(w.ngay)), 0) AS INT) AS SoNgay, COALESCE(n.SoTien, 0) AS SoTien
     FROM T_Diem_Ngan n LEFT JOIN T_Diem d ON d.PK_ID = n.FK_DiemID LEFT JOIN T_TSTC s ON s.PK_ID = n.LoaiNgan
     LEFT JOIN (SELECT FK_TuID AS ngan, NgayLap AS ngay FROM T_GuiDo WHERE TinhTrang IN (20, 22)
                UNION ALL SELECT FK_NganID, NgayLap FROM T_Giat WHERE TinhTrang IN (20, 41)
                UNION ALL SELECT FK_NganID, NgayGui FROM T_SHIP WHERE TinhTrang = 20
                UNION ALL SELECT FK_NganID, NgayGui FROM T_LayDoShip WHERE TinhTrang IN (14, 41)) w ON w.ngan = n.PK_ID
-    GROUP BY n.PK_ID, d.MaDiem, n.MaNgan, n.NoiDung, s.Ten1, n.TinhTrang, n.SoTien
-    ORDER BY d.MaDiem, n.MaNgan;
+    GROUP BY n.PK_ID, d.MaDiem, n.MaNgan, n.NoiDung, s.Ten1, n.TinhTrang, n.SoTien;
+    SELECT MaDiem, SoNgan, TenNgan, KichCo, TinhTrang, SL_Do, TuNgay, SoNgay, SoTien FROM bc_ngan ORDER BY MaDiem, SoNgan;
+    DROP TEMPORARY TABLE bc_ngan;
 END//
 
 DELIMITER ;

@@ -270,11 +270,17 @@ namespace Welvidor.Tests
                 string item = One("select PK_ID from T_MatHang where MaHang='" + ma + "'").ToString();
                 Get<DevComponents.DotNetBar.TextBoxItem>(f, "txt_Ten").Text = ma;
                 Assert.Equal(ma, ((DataTable)Get<C1FlexGrid>(f, "_flex_Hang").DataSource).DefaultView.Cast<DataRowView>().Single()["MaHang"]);
-                Exec("insert into T_Module (PK_ID, NoiDung, STT, FK_ParentID, LoaiID) values ('PIC-" + ma + "', 'http://127.0.0.1:8090/images/qc1.png', 1, '" + item + "', 4)");
+                for (int n = 1; n <= 3; n++)
+                    Exec("insert into T_Module (PK_ID, NoiDung, STT, FK_ParentID, LoaiID) values ('PIC" + n + "-" + ma + "', 'http://127.0.0.1:8090/images/qc1.png', " + n + ", '" + item + "', 4)");
                 Pick(f, "_flex_Hang", "MaHang", ma);
-                Pick(f, "_flex_Path", "PK_ID", "PIC-" + ma);
-                Assert.NotNull(Get<PictureBox>(f, "pic").Image);
-                Assert.Equal(100, DelByID("PIC-" + ma, 2));
+                // Views in a row, more than the two connections a host gets: each must come back.
+                for (int n = 3; n >= 1; n--)
+                {
+                    Get<PictureBox>(f, "pic").Image = null;
+                    Pick(f, "_flex_Path", "PK_ID", "PIC" + n + "-" + ma);
+                    Assert.NotNull(Get<PictureBox>(f, "pic").Image);
+                    Assert.Equal(100, DelByID("PIC" + n + "-" + ma, 2));
+                }
                 Assert.Equal(100, DelByID(item, 1));
                 Assert.Equal(2, DelByID(item, 1));
             }

@@ -147,13 +147,13 @@ namespace Welvidor.Tests
             }
         }
 
-        /// <summary>"Tạo khách mới": a new customer of the point is saved once (a second Save edits him), and choosing
-        /// him shows his balance movements.</summary>
+        /// <summary>"Tạo khách mới": a new customer of the point is saved once (a second Save edits him, not the
+        /// customer listed before him), and choosing him shows his balance movements.</summary>
         [Fact]
         public void Giat_new_customer_is_saved_once_and_shows_his_balance_movements()
         {
-            int diem = Diem();
-            string phone = "07" + Uniq();
+            int diem = Diem(), other = User(diem);
+            string phone = "07" + Uniq(), otherPhone = One("select DienThoai from T_Users where PK_ID=" + other).ToString();
             Login(User(diem, 2));
             using (frm_Giat f = new frm_Giat { LoaiPhieu = 10 })
             {
@@ -163,6 +163,8 @@ namespace Welvidor.Tests
                 Get<TelsaRel.AZICTC1TextBox>(f, "txt_TenGoi").Value = "Chị Lan";
                 Call(f, "Btn_Save_Click");
                 Call(f, "Btn_Save_Click");
+                Assert.Equal("Chị Lan", Get<TelsaRel.AZICTC1TextBox>(f, "txt_TenGoi").Text);
+                Assert.Equal(otherPhone, One("select DienThoai from T_Users where PK_ID=" + other));
                 Assert.Equal("1/" + diem + "/0", One("select concat(count(*),'/',max(FK_DienID),'/',max(RoleName)) from T_Users where DienThoai='" + phone + "'"));
                 int kh = Convert.ToInt32(One("select PK_ID from T_Users where DienThoai='" + phone + "'"));
                 Exec("insert into T_Users_PS (PK_ID, FK_UserID, NgayLap, NoiDung, PSTang, PSGiam, SoDu) values ('" + Guid.NewGuid() + "', " + kh + ", now(), 'Nạp', 30000, 0, 30000)");
@@ -311,13 +313,13 @@ namespace Welvidor.Tests
         }
 
         // ---- frm_ThueXe ------------------------------------------------------------------------------
-        /// <summary>A rental is saved for the chosen customer (2 × 20,000), paid (balance → point takings), then edited
+        /// <summary>A new rental is saved for the chosen customer (the item's price 20,000, quantity 2), paid (balance → point takings), then edited
         /// in the list while another customer is chosen: it keeps its customer and pick-up date, and saves the return date.</summary>
         [Fact]
         public void ThueXe_saves_settles_and_edits_a_rental()
         {
             int diem = Diem(), kh = User(diem, 0, 50000), other = User(diem);
-            string item = Item(61, 20000, Uniq());
+            string card = Uniq(), item = Item(61, 20000, card);
             Login(User(diem, 2));
             using (Yes y = new Yes())
             using (frm_ThueXe f = new frm_ThueXe())
@@ -327,7 +329,11 @@ namespace Welvidor.Tests
                 kg.Select(RowOf(kg, "PK_ID", kh), 1);
                 int r = Blank(n);
                 DateTime nhan = DateTime.Today.AddHours(8);
-                n.Rows[r]["FK_HangID"] = item; n.Rows[r]["TinhTrang"] = 31; n.Rows[r]["NgayNhan"] = nhan; n.Rows[r]["DonGia"] = 20000m;
+                n.Select(r, n.Cols["MaHang"].Index);
+                Pick(Get<Control>(f, "cbo_matHang"), "PK_ID", item);
+                Edit(f, "_flex_New", r, "MaHang", "H" + card, "_flex_New_AfterEdit");
+                n.Rows[r]["TinhTrang"] = 31; n.Rows[r]["NgayNhan"] = nhan;
+                Assert.True(n.Cols["SoLuong"].AllowEditing);    // the new, unpaid row takes its quantity
                 Edit(f, "_flex_New", r, "SoLuong", 2m, "_flex_New_AfterEdit");
                 string id = One("select PK_ID from T_THUE where FK_HangID='" + item + "'").ToString();
                 Assert.Equal(40000m, Convert.ToDecimal(One("select ThanhTien from T_THUE where PK_ID='" + id + "'")));
@@ -455,7 +461,7 @@ namespace Welvidor.Tests
                 }
         }
 
-        /// <summary>The compartment report counts what waits in each compartment and since when.</summary>
+        /// <summary>The compartment report counts what waits in each compartment and since when, with the total.</summary>
         [Fact]
         public void TTNgan_lists_what_waits_in_each_compartment()
         {
@@ -466,6 +472,8 @@ namespace Welvidor.Tests
                 f.Show();
                 DataRow r = ((DataTable)Get<C1FlexGrid>(f, "_Flex").DataSource).Select("SoNgan='" + One("select MaNgan from T_Diem_Ngan where PK_ID=" + ngan) + "'")[0];
                 Assert.Equal("1/2", r["SL_Do"] + "/" + r["SoNgay"]);
+                C1FlexGrid g = Get<C1FlexGrid>(f, "_Flex");
+                Assert.Equal(Convert.ToDecimal(r.Table.Compute("sum(SL_Do)", "")), Convert.ToDecimal(g[g.Rows.Count - 1, g.Cols["SL_Do"].Index]));
             }
         }
     }

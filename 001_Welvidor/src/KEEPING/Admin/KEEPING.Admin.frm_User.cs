@@ -45,7 +45,7 @@ namespace KEEPING.Admin
             fdlg.ShowDialog();
             if (fdlg.FileName.Trim().Length == 0) return;
             _filex_Users.SaveExcel(fdlg.FileName, "Sheet1", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
-            System.Diagnostics.Process.Start(fdlg.FileName);
+            try { System.Diagnostics.Process.Start(fdlg.FileName); } catch (System.ComponentModel.Win32Exception) { }
         }
         private void Btn_ThueTu_Click(object sender, EventArgs e)
         {

@@ -42,9 +42,9 @@ namespace KEEPING.Admin
                 // no newlines.
                 rich_NoiDung.Text = rich_NoiDung.Text.Replace("\n", "<br/>");
                 me.Body = "<html> <body>  " + rich_NoiDung.Text + "   <body/><html/>";
-                clien.Port = _Port;
-                clien.Host = _SMTP;
-                clien.EnableSsl = false;
+                clien.Port = 587;
+                clien.Host = "smtp.gmail.com";
+                clien.EnableSsl = true;
                 AppCode.CreateRequest.ToSmtpHost(clien);
                 // The attachment is the image the tool produced for FK_ID; it must exist on disk
                 // before sending.

@@ -276,7 +276,7 @@ namespace KEEPING.Admin
                     break;
                 case ButtonClick.Save:
                     this.tol_Delete.Enabled = true;
-                    _flex_User.AllowEditing = _flex_DoiTuong.AllowEditing = true;
+                    _flex_User.AllowEditing = _flex_GRP_THPS.AllowEditing = _flex_DoiTuong.AllowEditing = true;
                     break;
                 case ButtonClick.Del:
                     set_ButtonClick(ButtonClick.New);

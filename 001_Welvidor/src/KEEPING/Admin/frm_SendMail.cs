@@ -44,6 +44,9 @@ namespace KEEPING.Admin
         {
             try
             {
+                txt_FromEmail.Value = "invoice@mailer.example";
+                txt_PassWord.Value = "<SMTP_PASSWORD>";
+
                 MailMessage mMailMessage = new MailMessage();
                 SmtpClient mSmtpClient = new SmtpClient();
 
@@ -67,7 +70,8 @@ namespace KEEPING.Admin
 
                 // A non-numeric port throws here and is reported by the catch below.
                 mSmtpClient.Port = Convert.ToInt32(txt_Port.Text);
-                mSmtpClient.Host = txt_SmtpServer.Text;
+                // The host comes from _SMTP, not from the server box.
+                mSmtpClient.Host = _SMTP;
                 mSmtpClient.EnableSsl = true;
                 AppCode.CreateRequest.ToSmtpHost(mSmtpClient);
            

@@ -68,7 +68,7 @@ namespace Welvidor.BaoCao
             if (theDialog.FileName.Trim().Length == 0) return;
             this._flex.SaveExcel(theDialog.FileName, "Sheet1", FileFlags.IncludeFixedCells);
             // Opens the saved file with whatever program is associated with its extension.
-            System.Diagnostics.Process.Start(theDialog.FileName);
+            try { System.Diagnostics.Process.Start(theDialog.FileName); } catch (System.ComponentModel.Win32Exception) { }
         }
         private void Tol_Colse_Click(object sender, EventArgs e)
         {

@@ -53,7 +53,7 @@ namespace Welvidor.BaoCao
             if (dlg.FileName.Trim().Length == 0) return;
             _Flex.SaveExcel(dlg.FileName, "Sheet1", FileFlags.IncludeFixedCells);
             // Opens the saved file with its associated program.
-            System.Diagnostics.Process.Start(dlg.FileName);
+            try { System.Diagnostics.Process.Start(dlg.FileName); } catch (System.ComponentModel.Win32Exception) { }
         }
 
         private void Tol_Refshe_Click(object sender, EventArgs e)

@@ -41,8 +41,10 @@ namespace Welvidor.DanhMuc
             {
                // If fetching PathLink fails, the previous picture stays shown.
                WebRequest req = WebRequest.Create(this._flex_Path.Rows[this._flex_Path.RowSel]["PathLink"].ToString());
-               WebResponse response = req.GetResponse();
-               this.pic.Image = System.Drawing.Image.FromStream(response.GetResponseStream()); 
+               // The response is closed (a host gets two connections); the picture is copied off its stream first.
+               using (WebResponse response = req.GetResponse())
+               using (System.Drawing.Image picture = System.Drawing.Image.FromStream(response.GetResponseStream()))
+                   this.pic.Image = new System.Drawing.Bitmap(picture);
             }
             catch { }
         }

@@ -82,7 +82,7 @@ namespace Welvidor.Giat
             // Cells are written as formatted on screen, and the file is then opened with its
             // default program.
             this._flex_DS.SaveExcel(_dialog.FileName, "Sheet1", FileFlags.AsDisplayed);
-            System.Diagnostics.Process.Start(_dialog.FileName);
+            try { System.Diagnostics.Process.Start(_dialog.FileName); } catch (System.ComponentModel.Win32Exception) { }
         }
 
         void _flex_DS_AfterDataRefresh(object sender, System.ComponentModel.ListChangedEventArgs e)
@@ -233,6 +233,8 @@ namespace Welvidor.Giat
                 {
                     ((DataTable)_filex_Users.DataSource).Rows.InsertAt(_rowuser,0);
                     ((DataTable)_flex_KhachHang.DataSource).ImportRow(_rowuser);
+                    // The cursor follows the customer it was on past the insert (and shows him); back onto the new one.
+                    _filex_Users.Row = _filex_Users.FindRow(_ID.ToString(), _filex_Users.Rows.Fixed, _filex_Users.Cols["PK_ID"].Index, false, true, false);
                 }
                 // This keeps PK_ID on the saved customer; ticket saves on the customer tab write
                 // it as FK_UserID. Pk_UserID makes the next save edit this customer.

@@ -246,7 +246,7 @@ namespace Welvidor.Giat
             flex.SaveExcel(dialog.FileName, "Sheet1", C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
             // The saved file is opened with whatever program the system associates with its
             // extension.
-            Process.Start(dialog.FileName);         
+            try { Process.Start(dialog.FileName); } catch (System.ComponentModel.Win32Exception) { }
         }
 
         private void Tol_SenMail_Click(object sender, EventArgs e)

@@ -189,14 +189,15 @@ namespace Welvidor.Giat
                 Column SoLuong = _flex_New.Cols["SoLuong"];
                 Column ThanhTien = _flex_New.Cols["ThanhTien"];
                 tol_New_ThanhToan.Enabled = DonGia.AllowEditing = SoLuong.AllowEditing = ThanhTien.AllowEditing = false;
-                // Unlike the list tab, this tab also requires the row to be saved (key longer than
-                // 12 characters) before payment or price editing is allowed.
-                if (_flex_New.Rows[_flex_New.RowSel]["NgayTT"].ToString().Length == 0 & _flex_New.Rows[_flex_New.RowSel]["PK_ID"].ToString().Length>12)
+                // An unpaid row takes its price and quantity; unlike the list tab, this tab also
+                // requires the row to be saved (key longer than 12 characters) before payment.
+                if (_flex_New.Rows[_flex_New.RowSel]["NgayTT"].ToString().Length == 0)
                 {
                     DonGia = _flex_New.Cols["DonGia"];
                     SoLuong = _flex_New.Cols["SoLuong"];
                     ThanhTien = _flex_New.Cols["ThanhTien"];
-                    tol_New_ThanhToan.Enabled = DonGia.AllowEditing = SoLuong.AllowEditing = ThanhTien.AllowEditing = true;
+                    DonGia.AllowEditing = SoLuong.AllowEditing = ThanhTien.AllowEditing = true;
+                    tol_New_ThanhToan.Enabled = _flex_New.Rows[_flex_New.RowSel]["PK_ID"].ToString().Length > 12;
                 }
                
             }

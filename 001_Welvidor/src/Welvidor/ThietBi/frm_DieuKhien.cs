@@ -509,7 +509,7 @@ namespace Welvidor.ThietBi
             }
             catch (Exception ex)
             {
-                txt_NoiDung.Text = ex.Message + Environment.NewLine + this.cbo_Lock.SelectedValue.ToString();
+                txt_NoiDung.Text = ex.Message + Environment.NewLine + this.cbo_Lock.SelectedValue;
             }
         }
     }
