@@ -2,13 +2,15 @@
 // A DataGridView bound through DataSource; C1-style members are layered on it: Columns is the list of data
 // columns (DataField, FilterText), Splits[0].DisplayColumns[i] their display side, this[row, col] a cell value,
 // Row/Col the current cell. Setting a column's FilterText raises FilterChange; FilterBar shows a text box under
-// each column header that sets it as the user types.
+// each column header that sets it as the user types. Keys typed in a cell editor reach the grid's KeyDown, and a
+// click gives the grid the keyboard back.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace C1.Win.C1TrueDBGrid
@@ -248,6 +250,30 @@ namespace C1.Win.C1TrueDBGrid
         {
             e.ThrowException = false;
             base.OnDataError(false, e);
+        }
+
+        // The key of Control's KeyDown event (Mono's name, then .NET Framework's): the editor's keys raise the
+        // grid's KeyDown handlers alone, without the grid's own key processing (the editor already had it).
+        private static readonly object KeyDownKey = (typeof(Control).GetField("KeyDownEvent", BindingFlags.NonPublic | BindingFlags.Static)
+            ?? typeof(Control).GetField("EventKeyDown", BindingFlags.NonPublic | BindingFlags.Static))?.GetValue(null);
+
+        protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+        {
+            base.OnEditingControlShowing(e);
+            e.Control.KeyDown -= EditorKeyDown;
+            e.Control.KeyDown += EditorKeyDown;
+        }
+
+        private void EditorKeyDown(object sender, KeyEventArgs e)
+        {
+            if (KeyDownKey != null) (Events[KeyDownKey] as KeyEventHandler)?.Invoke(this, e);
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            // Mono leaves no control focused once a cell editor closes; a click gives the grid the keyboard again.
+            if (!ContainsFocus) Focus();
+            base.OnMouseDown(e);
         }
     }
 }
