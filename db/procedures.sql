@@ -1,5 +1,5 @@
 -- Smart-locker database: the table upserts that the 003 BLL/DAL layer calls
--- (AddNew/Update -> Execute(ETL.Data, "Edit_X", StoredProcedure); notes/data.md section 2.3).
+-- (AddNew/Update -> Execute(ETL.Data, "Edit_X", StoredProcedure)).
 --
 -- Conventions the data service relies on
 --   * IN parameters only, named exactly as the Entity names the callers send (no @), one per ETL
@@ -703,7 +703,7 @@ END//
 
 
 -- ---------------------------------------------------------------------------------------------
--- The three dispatchers the code calls with a code (notes/data.md §2.1): each runs the procedure
+-- The three dispatchers the code calls with a code: each runs the procedure
 -- of that code, named <dispatcher>_<code>, which the area files (procedures_*.sql) define.
 --   Load_DMS(Cod, LoaiID)   lists; Cod is a WHERE fragment (" and …") or a bare value, per code
 --   sv_GetList(Cod, Loai)   lists of the kiosk screens, Cod as above

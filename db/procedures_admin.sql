@@ -1,6 +1,5 @@
 -- Smart-locker database: the procedures the back office's administration screens call
--- (users, groups, compartment rentals, settings, catalogues; notes/keeping.md §1.2-§2,
--- notes/welvidor_admin.md) and the dispatcher codes they use:
+-- (users, groups, compartment rentals, settings, catalogues) and the dispatcher codes they use:
 --   Load_DMS  0 users, 1 an item's pictures, 24 compartment rentals
 --   DelByID   0 a user, 1 an item, 2 an item's picture, 3 a group ledger entry, 6 a group,
 --             7 a module (catalogue parent), 8 a module child, 9 a user's ledger line, 13 a rental
@@ -354,7 +353,7 @@ DELIMITER ;
 -- rows a fresh install needs for the permission screen (frm_Module): the module tree, LoaiID 0.
 -- frmMain.SetLogIn shows a user who is not ITAdmin only the ribbon bars whose Name is the Ma of a
 -- module granted to him, so the children's Ma are the bar names of the screens the ribbon opens
--- (notes/keeping.md §1.1); the parents are the ribbon tabs.
+-- (KEEPING/UI/frmMain); the parents are the ribbon tabs.
 -- ---------------------------------------------------------------------------------------------
 INSERT IGNORE INTO T_Module (PK_ID, Ma, NoiDung, STT, FK_ParentID, LoaiID) VALUES
     ('MODULE-DANHMUC',  'rip_DanhMuc',  'Danh mục',           1, NULL, 0),

@@ -1,5 +1,5 @@
 -- Smart-locker database: the procedures of the back office's device screen frm_DieuKhien
--- (001_Welvidor/src/Welvidor/ThietBi, notes/thietbi.md §1.7), whose station loop keeps the station
+-- (001_Welvidor/src/Welvidor/ThietBi), whose station loop keeps the station
 -- marked online and opens the compartments queued for a remote open. Its cash step calls
 -- Edit_Diem_Tien and Load_DMS 9 (procedures_money.sql).
 --

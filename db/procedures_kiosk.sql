@@ -1,5 +1,5 @@
 -- Smart-locker database: the procedures the kiosk's customer screens call (007_dalsaTec/src/NghiepVu)
--- and the list codes of the dispatchers Load_DMS / sv_GetList they use (notes/dalsatec.md §1.2-§1.7).
+-- and the list codes of the dispatchers Load_DMS / sv_GetList they use.
 --
 -- Conventions as in procedures.sql: IN parameters named as the callers' Entity names, the integer
 -- result is a final single SELECT (100 = done, 2 = nothing done: no such record in the state the

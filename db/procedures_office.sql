@@ -1,5 +1,5 @@
 -- Smart-locker database: the back office's laundry, operations, rental, workshop, money and report
--- screens (001 Welvidor/Giat, Giat/Xuong, Admin/frm_TienVe, BaoCao; notes/welvidor_admin.md §1-§2).
+-- screens (001 Welvidor/Giat, Giat/Xuong, Admin/frm_TienVe, BaoCao).
 --
 -- Conventions as in procedures.sql: IN parameters named as the callers' Entity names; the result of
 -- a business procedure is a final single SELECT (100 = done, 2 = nothing done: no such record in the

@@ -1,5 +1,5 @@
 -- Smart-locker database: the procedure behind the back office's barcode screen
--- (001_Welvidor/src/KEEPING/Admin/frm_GeneratorBarcode.cs, notes/keeping.md §4).
+-- (001_Welvidor/src/KEEPING/Admin/frm_GeneratorBarcode.cs).
 --
 -- Barcode(PK_ID, MaVV): the user's login barcode as the first value of its one result set
 -- (frm_GeneratorBarcode reads Tables[0].Rows[0][0], writes it to Barcode.txt for BarCodeGenerate.exe and

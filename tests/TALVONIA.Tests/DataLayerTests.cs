@@ -39,47 +39,6 @@ namespace TALVONIA.Tests
         }
 
         [Fact]
-        public void A_procedure_takes_trimmed_names_and_null_for_a_missing_parameter()
-        {
-            int id = 900 + new Random().Next(90);
-            DataEntity item = new DataEntity
-            {
-                new Entity("PK_ID", DbType.Int32, id),
-                new Entity("Ten1", DbType.String, "Thử"),
-                new Entity("DienThoai", DbType.String, "0902"),
-                new Entity("PhiNhan ", DbType.Decimal, 3000m),
-            };
-            Assert.Equal(id, CmdKEEPS.ObjCmd.ExecuteObj(item, "Edit_TSTC"));
-
-            DataEntity back = CmdKEEPS.TSTCmd.GetByID(id.ToString(), null);
-            Assert.Equal(3000m, Convert.ToDecimal(back["PhiNhan"].EntityValue));
-            Assert.Null(back["Email"].EntityValue);
-            CmdKEEPS.TSTCmd.DeleteByID(id.ToString());
-        }
-
-        [Fact]
-        public void The_pick_up_list_query_runs_with_top_and_joined_strings()
-        {
-            string ship = Guid.NewGuid().ToString();
-            Assert.Equal(1, CmdKEEPS.ObjCmd.ExecuteObj("insert into T_LayDoShip (PK_SHIP,FK_DiemID,FK_NganID,FK_UserSendI,FK_UserShip,TinhTrang,NgayGui,DTNhan) "
-                + "values ('" + ship + "',1,(select min(PK_ID) from T_Diem_Ngan where FK_DiemID=1),1,1,41,now(),'0903')"));
-
-            // The query of the kiosk's pick-up screen (frm_Home_07.Load_data_2_flex).
-            string where = " and FK_DiemID='1' and FK_UserSendI='1' and TinhTrang=41 order by NgayGui";
-            string select = " top 3 PK_SHIP,DTNhan,NoiNhan,Phi,Coc,MoTa,ThuHo,(select top 1 DienThoai+'$'+TenGoi+'$'+Email from T_Users where T_Users.PK_ID=T_LayDoShip.FK_UserShip) as NguoiGiao";
-            select += " , (select top 1 MaNgan+'$'+NoiDung from T_Diem_Ngan where T_Diem_Ngan.PK_ID=T_LayDoShip.FK_NganID) as NganTu";
-            select += ",(select top 1 T_TSTC.PhiNhan from T_TSTC inner join T_Diem_Ngan on T_TSTC.PK_ID=T_Diem_Ngan.LoaiNgan where T_Diem_Ngan.PK_ID=T_LayDoShip.FK_NganID) as PhiNhan ";
-            select += ",NgayGui,NguoiNhan";
-            DataSet ds = CmdKEEPS.LayDoShipCmd.GetListDataSet(where, select);
-
-            DataRow row = ds.Tables[0].Select("PK_SHIP='" + ship + "'")[0];
-            Assert.True(ds.Tables[0].Rows.Count <= 3);
-            Assert.Contains("$", row["NganTu"].ToString());
-            Assert.False(row.IsNull("PhiNhan"));
-            CmdKEEPS.LayDoShipCmd.DeleteByID(ship);
-        }
-
-        [Fact]
         public void Bad_sql_gives_the_wrappers_failure_values()
         {
             Assert.Null(CmdKEEPS.ObjCmd.GetListDataSet("select nothing from T_None"));

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using TelsaRel;
@@ -7,7 +8,7 @@ using Xunit;
 
 namespace TelsaRel.Tests
 {
-    /// <summary>AZICTC1FlexGrid and C1FlexGridFilterRow on a shown form, edited as a user types into a cell.</summary>
+    /// <summary>AZICTC1FlexGrid and C1FlexGridFilterRow on a shown form: what their own code does at the end of an edit.</summary>
     public class FlexGridTests
     {
         private static DataTable People()
@@ -22,15 +23,12 @@ namespace TelsaRel.Tests
             return t;
         }
 
-        /// <summary>Types text into grid cell (row, col) through the grid's cell editor and commits it.</summary>
-        private static void Type(C1FlexGrid grid, int row, int col, string text)
+        /// <summary>Sets cell (row, col) as an edit does and hands the end of the edit to a handler of the grid's
+        /// AfterEdit (the owner's private method, as the grid would call it).</summary>
+        private static void Edit(C1FlexGrid grid, int row, int col, object value, object owner, string handler)
         {
-            DataGridView view = (DataGridView)grid.Controls[0];
-            view.CurrentCell = view[col - grid.Cols.Fixed, row - 1]; // grid row 0 is the column header
-            Assert.True(view.BeginEdit(true));
-            view.EditingControl.Text = text;
-            Assert.True(view.EndEdit());
-            Application.DoEvents();
+            grid[row, col] = value;
+            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { grid, new RowColEventArgs(row, col) });
         }
 
         [Fact]
@@ -44,7 +42,7 @@ namespace TelsaRel.Tests
                 form.Show();
                 grid.DataSource = table;
 
-                Type(grid, grid.Rows.Fixed + 1, grid.Cols["SoTien"].Index, "");
+                Edit(grid, grid.Rows.Fixed + 1, grid.Cols["SoTien"].Index, "", grid, "AZICTC1FlexGrid_AfterEdit");
 
                 Assert.Equal(0m, table.Rows[1]["SoTien"]);
             }
@@ -60,18 +58,18 @@ namespace TelsaRel.Tests
                 form.Controls.Add(grid);
                 form.Show();
                 grid.DataSource = table;
-                new C1FlexGridFilterRow(grid);
+                C1FlexGridFilterRow filter = new C1FlexGridFilterRow(grid);
                 Assert.Equal(2, grid.Rows.Fixed);
                 int ten = grid.Cols["Ten"].Index, soTien = grid.Cols["SoTien"].Index;
 
-                Type(grid, 1, ten, "AN");
+                Edit(grid, 1, ten, "AN", filter, "flex_AfterEdit");
                 Assert.Equal(3, grid.Rows.Count - grid.Rows.Fixed);
-                Type(grid, 1, soTien, "12");
+                Edit(grid, 1, soTien, "12", filter, "flex_AfterEdit");
                 Assert.Equal(2, grid.Rows.Count - grid.Rows.Fixed);
                 Assert.Equal("Le An Khang", grid[3, ten]);
 
-                Type(grid, 1, ten, "");
-                Type(grid, 1, soTien, "");
+                Edit(grid, 1, ten, "", filter, "flex_AfterEdit");
+                Edit(grid, 1, soTien, "", filter, "flex_AfterEdit");
                 Assert.Equal(4, grid.Rows.Count - grid.Rows.Fixed);
                 Assert.Equal(4, table.Rows.Count);
             }

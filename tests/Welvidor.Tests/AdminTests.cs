@@ -171,29 +171,41 @@ namespace Welvidor.Tests
             }
         }
 
-        /// <summary>Edit_THUETU's IsAction: 4 insert, 3 update, 8 change compartment, 15 expire; DelByID 13 gives it back.</summary>
+        /// <summary>frm_ThueTu's buttons: a save on a taken compartment is refused; "Đổi ngăn" refuses a taken one and
+        /// moves the rental to a free one (the old one freed), "Hết hạn" marks it expired and "Xóa" gives it back.</summary>
         [Fact]
-        public void Edit_THUETU_moves_the_compartment_with_the_rental_by_its_action()
+        public void A_rental_is_refused_a_taken_compartment_moves_expires_and_is_deleted_giving_it_back()
         {
-            int user = User("03" + Unique()), other = User("03" + Unique());
-            int ngan = Ngan(), ngan2 = Ngan(), taken = Ngan(25, other.ToString());
-            string id = Guid.NewGuid().ToString();
-            Func<int, int, int> edit = (action, n) => Exec("Edit_THUETU", "PK_ID", id, "FK_UserID", user, "FK_DiemID", 1, "FK_SoNganID", n, "IsAction", action, "TuNgay", DateTime.Now);
-            Assert.Equal(2, edit(3, ngan));
-            Assert.Equal(2, edit(4, taken));
-            Assert.Equal(100, edit(4, ngan));
-            Assert.Equal(1, edit(4, ngan));
-            Assert.Equal(100, edit(3, ngan));
-            Assert.Equal(2, edit(8, taken));
-            Assert.Equal(100, edit(8, ngan2));
-            Assert.Equal("10/", NganState(ngan));
-            Assert.Equal("25/" + user, NganState(ngan2));
-            Assert.Equal(100, edit(15, ngan2));
-            Assert.Equal("26/" + user, NganState(ngan2));
-            Assert.Equal(2, edit(99, ngan2));
-            Assert.Equal(100, DelByID(id, 13));
-            Assert.Equal("10/", NganState(ngan2));
-            Assert.Equal(2, DelByID(id, 13));
+            string phone = "03" + Unique();
+            int user = User(phone), ngan = Ngan(), ngan2 = Ngan(), taken = Ngan(25, User("03" + Unique()).ToString());
+            using (frm_ThueTu f = new frm_ThueTu { KHACH_HANG = user.ToString(), SoDienThoai = phone, _Diem = "1" })
+            using (Timer yes = new Timer { Interval = 100 })
+            {
+                f.Show();
+                C1.Win.C1List.C1Combo ngans = Get<C1.Win.C1List.C1Combo>(f, "cbo_NganSo");
+                Get<TelsaRel.AZICTC1TextBox>(f, "dc_SoTien").Value = 300000m;
+                ngans.SelectedValue = taken;
+                Call(f, "Tol_save_Click");
+                Assert.Null(One("select PK_ID from T_THUETU where FK_UserID=" + user));
+                ngans.SelectedValue = ngan;
+                Call(f, "Tol_save_Click");
+                Pick(f, "_flex", "FK_SoNganID", ngan);
+                ngans.SelectedValue = taken;
+                Call(f, "Tol_Change_Click");
+                Assert.Equal("25/" + user, NganState(ngan));
+                ngans.SelectedValue = ngan2;
+                Call(f, "Tol_Change_Click");
+                Assert.Equal("10/", NganState(ngan));
+                Assert.Equal("25/" + user, NganState(ngan2));
+                Call(f, "Tol_lock_Click");
+                Assert.Equal("26/" + user, NganState(ngan2));
+                // "Xóa" asks first: answered Yes.
+                yes.Tick += (s, e) => { foreach (Form m in Application.OpenForms.Cast<Form>().ToArray()) if (m.Modal) m.DialogResult = DialogResult.Yes; };
+                yes.Start();
+                Call(f, "Tol_Del_Click");
+                Assert.Equal("10/", NganState(ngan2));
+                Assert.Null(One("select PK_ID from T_THUETU where FK_UserID=" + user));
+            }
         }
 
         [Fact]

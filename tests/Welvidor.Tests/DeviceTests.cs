@@ -19,6 +19,7 @@ namespace Welvidor.Tests
         private const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
         private readonly int _diem;
         private readonly Random _rnd = new Random();
+        private static readonly string LockLog = Path.Combine(Environment.GetEnvironmentVariable("KEEPING_RUN") ?? "/tmp/keeping", "lock.log");
 
         public DeviceTests()
         {
@@ -125,7 +126,7 @@ namespace Welvidor.Tests
             string saved = File.ReadAllText("sys.config");
             try
             {
-                int before = File.ReadAllLines("/tmp/keeping/lock.log").Length;
+                int before = File.ReadAllLines(LockLog).Length;
                 using (frm_DieuKhien f = new frm_DieuKhien())
                 using (Timer t = new Timer { Interval = 200 })
                 {
@@ -157,7 +158,7 @@ namespace Welvidor.Tests
                     Assert.True(Get<Control>(f, "btn_N_Open").Enabled);
                 }
                 // The board got the old protocol's open frame (03 F2 55 16 ..), not the new one (AA 55 03 03 50 16 ..).
-                string[] log = File.ReadAllLines("/tmp/keeping/lock.log");
+                string[] log = File.ReadAllLines(LockLog);
                 Assert.Contains(log, l => Array.IndexOf(log, l) >= before && l.Contains(" rx 03 f2 55 16"));
                 Assert.Equal("open", Device(7021, "state 3 22"));
                 Device(7021, "close 3 22");

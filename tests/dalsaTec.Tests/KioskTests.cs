@@ -43,10 +43,21 @@ namespace dalsaTec.Tests
             return form;
         }
 
-        private static int LoginForm(int user)
+        /// <summary>The screen frm_Main opens for the signed-in user (closed at once); the user is signed out after it.</summary>
+        private static string Opens(frm_Main form)
         {
-            DataSet ds = CmdKEEPS.ObjCmd.GetListDataSet(new DataEntity { new Entity("FK_UserID", DbType.Int32, user), new Entity("FK_DiemID", DbType.Int32, 1) }, "login_form");
-            return ds.Tables[0].Rows.Count == 0 ? 0 : Convert.ToInt32(ds.Tables[0].Rows[0][0]);
+            string opened = null;
+            Timer closer = new Timer { Interval = 200 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    // The screen ends itself with Dispose() when idle.
+                    if (f != form && f.Visible) { opened = f.GetType().Name; f.Dispose(); closer.Stop(); break; }
+            };
+            closer.Start();
+            Call(form, "wb_Open_Page_Store");
+            closer.Dispose();
+            return opened;
         }
 
         [Fact]
@@ -64,18 +75,7 @@ namespace dalsaTec.Tests
                 Assert.NotEqual(code, row["MaVach"].ToString());
                 Assert.Equal("1", row["FK_DienID"].ToString());
 
-                string opened = null;
-                Timer closer = new Timer { Interval = 200 };
-                closer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms)
-                        // The screen ends itself with Dispose() when idle.
-                        if (f != form && f.Visible) { opened = f.GetType().Name; f.Dispose(); closer.Stop(); break; }
-                };
-                closer.Start();
-                Call(form, "wb_Open_Page_Store");
-                closer.Dispose();
-                Assert.Equal("frm_Home_07", opened);
+                Assert.Equal("frm_Home_07", Opens(form));
                 Assert.Null(CmdKEEPS.et_UserLogin);
                 // Back at the attract screen, ready for the next code.
                 Assert.True(form.Enabled);
@@ -94,28 +94,35 @@ namespace dalsaTec.Tests
         }
 
         [Fact]
-        public void Login_form_picks_the_screen_of_what_waits_for_the_user_at_this_station()
+        public void A_signed_in_user_gets_the_screen_of_what_waits_for_him_at_this_station()
         {
+            Func<int, ETL_NhanVien> login = u => CmdKEEPS.et_UserLogin = new ETL_NhanVien { Data = CmdKEEPS.NhanViencmd.GetByID(u.ToString(), null) };
             int user = Customer("", 100);
-            Assert.Equal(0, LoginForm(user));
             string[] waiting =
             {
                 "insert into T_LayDoShip (PK_SHIP, FK_DiemID, FK_UserShip, TinhTrang) values ('{0}', 1, {1}, 40)",
                 "insert into T_SHIP (PK_SHIP, FK_DiemID, TinhTrang) values ('{0}', 1, 20); insert into T_SHIP_User (FK_SHIP, FK_UserID) values ('{0}', {1})",
                 "insert into T_SHIP (PK_SHIP, FK_DiemID, FK_UserSendI, TinhTrang) values ('{0}', 1, {1}, 0)",
-                "insert into T_GuiDo (PK_ID, FK_DiemID, FK_UserGui, TinhTrang) values ('{0}', 1, {1}, 3)",
-                "insert into T_GuiDo (PK_ID, FK_DiemID, FK_UserNhan, TinhTrang) values ('{0}', 1, {1}, 22)",
+                "insert into T_GuiDo (PK_ID, FK_DiemID, FK_UserGui, TinhTrang, NgayLap) values ('{0}', 1, {1}, 3, now())",
+                "insert into T_GuiDo (PK_ID, FK_DiemID, FK_UserNhan, TinhTrang, NgayLap) values ('{0}', 1, {1}, 22, now())",
             };
-            // Each added waiting item is the first in screen order, so the screen moves 6, 5, 4, 3, 2.
-            for (int i = 0; i < waiting.Length; i++)
+            using (frm_Main form = Shown())
             {
-                CmdKEEPS.ObjCmd.ExecuteObj(string.Format(waiting[i], Guid.NewGuid(), user));
-                Assert.Equal(6 - i, LoginForm(user));
+                login(user);
+                Assert.Equal("frm_ThongBao", Opens(form));
+                // Each added waiting item is the first in screen order, so the screen moves 6, 5, 4, 3, 2.
+                for (int i = 0; i < waiting.Length; i++)
+                {
+                    CmdKEEPS.ObjCmd.ExecuteObj(string.Format(waiting[i], Guid.NewGuid(), user));
+                    login(user);
+                    Assert.Equal("frm_Home_0" + (6 - i), Opens(form));
+                }
+                // What waits at another station does not count.
+                int other = Customer("", 100);
+                CmdKEEPS.ObjCmd.ExecuteObj("insert into T_Giat (PK_ID, FK_DiemID, FK_UserID, TinhTrang) values ('" + Guid.NewGuid() + "', 2, " + other + ", 41)");
+                login(other);
+                Assert.Equal("frm_ThongBao", Opens(form));
             }
-            // What waits at another station does not count.
-            int other = Customer("", 100);
-            CmdKEEPS.ObjCmd.ExecuteObj("insert into T_Giat (PK_ID, FK_DiemID, FK_UserID, TinhTrang) values ('" + Guid.NewGuid() + "', 2, " + other + ", 41)");
-            Assert.Equal(0, LoginForm(other));
         }
 
         [Fact]
