@@ -179,7 +179,6 @@ namespace Welvidor.Tests
             string phone = "03" + Unique();
             int user = User(phone), ngan = Ngan(), ngan2 = Ngan(), taken = Ngan(25, User("03" + Unique()).ToString());
             using (frm_ThueTu f = new frm_ThueTu { KHACH_HANG = user.ToString(), SoDienThoai = phone, _Diem = "1" })
-            using (Timer yes = new Timer { Interval = 100 })
             {
                 f.Show();
                 C1.Win.C1List.C1Combo ngans = Get<C1.Win.C1List.C1Combo>(f, "cbo_NganSo");
@@ -199,10 +198,7 @@ namespace Welvidor.Tests
                 Assert.Equal("25/" + user, NganState(ngan2));
                 Call(f, "Tol_lock_Click");
                 Assert.Equal("26/" + user, NganState(ngan2));
-                // "Xóa" asks first: answered Yes.
-                yes.Tick += (s, e) => { foreach (Form m in Application.OpenForms.Cast<Form>().ToArray()) if (m.Modal) m.DialogResult = DialogResult.Yes; };
-                yes.Start();
-                Call(f, "Tol_Del_Click");
+                Confirmed(f, () => Call(f, "Tol_Del_Click"));
                 Assert.Equal("10/", NganState(ngan2));
                 Assert.Null(One("select PK_ID from T_THUETU where FK_UserID=" + user));
             }
