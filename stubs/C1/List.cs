@@ -196,6 +196,14 @@ namespace C1.Win.C1List
             }
         }
 
+        /// <summary>Enter keeps the chosen row (Mono's ComboBox, left to handle it, sets no row, silently, while the
+        /// text still shows the bound row).</summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (e.KeyChar == '\r') e.Handled = true;
+            base.OnKeyPress(e);
+        }
+
         private int FindValue(object value)
         {
             if (value == null || value is DBNull) return -1;

@@ -6,8 +6,10 @@ parsed when it is JSON), in its log, and answers each as its caller expects:
   * the update server of 006: the updater's files (FileDowloadStringBase.html?i=<base64 of the path>);
   * the mail service (POST .../Service.svc/Win/SendMail.html, a WinEmail), the clean-laundry notice
     (.../Giat/SaleGiao/ChoDoVaoTu.html, a GiatDo), ship completion (.../Box/ShipV2_End.html, a SHIPV2):
-    "100", the success code the callers test for;
-  * push notifications (POST .../api/push-notification/add) and the shop's orders
+    "100", the success code the callers test for, when the body carries the fields its callers fill
+    (complete() below), "0" otherwise;
+  * push notifications (POST .../api/push-notification/add): Rc 0 when the body has a subject, a content
+    and its receivers (LIST_USERS, or IS_ALL 0 for everyone), Rc 1 otherwise; and the shop's orders
     (.../api/order-cart/get-all answers {"Rc", "Rs", "RsMsg", "Data": [orders]} from shop/orders.json in
     its folder; .../api/order-cart/update-status sets the order's C_STATUS there);
   * pictures and other files from its folder (advert pictures); the VietQR picture (GET /image/...) is
@@ -29,6 +31,26 @@ def local(path):
     parts = [p for p in path.replace("\\", "/").split("/") if p not in ("", ".", "..")]
     full = os.path.join(ROOT, *parts)
     return full if parts and os.path.isfile(full) else None
+
+
+def filled(body, *names):
+    """True when body is a JSON object whose fields of these names hold a value (a text not empty)."""
+    return isinstance(body, dict) and all(body.get(n) not in (None, "") for n in names)
+
+
+def complete(path, body):
+    """Whether a Service.svc notice carries what its callers fill."""
+    if path.endswith("/Win/SendMail.html"):
+        # The first mail (ID1 "NOT" when it went out by SMTP), and the second when it has a receiver.
+        return filled(body, "ID1", "Title1", "Body1") and (body.get("ID2") in (None, "NOT") or filled(body, "Title2", "Body2"))
+    if path.endswith("/Giat/SaleGiao/ChoDoVaoTu.html"):
+        # Ticket date, compartment, the point's address, the amount and the customer's e-mail.
+        return filled(body, "NgayLap", "LienHe", "MoTa", "SoTien", "DiaChi")
+    if path.endswith("/Box/ShipV2_End.html"):
+        # The order (ID), its new state and carrier, and the row's details as text.
+        return filled(body, "ID", "TrangThai", "NguoiVC") and all(
+            isinstance(body.get(n), str) for n in ("MoTa", "DTGiao", "NguoiGiao", "NoiGiao", "DTNhan", "NguoiNhan", "NoiNhan"))
+    return False
 
 
 def orders():
@@ -97,9 +119,11 @@ class Handler(BaseHTTPRequestHandler):
                     json.dump(rows, f, ensure_ascii=False, indent=1)
             return self.answer(200, ok.encode())
         if path.endswith("/push-notification/add"):
-            return self.answer(200, ok.encode())
+            if filled(body, "C_SUBJECT", "C_CONTENT") and (body.get("IS_ALL") == 0 or body.get("LIST_USERS")):
+                return self.answer(200, ok.encode())
+            return self.answer(200, json.dumps({"Rc": 1, "Rs": "ERROR", "RsMsg": "C_SUBJECT, C_CONTENT, LIST_USERS"}).encode())
         if "/Service.svc/" in path:
-            return self.answer(200, b"100", "text/plain; charset=utf-8")
+            return self.answer(200, b"100" if complete(path, body) else b"0", "text/plain; charset=utf-8")
         self.answer(404, b"")
 
     def log_message(self, *args):

@@ -99,7 +99,15 @@ namespace Welvidor.Tests
                 Get<TelsaRel.AZICTC1TextBox>(f, "txt_DienThoai").Value = phone;
                 Get<TelsaRel.AZICTC1TextBox>(f, "txt_TenGoi").Value = "Người " + phone;
                 Get<TelsaRel.AZICTC1TextBox>(f, "txt_MK").Value = "mk" + phone;
+                C1FlexGrid users = Get<C1FlexGrid>(f, "_filex_Users");
+                object other = users.Rows[users.Row]["PK_ID"];
+                string otherWas = One("select concat(DienThoai, '/', TenGoi) from T_Users where PK_ID=" + other).ToString();
                 Call(f, "btn_Save_Click");
+                // A second save (name changed) edits the new user, not the one the list's cursor was on.
+                Get<TelsaRel.AZICTC1TextBox>(f, "txt_TenGoi").Value = "Người sửa " + phone;
+                Call(f, "btn_Save_Click");
+                Assert.Equal(phone + "/Người sửa " + phone, One("select concat(DienThoai, '/', TenGoi) from T_Users where PK_ID=" + f.PK_ID));
+                Assert.Equal(otherWas, One("select concat(DienThoai, '/', TenGoi) from T_Users where PK_ID=" + other));
                 Assert.True(new dalsaTec.UI.frmLogin(false).LogIn(phone, "mk" + phone));
                 Assert.False(new dalsaTec.UI.frmLogin(false).LogIn(phone, "admin"));
 

@@ -293,7 +293,12 @@ namespace KEEPING.Admin
             oRowEdit["TenGoi"] = etl.TenGoi;
             oRowEdit["DienThoai"] = etl.DienThoai;
             oRowEdit["SoDu"] = etl.SoDu;
-            if (string.IsNullOrEmpty(PK_ID)) ((DataTable)_filex_Users.DataSource).Rows.InsertAt(oRowEdit, 0);
+            if (string.IsNullOrEmpty(PK_ID))
+            {
+                ((DataTable)_filex_Users.DataSource).Rows.InsertAt(oRowEdit, 0);
+                // The cursor follows the user it was on past the insert (and shows him); back onto the new one.
+                _filex_Users.Row = _filex_Users.FindRow(iLastID.ToString(), _filex_Users.Rows.Fixed, _filex_Users.Cols["PK_ID"].Index, false, true, false);
+            }
             PK_ID = iLastID.ToString();
             setButtonClick(ButtonClick.Save);
         }
