@@ -470,9 +470,9 @@ namespace Welvidor.Tests
             using (Welvidor.BaoCao.frm_TTNgan f = new Welvidor.BaoCao.frm_TTNgan())
             {
                 f.Show();
-                DataRow r = ((DataTable)Get<C1FlexGrid>(f, "_Flex").DataSource).Select("SoNgan='" + One("select MaNgan from T_Diem_Ngan where PK_ID=" + ngan) + "'")[0];
-                Assert.Equal("1/2", r["SL_Do"] + "/" + r["SoNgay"]);
                 C1FlexGrid g = Get<C1FlexGrid>(f, "_Flex");
+                DataRow r = ((DataTable)g.DataSource).Select("SoNgan='" + One("select MaNgan from T_Diem_Ngan where PK_ID=" + ngan) + "'")[0];
+                Assert.Equal("1/2", r["SL_Do"] + "/" + r["SoNgay"]);
                 Assert.Equal(Convert.ToDecimal(r.Table.Compute("sum(SL_Do)", "")), Convert.ToDecimal(g[g.Rows.Count - 1, g.Cols["SL_Do"].Index]));
             }
         }
