@@ -51,6 +51,9 @@ namespace dalsaTec.Tests
             CmdKEEPS.et_UserLogin = new ETL_NhanVien { Data = CmdKEEPS.NhanViencmd.GetByID(sender.ToString(), null) };
             string id2 = CreateRequest.Base64Encode(receiver.ToString());
             DateTime start = DateTime.Now.AddSeconds(-1);
+            // Only what this run posts: the log outlives a reset database, whose user ids come again.
+            string log = Path.Combine(Run, "web.log");
+            int seen = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
             JObject mail = null;
             using (frm_ThongBaoMoTuGuiDo f = new frm_ThongBaoMoTuGuiDo())
             {
@@ -65,7 +68,7 @@ namespace dalsaTec.Tests
                     Application.DoEvents();
                     Thread.Sleep(100);
                     // The stand-in may be writing the last line.
-                    mail = File.ReadAllLines(Path.Combine(Run, "web.log")).Where(l => l.EndsWith("}")).Select(JObject.Parse)
+                    mail = File.ReadAllLines(log).Skip(seen).Where(l => l.EndsWith("}")).Select(JObject.Parse)
                         .LastOrDefault(l => l["body"] is JObject && (string)l["body"]["ID2"] == id2);
                 }
             }
