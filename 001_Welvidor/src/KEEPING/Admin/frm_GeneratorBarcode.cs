@@ -54,8 +54,9 @@ namespace KEEPING.Admin
                 clien.DeliveryMethod = SmtpDeliveryMethod.Network;
                 clien.Send(me);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         private void btn_BarcodeAuto_Click(object sender, EventArgs e)
