@@ -44,8 +44,8 @@ namespace KEEPING.Admin
         {
             try
             {
-                txt_FromEmail.Value = "invoice@mailer.example";
-                txt_PassWord.Value = "<SMTP_PASSWORD>";
+                if (txt_FromEmail.Text.Trim().Length == 0) txt_FromEmail.Value = _Email;
+                if (txt_PassWord.Text.Length == 0) txt_PassWord.Value = _PassWordEmail;
 
                 MailMessage mMailMessage = new MailMessage();
                 SmtpClient mSmtpClient = new SmtpClient();
@@ -129,9 +129,8 @@ namespace KEEPING.Admin
             txt_ToMail.Text = FK_ID;
             txt_SmtpServer.Value = _SMTP;
             txt_Port.Value = 25;
-            // These run after the values set above and replace them, and port 25 replaces the
-            // designer's 587.
-            txt_PassWord.Value = "<SES_SMTP_PASSWORD>";
+            // This runs after the values set above and replaces the server, and port 25 replaces
+            // the designer's 587.
             txt_SmtpServer.Value = "email-smtp.us-east-1.amazonaws.com";
         }
 
@@ -174,8 +173,8 @@ namespace KEEPING.Admin
                 // Both catch blocks discard the error, so a failed send shows nothing on screen.
                 try
                 {
-                    string UserName = "<SES_SMTP_USERNAME>";
-                    string Password = "<SES_SMTP_PASSWORD>";
+                    string UserName = txt_FromEmail.Text;
+                    string Password = txt_PassWord.Text;
                     string Host = "email-smtp.us-east-1.amazonaws.com";
                     int Port = 25;
 
