@@ -97,8 +97,14 @@ namespace KEEPING.Admin
                 if (col.DataType == typeof(string)) continue;
                 row[col.ColumnName] = 0;
             }
-            // The count includes fixed rows too. One header row plus 3 records gives PK_ID 4.
-            row["PK_ID"] = _flex.Rows.Count;
+            // The new ID follows the highest ID among the loaded records.
+            int maxId = 0;
+            foreach (System.Data.DataRow dr in ((System.Data.DataTable)this._flex.DataSource).Rows)
+            {
+                if (dr.RowState == DataRowState.Deleted || dr["PK_ID"] == DBNull.Value) continue;
+                maxId = Math.Max(maxId, Convert.ToInt32(dr["PK_ID"]));
+            }
+            row["PK_ID"] = maxId + 1;
             ((System.Data.DataTable)this._flex.DataSource).Rows.Add(row);
         }
 
