@@ -274,8 +274,9 @@ namespace KEEPING.Admin
             bsc.FK_SoNganID = Convert.ToInt32(cbo_NganSo.SelectedValue.ToString());
             bsc.FK_UserID = Convert.ToInt32(_KhachHang);
             bsc.GhiChu = txt_GhiChu.Text;
-            // Every save, including an edit, stores the rental as unpaid.
-            bsc.IsPay = false;
+            // A new rental is stored as unpaid; an edit keeps the stored payment flag.
+            if (string.IsNullOrEmpty(PK_ID))
+                bsc.IsPay = false;
             // The amount is parsed from the N0 display text under the current culture; with a
             // comma group separator, "1,500,000" becomes 1500000.
             bsc.SoTien = Convert.ToDecimal(dc_SoTien.Text);
