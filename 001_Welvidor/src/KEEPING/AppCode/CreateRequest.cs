@@ -49,7 +49,10 @@ namespace KEEPING.AppCode
             lzHttpWebRequest.ContentType = pzContentType;
             lzHttpWebRequest.Method = pzMethod;
             if (!String.IsNullOrEmpty(pzAuthorization))
+            {
                 lzHttpWebRequest.Proxy = new WebProxy();
+                lzHttpWebRequest.Headers[HttpRequestHeader.Authorization] = pzAuthorization;
+            }
 
             // The body is written only when data is non-empty, so GET calls pass null or empty.
             if (!String.IsNullOrEmpty(pzData))
