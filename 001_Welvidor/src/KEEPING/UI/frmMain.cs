@@ -492,8 +492,8 @@ namespace KEEPING.UI
                 QUANLYKHOt.Visible = flag;
                 DANHMUCt.Visible = flag;
 
-                // Only the bars in these three panels are checked. Tabs for the other panels stay
-                // hidden whatever codes the user has.
+                // Only the bars in the panels checked below are considered. Tabs for any other
+                // panels stay hidden whatever codes the user has.
                 foreach (Control c in rip_DanhMuc.Controls)
                 {
                     if (c is RibbonBar)
@@ -527,6 +527,47 @@ namespace KEEPING.UI
                         if (l.Tables[0].Select("Ma='" + c.Name.Trim() + "'").Length == 0) continue;
                         RibbonTabItem QUANTRIt1 = QUANTRI;
                         c.Visible = QUANTRIt1.Visible = flag =true;
+                    }
+                }
+
+                foreach (Control c in rip_QLKho.Controls)
+                {
+                    if (c is RibbonBar)
+                    {
+                        c.Visible = false;
+                        if (l.Tables[0].Select("Ma='" + c.Name.Trim() + "'").Length == 0) continue;
+                        RibbonTabItem QUANLYKHOt1 = QUANLYKHO;
+                        c.Visible = QUANLYKHOt1.Visible = flag = true;
+                    }
+                }
+                foreach (Control c in rip_DLBanDau.Controls)
+                {
+                    if (c is RibbonBar)
+                    {
+                        c.Visible = false;
+                        if (l.Tables[0].Select("Ma='" + c.Name.Trim() + "'").Length == 0) continue;
+                        RibbonTabItem DULIEUBANDAUt1 = DULIEUBANDAU;
+                        c.Visible = DULIEUBANDAUt1.Visible = flag = true;
+                    }
+                }
+                foreach (Control c in rip_InBaoCao.Controls)
+                {
+                    if (c is RibbonBar)
+                    {
+                        c.Visible = false;
+                        if (l.Tables[0].Select("Ma='" + c.Name.Trim() + "'").Length == 0) continue;
+                        RibbonTabItem INBAOCAOt1 = INBAOCAO;
+                        c.Visible = INBAOCAOt1.Visible = flag = true;
+                    }
+                }
+                foreach (Control c in rip_GiaVon.Controls)
+                {
+                    if (c is RibbonBar)
+                    {
+                        c.Visible = false;
+                        if (l.Tables[0].Select("Ma='" + c.Name.Trim() + "'").Length == 0) continue;
+                        RibbonTabItem GIAVONt1 = GIAVON;
+                        c.Visible = GIAVONt1.Visible = flag = true;
                     }
                 }
 
