@@ -56,7 +56,7 @@ namespace Welvidor.Admin
                 {
                     // Rows whose PK_ID text is shorter than 20 characters are skipped and never
                     // sent to DELETE_BYID.
-                    if (r["PK_ID"].ToString().Length < 20)
+                    if (Convert.ToString(r["PK_ID"]).Length < 20)
                         continue;
                     // The row leaves the grid only when DELETE_BYID returns 100. With any other
                     // result it stays visible.
@@ -78,7 +78,7 @@ namespace Welvidor.Admin
                     return;
                 foreach (Row r in this.grid_Nap.Rows.Selected)
                 {
-                    if (r["PK_ID"].ToString().Length < 20)
+                    if (Convert.ToString(r["PK_ID"]).Length < 20)
                         continue;
                     if (DELETE_BYID(r["PK_ID"].ToString(), (int)mEnum.KP_DB_Table.A_Payments) == 100)
                     {
@@ -99,7 +99,7 @@ namespace Welvidor.Admin
                 return;
                 foreach (Row r in this._flex_Dem_PS.Rows.Selected)
                 {
-                    if (r["PK_ID"].ToString().Length < 20)
+                    if (Convert.ToString(r["PK_ID"]).Length < 20)
                           continue;
                     if (DELETE_BYID(r["PK_ID"].ToString(), (int)mEnum.KP_DB_Table.T_Diem_Tien) == 100)
                     {
@@ -118,7 +118,7 @@ namespace Welvidor.Admin
                     return;
                 foreach (Row r in this._flex_THPS.Rows.Selected)
                 {
-                    if (r["PK_ID"].ToString().Length < 20)
+                    if (Convert.ToString(r["PK_ID"]).Length < 20)
                         continue;
                     if (DELETE_BYID(r["PK_ID"].ToString(), (int)mEnum.KP_DB_Table.T_PhatSinhTien) == 100)
                     {
