@@ -172,7 +172,7 @@ namespace Welvidor.Giat.Xuong
             this.cbo_Quan.DropDownWidth = this.cbo_Quan.Width;
             this.cbo_Quan.SelectedIndex = 0;
             //sale_ list 
-            this.cbo_Sale_Quan.DataSource = ds.Tables[0];
+            this.cbo_Sale_Quan.DataSource = ds.Tables[0].Copy();
             this.cbo_Sale_Quan.DisplayMember = "NoiDung";
             this.cbo_Sale_Quan.ValueMember = "PK_ID";
             this.cbo_Sale_Quan.Splits[0].DisplayColumns["PK_ID"].Visible = false;
