@@ -74,25 +74,29 @@ namespace Welvidor.ThietBi.Control.Box.GuiDo
 
         /// <summary>
         /// Runs on the worker thread and picks one mail by LOAIPHIEU. It must not touch controls.
-        /// Only the web request in each sender is inside a try, so row reads and conversions have
-        /// to succeed.
+        /// A failure while reading the row, converting values or sending is caught here and
+        /// ignored, so the mail is skipped and the application keeps running.
         /// </summary>
         private void OpenPort()
         { 
-            if (LOAIPHIEU == (int)EnumLoaiPhieu.Phieu_LayDo)
+            try
             {
-                SendMail_LayDo_ve_Ship();
+                if (LOAIPHIEU == (int)EnumLoaiPhieu.Phieu_LayDo)
+                {
+                    SendMail_LayDo_ve_Ship();
+                }
+                else if (LOAIPHIEU == (int)(EnumLoaiPhieu.Phieu_GuiDo))
+                {
+                    SendEmail_GuiDo_V2();
+                }
+                else if (LOAIPHIEU == (int)(EnumLoaiPhieu.Phieu_GUINHANTU_BOOKING))
+                {
+                    SendEmail_for_Chu_ship();
+                }
+                else
+                    SendEmail();
             }
-            else if (LOAIPHIEU == (int)(EnumLoaiPhieu.Phieu_GuiDo))
-            {
-                SendEmail_GuiDo_V2();
-            }
-            else if (LOAIPHIEU == (int)(EnumLoaiPhieu.Phieu_GUINHANTU_BOOKING))
-            {
-                SendEmail_for_Chu_ship();
-            }
-            else
-                SendEmail();
+            catch { }
         }
 
         private void _timer_Tick(object sender, EventArgs e)
