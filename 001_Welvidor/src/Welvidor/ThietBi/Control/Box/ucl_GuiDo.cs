@@ -159,6 +159,7 @@ namespace Welvidor.ThietBi.Control.Box
 			// With a 100 ms tick, the return happens within 0.1 s of passing the limit.
 			this._timer.Interval = 100;
 			this.load_data_2_KichThuoc();
+			this._flex_KichThuc.Row = -1;
 			// Subscribed only after the sizes are bound, so binding the grid cannot fire an
 			// unlock.
 			this._flex_KichThuc.RowColChange += new EventHandler(this._flex_KichThuc_RowColChange);
