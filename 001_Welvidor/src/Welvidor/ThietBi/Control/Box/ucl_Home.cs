@@ -189,6 +189,7 @@ namespace Welvidor.ThietBi.Control.Box
             }
             _timer.Interval = 100;
             _date_colse = DateTime.Now;
+            _timer.Enabled = true;
             load_data_2_SOTu();
         }
         private void btn_Colse_Click(object sender, EventArgs e)
