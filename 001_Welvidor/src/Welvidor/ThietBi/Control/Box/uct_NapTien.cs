@@ -48,7 +48,7 @@ namespace Welvidor.ThietBi.Control.Box
                 // than two characters makes Substring throw.
                 _Value = _Value.Substring(_Value.Length - 2, 2);
 
-                if (_tbl_MenhGia.Select("Notes='" + _Value.Trim() + "'").Length == 0)
+                if (_tbl_MenhGia == null || _tbl_MenhGia.Select("Notes='" + _Value.Trim() + "'").Length == 0)
                 {
 
                     // An unrecognised note slows the next poll to 30 seconds.
@@ -62,7 +62,7 @@ namespace Welvidor.ThietBi.Control.Box
                 string str_MenhGia = Cmd._eBox._propertyTCD[17]._String;
                 str_MenhGia = str_MenhGia.Substring(str_MenhGia.Length - 2, 2);
                 bool _Check = false;
-                DataRow[] _dr = _tbl_MenhGia.Select("Notes='" + str_MenhGia.Trim() + "'");
+                DataRow[] _dr = _tbl_MenhGia == null ? new DataRow[0] : _tbl_MenhGia.Select("Notes='" + str_MenhGia.Trim() + "'");
                 if (_dr.Length != 0)
                 {
                     // The count and the balance change only when the insert returns 100. Any other
@@ -108,9 +108,6 @@ namespace Welvidor.ThietBi.Control.Box
             }
             else
             {
-                // The pause blocks the UI thread. It is 500 ms normally and 30 s after an
-                // unrecognised note.
-                System.Threading.Thread.Sleep(int_Slepp_Tien);
                 // Polling restarts only while _StopRun is true. Disposed clears it, which ends the
                 // loop.
                 if (_StopRun)
@@ -121,6 +118,9 @@ namespace Welvidor.ThietBi.Control.Box
 
         void bw_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
+            // The pause runs on the worker thread. It is 500 ms normally and 30 s after an
+            // unrecognised note.
+            System.Threading.Thread.Sleep(int_Slepp_Tien);
             // err is set here on the worker thread. It is read in the completed handler, which
             // runs after this returns.
             err = Cmd._eBox.Boxcommand(CmdKEEPS.et_PortThietBi.SoLuongTien);
