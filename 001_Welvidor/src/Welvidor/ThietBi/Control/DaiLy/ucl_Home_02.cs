@@ -103,6 +103,7 @@ namespace Welvidor.ThietBi.Control.DaiLy
                         CmdKEEPS.et_UserLogin.SoDu -= _tongtien;
                         Welvidor.ThietBi.Control.New.ColseOpen.Box.ThongBaoMoTu_LayDo _thongbao = new Welvidor.ThietBi.Control.New.ColseOpen.Box.ThongBaoMoTu_LayDo();
                         _thongbao.p_Row = _rdra[0]; _thongbao.LOAIPHIEU = (byte)TALVONIAEnumeration.AppSettings.TypeForm.FormLayDoGui;
+                        this._timer.Enabled = false;
                         ((frm_Main)(this.ParentForm)).AddControlToPalen(_thongbao, false);
                         return;
                     }
