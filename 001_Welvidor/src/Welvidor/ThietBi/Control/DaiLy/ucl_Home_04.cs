@@ -80,7 +80,7 @@ namespace Welvidor.ThietBi.Control.DaiLy
                 return;
             frm_MessageBox _frm = null;
             ObjLogDiem _obj_Log = new ObjLogDiem();
-            if (this._flex.DataSource == null || this._flex.Rows.Count == 0)
+            if (this._flex.DataSource == null || this._flex.Rows.Count <= 1)
                 return;
             decimal phi = System.Convert.ToDecimal(this._flex.Rows[this._flex.RowSel]["Phi"]);
             if (phi > IDE_Web.AppCode.CmdKEEPS.et_UserLogin.SoDu)
