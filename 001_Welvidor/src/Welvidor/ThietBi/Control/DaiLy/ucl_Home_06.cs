@@ -71,7 +71,7 @@ namespace Welvidor.ThietBi.Control.DaiLy
         void _flex_Ngan_Click(object sender, EventArgs e)
         {
             if (this._flex_Ngan.DataSource == null || this._flex_Ngan.Rows.Count == 0) return;
-            if (this._flex.DataSource == null || this._flex.Rows.Count == 0) return;
+            if (this._flex.DataSource == null || this._flex.Rows.Count <= this._flex.Rows.Fixed) return;
             frm_MessageBox _frm = null;
             KEEPING.AppCode.ObjLogDiem _log = new KEEPING.AppCode.ObjLogDiem();
             Byte[] res = new Byte[3];
