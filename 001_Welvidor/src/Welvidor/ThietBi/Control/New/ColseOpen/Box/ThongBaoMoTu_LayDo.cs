@@ -38,6 +38,8 @@ namespace Welvidor.ThietBi.Control.New.ColseOpen.Box
             // Set_Titel runs first because it writes the point address into lbl_DiaChi. Types 57
             // and 56 then overwrite that label with the row's NoiNhan.
             Set_Titel();
+            if (this.IsDisposed)
+                return;
             // The mail requests run off the UI thread so the screen appears without waiting on the
             // web service. As a background thread, it does not keep the process alive when the app
             // exits.
@@ -98,16 +100,22 @@ namespace Welvidor.ThietBi.Control.New.ColseOpen.Box
         /// </summary>
         void OpenPort()
         {
-            if (LOAIPHIEU == 57)
+            try
             {
-                SendEmail_LayDo_Ve_Ship();
+                if (LOAIPHIEU == 57)
+                {
+                    SendEmail_LayDo_Ve_Ship();
+                }
+                else if (LOAIPHIEU == 56)
+                {
+                    SendEmail_Ship_NhanDO();
+                }
+                else
+                    SendEmail();
             }
-            else if (LOAIPHIEU == 56)
+            catch
             {
-                SendEmail_Ship_NhanDO();
             }
-            else
-                SendEmail();
         }
 
         void SendEmail_LayDo_Ve_Ship()
