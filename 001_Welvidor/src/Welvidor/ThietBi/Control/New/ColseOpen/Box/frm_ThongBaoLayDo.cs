@@ -26,6 +26,7 @@ namespace Welvidor.ThietBi.Control.New.ColseOpen.Box
         private void Frm_ThongBaoLayDo_Load(object sender, EventArgs e)
         {
             Set_Titel();
+            if (CmdKEEPS.et_UserLogin == null) return;
 
             lbl_Ngan.Text = "Ngăn tủ " + _TenNgan + " đã được mở, mời lấy đồ";
 
@@ -63,9 +64,9 @@ namespace Welvidor.ThietBi.Control.New.ColseOpen.Box
 
         private void Set_Titel()
         {
-            // Without a logged-in user the form disposes itself instead of filling the labels.
+            // Without a logged-in user the form closes itself, once shown, instead of filling the labels.
             if (CmdKEEPS.et_UserLogin == null)
-            { this.Dispose(); return; }
+            { this.BeginInvoke(new Action(this.Close)); return; }
 
             lbl_User.Text = CmdKEEPS.et_UserLogin.TenGoi;
 
