@@ -125,6 +125,8 @@ namespace Welvidor.ThietBi.Control.New.ColseOpen.Box
         }
         void SendEmail_for_Chu_ship()
         {
+            if (CmdKEEPS.et_UserLogin == null)
+                return;
             WinEmail et = new WinEmail();
             et.ID1 = KEEPING.AppCode.CreateRequest.Base64Encode(CmdKEEPS.et_UserLogin.Email);
             // The subject tag is the first 5 hex digits of a new GUID, uppercased. For example,
@@ -181,7 +183,7 @@ namespace Welvidor.ThietBi.Control.New.ColseOpen.Box
         void SendEmail()
         {
             WinEmail et = new WinEmail();
-            et.ID1 = KEEPING.AppCode.CreateRequest.Base64Encode(CmdKEEPS.et_UserLogin.Email);
+            et.ID1 = CmdKEEPS.et_UserLogin == null ? "NOT" : KEEPING.AppCode.CreateRequest.Base64Encode(CmdKEEPS.et_UserLogin.Email);
             et.Title1 = "Thông báo gửi đồ từ smart-locker.example số " + System.Guid.NewGuid().ToString().Substring(0, 5).ToUpper();
             et.Body1 = " <body> Bạn đã gửi cho " + HtmlText(p_Row["NguoiNhan"]) + " "
                + HtmlText(p_Row["TenNguoiNhan"]) + " tại " + HtmlText(CmdKEEPS.et_DiemLogin.DiaChi) + ", ngăn số "
