@@ -37,6 +37,7 @@ namespace Welvidor.ThietBi.Control.New.ColseOpen
         void Frm_ThongBaoChoDo_Load(object sender, EventArgs e)
         {
             Set_Titel();
+            if (this.IsDisposed) return;
             lbl_Ngan.Text = "Ngăn tủ " + this._TenNgan + " đã được mở.!";
             lbl_TenKhach.Text = this._TenKhach;
             // Runs off the UI thread and touches no controls. As a background thread, it does not
