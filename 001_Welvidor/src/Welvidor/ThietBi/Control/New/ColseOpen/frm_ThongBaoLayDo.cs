@@ -33,6 +33,7 @@ namespace Welvidor.ThietBi.Control.New.ColseOpen
         private void Frm_ThongBaoLayDo_Load(object sender, EventArgs e)
         {
             Set_Titel();
+            if (CmdKEEPS.et_UserLogin == null) return;
             lbl_Ngan.Text = "Ngăn tủ " + _TenNgan + " đã được mở, mời lấy đồ";
             lbl_TenKhach.Text = _TenKhach;
             _timer.Enabled = true;
@@ -56,10 +57,10 @@ namespace Welvidor.ThietBi.Control.New.ColseOpen
 
         private void Set_Titel()
         {
-            // With no logged-in user the form disposes itself at once.
+            // With no logged-in user the form closes itself as soon as Load ends.
             if (CmdKEEPS.et_UserLogin == null)
             {
-                this.Dispose();
+                this.BeginInvoke(new MethodInvoker(this.Close));
                 return;
             }
             lbl_User.Text = CmdKEEPS.et_UserLogin.TenGoi;
