@@ -121,6 +121,8 @@ namespace Welvidor.ThietBi.Control.New
                             _date_colse = DateTime.Now;
                         _timer.Enabled = true;
                         _flex_Ngan.Rows.Remove(_flex_Ngan.Rows[_flex_Ngan.RowSel]);
+                        this.PK_ID = string.Empty;
+                        this.FK_ID = string.Empty;
                     }
                 }
             }
@@ -151,6 +153,7 @@ namespace Welvidor.ThietBi.Control.New
         private void Frm_ChoDo_Load(object sender, EventArgs e)
         {
             Set_Titel();
+            if (this.IsDisposed) return;
             _timer.Enabled = true;
             load_data_2_DienThoai();
             load_data_2_KichThuoc();
