@@ -135,6 +135,7 @@ namespace Welvidor.ThietBi.Control.New
                          _timer.Enabled = false;
                          _frmThongBaoMở.ShowDialog(this);
                          Set_Titel();
+                         if (this.IsDisposed) return;
                          _flex_GuiDo.Rows.Remove(_flex_GuiDo.Rows[_flex_GuiDo.RowSel]);
                          // When this was the last row, the idle clock is not reset, so time spent
                          // in the dialog counts and the form can close on the next tick.
@@ -224,6 +225,7 @@ namespace Welvidor.ThietBi.Control.New
                                 this.Hide(); 
                                 _frmThongBaoMo.ShowDialog(this);
                                 Set_Titel(); 
+                                if (this.IsDisposed) return;
                                 _filex.Rows.Remove(_filex.Rows[_filex.RowSel]);
                                 if (_filex.Rows.Count > 1)
                                     _date_colse = DateTime.Now; _timer.Enabled = true;
@@ -302,6 +304,7 @@ namespace Welvidor.ThietBi.Control.New
             _timer.Enabled = false;
             frmNapThênTiền.ShowDialog(this);
             Set_Titel(); 
+            if (this.IsDisposed) return;
             _date_colse = DateTime.Now;
             _timer.Enabled = true; 
             this.Show(); 
