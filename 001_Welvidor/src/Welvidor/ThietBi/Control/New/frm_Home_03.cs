@@ -44,6 +44,7 @@ namespace Welvidor.ThietBi.Control.New
             _timer.Enabled = false;
             this.Hide();
             _form.ShowDialog(this);
+            this.Show();
             // Refreshes the balance after a top-up.
             Set_Titel();
             _date_colse = DateTime.Now;
@@ -52,8 +53,8 @@ namespace Welvidor.ThietBi.Control.New
 
         private void _flex_Ngan_Click(object sender, EventArgs e)
         {
-            // No compartment loaded for the chosen size means there is nothing to open.
-            if (_flex_Ngan.DataSource == null || _flex_Ngan.Rows.Count == 0) return;
+            // No compartment loaded for the chosen size, or no order, means there is nothing to open.
+            if (_flex_Ngan.DataSource == null || _flex_Ngan.Rows.Count == 0 || _flex_GuiDo.Rows.Count <= 1) return;
             ObjLogDiem objLogDiem = new ObjLogDiem();
             // Fees come from the size row selected in _flex_KichThuc, not from the order.
             decimal _phiGui = Convert.ToDecimal(_flex_KichThuc.Rows[_flex_KichThuc.RowSel]["PhiGui"]);
