@@ -41,7 +41,7 @@ namespace Welvidor.ThietBi.Control.New
                 // The note code is the last two characters of the device string, which must be at
                 // least two characters long.
                 i_TCD = i_TCD.Substring(i_TCD.Length - 2, 2);
-                DataRow[] tbl = _tbl_MenhGia.Select("Notes='" + i_TCD.Trim() + "'");
+                DataRow[] tbl = _tbl_MenhGia == null ? new DataRow[0] : _tbl_MenhGia.Select("Notes='" + i_TCD.Trim() + "'");
                 if (tbl.Length != 0) { }
                 else
                     int_Slepp_Tien = 30000;
@@ -54,7 +54,7 @@ namespace Welvidor.ThietBi.Control.New
                 string i_TCD = KEEPING.AppCode.Cmd._eBox._propertyTCD[17]._String;
                 i_TCD = i_TCD.Substring(i_TCD.Length - 2, 2);
                 Boolean _isInstall = false;
-                DataRow[] tbl = _tbl_MenhGia.Select("Notes='" + i_TCD.Trim() + "'");
+                DataRow[] tbl = _tbl_MenhGia == null ? new DataRow[0] : _tbl_MenhGia.Select("Notes='" + i_TCD.Trim() + "'");
                 if (tbl.Length != 0)
                 {
                     // A return of 100 counts as success. Only then do the grid, balance and total
@@ -100,10 +100,6 @@ namespace Welvidor.ThietBi.Control.New
             // gives Minutes 0 and continues, 61 s gives Minutes 1 and disposes the form.
             if (ts.Days <= 0 && ts.Hours <= 0 && ts.Minutes <= 0 && ts.Seconds <= 60)
             {
-                // The pause sets the polling interval: 500 ms normally, or 30000 ms after a
-                // status-2 code that matches no denomination.
-                Thread.Sleep(int_Slepp_Tien);
-
                 // Each completion starts the next poll; _StopRun only becomes false in the
                 // Disposed handler, which ends the loop.
                 if (_StopRun)
@@ -118,7 +114,9 @@ namespace Welvidor.ThietBi.Control.New
         private void bw_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             // Only the device result is stored here; all table, balance and control updates happen
-            // in RunWorkerCompleted.
+            // in RunWorkerCompleted. The pause sets the polling interval: 500 ms normally, or
+            // 30000 ms after a status-2 code that matches no denomination.
+            Thread.Sleep(int_Slepp_Tien);
             err = KEEPING.AppCode.Cmd._eBox.Boxcommand(IDE_Web.AppCode.CmdKEEPS.et_PortThietBi.SoLuongTien);
         }
 
