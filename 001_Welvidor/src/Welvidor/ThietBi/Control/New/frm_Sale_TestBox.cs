@@ -90,14 +90,21 @@ namespace Welvidor.ThietBi.Control.New
             // The controller call fills this buffer by ref, and only com[0] is shown as the result
             // code.
             byte[] com = new byte[3];
-            string readcock = this._flex_Ngan.Rows[this._flex_Ngan.RowSel]["MaNgan"].ToString();
+            try
+            {
+                string readcock = this._flex_Ngan.Rows[this._flex_Ngan.RowSel]["MaNgan"].ToString();
 
-            // MaNgan is "row-column": the part before the dash is the row and the part after is
-            // the column. For example, "3-12" gives SoHang 3 and SoCot 12. Each part must parse to
-            // 0–255 or Convert.ToByte throws.
-            byte SoCot = Convert.ToByte(readcock.Split(new char[] { '-' })[1]);
-            byte SoHang = Convert.ToByte(readcock.Split(new char[] { '-' })[0]);
-            MessageBox.Show(KEEPING.AppCode.Cmd._epanel.PanelReadClockStatus(SoHang, SoCot, ref com).ToString() + " Cod: " + com[0].ToString());
+                // MaNgan is "row-column": the part before the dash is the row and the part after is
+                // the column. For example, "3-12" gives SoHang 3 and SoCot 12. Each part must parse to
+                // 0–255 or Convert.ToByte throws.
+                byte SoCot = Convert.ToByte(readcock.Split(new char[] { '-' })[1]);
+                byte SoHang = Convert.ToByte(readcock.Split(new char[] { '-' })[0]);
+                MessageBox.Show(KEEPING.AppCode.Cmd._epanel.PanelReadClockStatus(SoHang, SoCot, ref com).ToString() + " Cod: " + com[0].ToString());
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void Btn_OpenLock_Click(object sender, EventArgs e)
