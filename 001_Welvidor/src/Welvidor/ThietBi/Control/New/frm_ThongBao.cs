@@ -74,6 +74,7 @@ namespace Welvidor.ThietBi.Control.New
             this.Hide();
             frm.ShowDialog(this);
             this.Show();
+            _date_colse = DateTime.Now;
             _timer.Enabled = true;
         }
         private void _timer_Tick(object sender, EventArgs e)
