@@ -68,7 +68,7 @@ namespace Welvidor.ThietBi.Control
                 }
                 else
                 {
-                    if (!this.bw_MaVach.IsBusy)
+                    if (this.bw_MaVach.IsBusy)
                         this.bw_MaVach.CancelAsync();
                 }
             }
@@ -95,6 +95,11 @@ namespace Welvidor.ThietBi.Control
 
         private void Bw_MaVach_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            // A cancelled loop stays stopped while the control is hidden or paused; the code that
+            // shows or re-arms it starts the worker again.
+            if (this.bw_MaVach.CancellationPending && (!this.Visible || !this._timer.Enabled)) return;
+            // The lookup runs here on the UI thread, after the worker's wait.
+            WB_ReadBarcode(string.Empty);
             // Both operands are plain null checks, so the non-short-circuit & gives the same
             // result as &&.
             if (CmdKEEPS.et_UserLogin != null & CmdKEEPS.et_DiemLogin != null)
@@ -115,7 +120,19 @@ namespace Welvidor.ThietBi.Control
         private void Bw_MaVach_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             System.Threading.Thread.Sleep(50);
-            WB_ReadBarcode(string.Empty);
+        }
+
+        private void Resume_Scan()
+        {
+            this._timer.Enabled = true;
+            try
+            {
+                if (CmdKEEPS.et_PortThietBi.ComBarCode != "0")
+                    inicial_serial_port();
+                else if (!this.bw_MaVach.IsBusy)
+                    this.bw_MaVach.RunWorkerAsync();
+            }
+            catch { }
         }
 
         private void home_Disposed(object sender, EventArgs e)
@@ -343,12 +360,14 @@ namespace Welvidor.ThietBi.Control
                         this.Hide();
                         frm.ShowDialog(this);
                         this.Show();
+                        Resume_Scan();
                         break;
                     case 3:
                         var frm_3 = new frm_Home_03();
                         this.Hide();
                         frm_3.ShowDialog(this);
                         this.Show();
+                        Resume_Scan();
                         break;
                     case 4://Home 04
                         ((frm_Main)(this.ParentForm)).AddControlToPalen(new ucl_Home_04(), false);
@@ -368,6 +387,7 @@ namespace Welvidor.ThietBi.Control
                         this.Hide();
                         frm_1.ShowDialog(this);
                         this.Show();
+                        Resume_Scan();
                         break;
                 }
             }
@@ -388,6 +408,8 @@ namespace Welvidor.ThietBi.Control
                 catch { }
                 try
                 {
+                    // While an upload is still running, the remaining rows go with the next upload.
+                    if (Upload_thread != null && Upload_thread.IsAlive) return;
                     Upload_thread = null;
                     // A background thread does not keep the process alive at exit, and the upload
                     // does not block the screen.
@@ -482,10 +504,11 @@ namespace Welvidor.ThietBi.Control
             string Inputdata = serialPort1.ReadExisting();
             if (Inputdata == string.Empty) return;
             // DataReceived runs off the UI thread, so the text box is updated through Invoke. Each
-            // chunk from ReadExisting replaces the value, and TextChanged then checks its length.
+            // chunk from ReadExisting is appended to the value, which starts again once it holds 6 or
+            // more characters, and TextChanged then checks its length.
             this.Invoke(new Action(() =>
             {
-                this.txt_MaVach.Value = Inputdata;
+                this.txt_MaVach.Value = (this.txt_MaVach.Text.Length >= 6 ? "" : this.txt_MaVach.Text) + Inputdata;
             }));
         }
 
@@ -503,6 +526,7 @@ namespace Welvidor.ThietBi.Control
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(home));
             this.txt_MaVach = new TelsaRel.AZICTC1TextBox();
             this.bw_MaVach = new System.ComponentModel.BackgroundWorker();
+            this.bw_MaVach.WorkerSupportsCancellation = true;
             this.lbl_Title = new System.Windows.Forms.Button();
             this.pictureBox2 = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.txt_MaVach)).BeginInit();
