@@ -25,7 +25,11 @@ namespace TelsaRel
         }
         public void MoveToNextCell()
         {  
-            // Requires a current cell. CurrentCell is null when the grid has no cells.
+            // Does nothing without a current cell. CurrentCell is null when the grid has no cells.
+            if (this.CurrentCell == null)
+            {
+                return;
+            }
             int currCol = this.CurrentCell.ColumnIndex;
             int currRow = this.CurrentCell.RowIndex;  
             // On the last column of any row but the last, Home then Down wraps to the first cell
