@@ -114,9 +114,10 @@ namespace TALVONIA.BLL.DMS
 		}
 		public int AddNew(ListDataEntity Item)
 		{
-			// Unlike the other methods, this overload does not copy the DAL message, so
-			// TALVONIAException keeps the value from the previous call.
-			return _objCmd.AddNew(Item);
+			// Like the other methods, this overload copies the DAL message after the call.
+			int rc=_objCmd.AddNew(Item);
+			_TALVONIAException=_objCmd.TALVONIAException;
+			return rc;
 		}
 		public int DeleteByID(string ID)
 		{
