@@ -127,12 +127,14 @@ namespace TALVONIA.KEEP.BLL.DMS
 		}
 
 		/// <summary>
-		/// This overload does not copy the data-layer message, so TALVONIAException still shows the
-		/// message from the previous call.
+		/// This overload copies the data-layer message, so TALVONIAException shows the message
+		/// from this call.
 		/// </summary>
 		public int AddNew(ListDataEntity Item)
 		{
-			return _objCmd.AddNew(Item);
+			int _Result = _objCmd.AddNew(Item);
+			_TALVONIAException = _objCmd.TALVONIAException;
+			return _Result; 
 		}
 
 		public int DeleteByID(string ID)
