@@ -68,7 +68,7 @@ namespace TALVONIA.KEEP.ETL.DMS
             _Data = new DataEntity();
             _Data.Add(new Entity(Field.NoiDung, DbType.String));
             _Data.Add(new Entity(Field.FK_SoPhieuID, DbType.String));
-            _Data.Add(new Entity(Field.NgayPS, DbType.String));
+            _Data.Add(new Entity(Field.NgayPS, DbType.DateTime));
             _Data.Add(new Entity(Field.PSTang, DbType.Decimal));
             _Data.Add(new Entity(Field.PK_ID, DbType.String));
             _Data.Add(new Entity(Field.PSGiam, DbType.Decimal));
