@@ -15,7 +15,7 @@ namespace SXGach.AppCode
             {
                 // Compares the cell's string form, so IDs must match exactly, including case and
                 // formatting.
-                if (Item.Cells[PK].Value.ToString().Equals(ID))
+                if (Item.Cells[PK].Value != null && Item.Cells[PK].Value.ToString().Equals(ID))
                 {
                     Item.Selected = true;
                     dgv.CurrentCell = Item.Cells[Col];
