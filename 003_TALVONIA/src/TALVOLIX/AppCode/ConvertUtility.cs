@@ -76,11 +76,11 @@ namespace TALVOLIX.AppCode
             if (t == "") return "";
             if (NumberFormatInfo.CurrentInfo.NumberGroupSeparator == ".")
             {
-                // The text after the last "." is treated as the fraction and cut off before
-                // parsing.
-                if (t.Contains("."))
+                // The text after the last decimal separator is treated as the fraction and cut off
+                // before parsing.
+                if (t.Contains(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
                 {
-                    t = t.Substring(0, t.LastIndexOf("."));
+                    t = t.Substring(0, t.LastIndexOf(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
                 }
                 string tempValue = "";
                 // "#,###" formats zero as an empty string, so an amount below 1 gives "".
@@ -93,11 +93,10 @@ namespace TALVOLIX.AppCode
             }
             if (NumberFormatInfo.CurrentInfo.NumberGroupSeparator == ",")
             {
-                // The text after the last "," is cut off, whatever that separator means in the
-                // current culture.
-                if (t.Contains(","))
+                // The text after the last decimal separator of the current culture is cut off.
+                if (t.Contains(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
                 {
-                    t = t.Substring(0, t.LastIndexOf(","));
+                    t = t.Substring(0, t.LastIndexOf(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
                 }
                 string tempValue = "";
                 tempValue = string.Format("{0:#,###}", double.Parse(t));
@@ -175,10 +174,10 @@ namespace TALVOLIX.AppCode
                 else
                     if (NumberFormatInfo.CurrentInfo.NumberDecimalSeparator == ",")
                     {
-                        // Under a "," decimal culture the order is reversed. The effect is that
-                        // "1.234,50" parses as 1.23450.
-                        t = t.Replace(",", "");
-                        t = t.Replace(".", ",");
+                        // Under a "," decimal culture only the "." group marks are removed, so
+                        // "1.234,50" parses as 1234.50.
+                        t = t.Replace(".", "");
+                        t = t.Replace(",", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         decimal tempValue = Convert.ToDecimal(t);
                         return tempValue;
                     }
@@ -209,8 +208,8 @@ namespace TALVOLIX.AppCode
                 else
                     if (NumberFormatInfo.CurrentInfo.NumberDecimalSeparator == ",")
                     {
-                        t = t.Replace(",", "");
-                        t = t.Replace(".", ",");
+                        t = t.Replace(".", "");
+                        t = t.Replace(",", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         double tempValue = Convert.ToDouble(t);
                         return tempValue;
                     }
