@@ -48,7 +48,10 @@ namespace dalsaTec.AppCode
             lpReq.Method = pzMethod;
 
             if (!string.IsNullOrEmpty(pzAuthorization))
+            {
                 lpReq.Proxy = new WebProxy();
+                lpReq.Headers[HttpRequestHeader.Authorization] = pzAuthorization;
+            }
 
             // The body is written only when data is given. A method that needs a body would then
             // send none.
