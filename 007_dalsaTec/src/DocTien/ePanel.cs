@@ -75,6 +75,7 @@ namespace dalsaTec.DocTien
                     // starts the reply frame.
                     if (R == DIP_addr)
                     {
+                        readdata = 0;
                         responseData[readdata++] = R;
                         F1 = true;
                     }
@@ -190,7 +191,7 @@ namespace dalsaTec.DocTien
 
         /// <summary>
         /// Old-protocol infrared read. It uses selector 1 on command 0xF3 and fills _Lock[0..23]
-        /// from reply bytes [4] and [5].
+        /// from reply bytes [4], [5] and [6].
         /// </summary>
         public int V1_PanelReadAllInfraredStates(byte DIP_addr)
         {
@@ -230,6 +231,7 @@ namespace dalsaTec.DocTien
             System.Threading.Thread.Sleep(500);
             while (retryNum <= 3)
             {
+                readdata = 0;
                 try
                 {
                     R = (byte)_serialPort.ReadByte();
@@ -304,7 +306,7 @@ namespace dalsaTec.DocTien
                             Recount = 1;
                             for (int i = 16; i < 24; i++)
                             {
-                                if ((responseData[5] & Value) == Value)
+                                if ((responseData[6] & Value) == Value)
                                 {
                                     _Lock[i].SET();
                                 }
@@ -385,6 +387,7 @@ namespace dalsaTec.DocTien
             System.Threading.Thread.Sleep(500);
             while (retryNum <= 3)
             {
+                readdata = 0;
                 try
                 {
                     R = (byte)_serialPort.ReadByte();
@@ -499,6 +502,7 @@ namespace dalsaTec.DocTien
             System.Threading.Thread.Sleep(500);
             while (retryNum <= 3)
             {
+                readdata = 0;
                 try
                 {
                     R = (byte)_serialPort.ReadByte();
@@ -610,6 +614,7 @@ namespace dalsaTec.DocTien
             System.Threading.Thread.Sleep(500);
             while (retryNum <= 3)
             {
+                readdata = 0;
                 try
                 {
                     R = (byte)_serialPort.ReadByte();
@@ -810,6 +815,7 @@ namespace dalsaTec.DocTien
             System.Threading.Thread.Sleep(500);
             while (retryNum <= 3)
             {
+                readdata = 0;
                 try
                 {
                     R = (byte)_serialPort.ReadByte();
@@ -1365,6 +1371,11 @@ namespace dalsaTec.DocTien
         {
             if (IDE_Web.AppCode.CmdKEEPS.et_PortThietBi.LockVersion == VersionLock.V1)
                 return V1_PanelReadAllInfraredStates(DIP_addr);
+            for (int i = 0; i < 24; i++)
+            {
+                if (_Lock[i] == null)
+                    _Lock[i] = new LockPanel();
+            }
             Byte[] requestData = new Byte[7];
             Byte[] responseData = new Byte[10];
             int sum = 0;
@@ -1469,7 +1480,7 @@ namespace dalsaTec.DocTien
                             Recount = 1;
                             for (int i = 16; i < 24; i++)
                             {
-                                if ((responseData[5] & Value) == Value)
+                                if ((responseData[6] & Value) == Value)
                                 {
                                     _Lock[i].SET();
                                 }
