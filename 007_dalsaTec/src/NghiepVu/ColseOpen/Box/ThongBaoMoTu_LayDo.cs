@@ -36,6 +36,8 @@ namespace dalsaTec.NghiepVu.ColseOpen.Box
         private void ucl_ThongBaoMoTu_LayDo_Load(object sender, EventArgs e)
         {
             Set_Titel();
+            if (this.IsDisposed)
+                return;
 
             // Mail is sent off the UI thread so the screen appears without waiting on the network.
             // As a background thread it does not keep the process alive. LOAIPHIEU and p_Row must
@@ -96,16 +98,22 @@ namespace dalsaTec.NghiepVu.ColseOpen.Box
 
         private void OpenPort()
         {
-            if (LOAIPHIEU == 57)
+            // A row value that cannot be converted would otherwise end the kiosk from this
+            // thread; the mail is skipped instead.
+            try
             {
-                SendEmail_LayDo_Ve_Ship();
+                if (LOAIPHIEU == 57)
+                {
+                    SendEmail_LayDo_Ve_Ship();
+                }
+                else if (LOAIPHIEU == 56)
+                {
+                    SendEmail_Ship_NhanDO();
+                }
+                else
+                    SendEmail();
             }
-            else if (LOAIPHIEU == 56)
-            {
-                SendEmail_Ship_NhanDO();
-            }
-            else
-                SendEmail();
+            catch { }
         }
         private void SendEmail_LayDo_Ve_Ship()
         {
