@@ -34,6 +34,8 @@ namespace dalsaTec.NghiepVu.ColseOpen
         private void Frm_ThongBaoLayDo_Load(object sender, EventArgs e)
         {
             Set_Titel();
+            if (this.IsDisposed)
+                return;
             lbl_Ngan.Text = "Ngăn tủ " + _TenNgan + " đã được mở, mời lấy đồ";
             lbl_TenKhach.Text = _TenKhach;
             _timer.Enabled = true;
