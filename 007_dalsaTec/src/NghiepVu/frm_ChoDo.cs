@@ -179,6 +179,7 @@ namespace dalsaTec.NghiepVu
         void Frm_ChoDo_Load(object sender, EventArgs e)
         {
             Set_Titel();
+            if (this.IsDisposed) return;
             _timer.Enabled = true;
             load_data_2_DienThoai();
             load_data_2_KichThuoc(); 
