@@ -59,6 +59,8 @@ namespace dalsaTec.NghiepVu
             // listed.
             if (_flex_Ngan.DataSource == null || _flex_Ngan.Rows.Count == 0)
                 return;
+            if (_flex_GuiDo.Rows.Count <= 1 || _flex_GuiDo.RowSel < 1)
+                return;
             ObjLogDiem _objLog = new ObjLogDiem();
             decimal _PhiGui = Convert.ToDecimal(_flex_KichThuc.Rows[_flex_KichThuc.RowSel]["PhiGui"]);
             decimal _PhiNhan = Convert.ToDecimal(_flex_KichThuc.Rows[_flex_KichThuc.RowSel]["PhiNhan"]);
