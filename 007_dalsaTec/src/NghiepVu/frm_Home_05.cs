@@ -109,7 +109,8 @@ namespace dalsaTec.NghiepVu
 
                         string StrNguoiGui = xx[0]["NguoiGui"].ToString();
                         // NguoiGui is "DienThoai$TenGoi$Email", so "P$N$E" becomes "P,N".
-                        StrNguoiGui = StrNguoiGui.Split('$')[0] + "," + StrNguoiGui.Split('$')[1];
+                        string[] arrNguoiGui = StrNguoiGui.Split('$');
+                        StrNguoiGui = arrNguoiGui[0] + (arrNguoiGui.Length > 1 ? "," + arrNguoiGui[1] : "");
                         string NodungGD = "Tiền cọc giao đơn hàng của  " + StrNguoiGui;
 
                         _entu.Add(new Entity("NoiDung", System.Data.DbType.String, NodungGD));
@@ -203,6 +204,7 @@ namespace dalsaTec.NghiepVu
         private void Ucl_Home_05_Load(object sender, EventArgs e)
         {
             Set_Titel();
+            if (this.IsDisposed) return;
             _flex.Styles.Normal.WordWrap = true;
             Load_data_2_grid();
             _timer.Enabled = true;
