@@ -95,9 +95,13 @@ namespace dalsaTec.NghiepVu
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                _timer.Enabled = false;
+                base.Show();
+                System.Windows.Forms.MessageBox.Show(this, ex.Message);
+                _date_colse = DateTime.Now;
+                _timer.Enabled = true;
             }
         }
 
