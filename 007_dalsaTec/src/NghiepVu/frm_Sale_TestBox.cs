@@ -51,15 +51,22 @@ namespace dalsaTec.NghiepVu
 
         private void Btn_status_Click(object sender, EventArgs e)
         {
-            var bRead = new byte[3];
-            var Num = _flex_Ngan.Rows[_flex_Ngan.RowSel]["MaNgan"].ToString();
-            // MaNgan must read "door-board" with both parts from 0 to 255. For example, "12-3"
-            // gives door 12 on board 3. A value without '-' or out of byte range throws here.
-            var board = Convert.ToByte(Num.Split('-')[1]);
-            var door = Convert.ToByte(Num.Split('-')[0]);
+            try
+            {
+                var bRead = new byte[3];
+                var Num = _flex_Ngan.Rows[_flex_Ngan.RowSel]["MaNgan"].ToString();
+                // MaNgan must read "door-board" with both parts from 0 to 255. For example, "12-3"
+                // gives door 12 on board 3. A value without '-' or out of byte range throws here.
+                var board = Convert.ToByte(Num.Split('-')[1]);
+                var door = Convert.ToByte(Num.Split('-')[0]);
 
-            // bRead is filled by the panel call, and only its first byte is shown as the code.
-            MessageBox.Show(Cmd._epanel.PanelReadClockStatus(door, board, ref bRead) + " Cod: " + bRead[0]);
+                // bRead is filled by the panel call, and only its first byte is shown as the code.
+                MessageBox.Show(Cmd._epanel.PanelReadClockStatus(door, board, ref bRead) + " Cod: " + bRead[0]);
+            }
+            catch (Exception Err)
+            {
+                MessageBox.Show(Err.Message);
+            }
         }
 
         private void Btn_OpenLock_Click(object sender, EventArgs e)
