@@ -104,6 +104,7 @@ namespace dalsaTec.NghiepVu
             this.Hide();
             ucl_Home.ShowDialog(this);
             this.Show();
+            _date_colse = DateTime.Now;
             _timer.Enabled = true;
         }
 
