@@ -39,9 +39,11 @@ namespace dalsaTec.UI
             IDE_Web.AppCode.PortThietBi et = new IDE_Web.AppCode.PortThietBi();
             et.ComBox = cbo_Money.Text;
             et.ComLock = cbo_Lock.Text;
-            // This conversion runs before any value is written, so text that is not a plain
-            // integer stops the whole save.
-            et.SoLuongTien = Convert.ToInt32(txt_SLMG.Text);
+            // This conversion runs before any value is written; text that is not a plain
+            // integer is taken as 0.
+            int soLuongTien;
+            int.TryParse(txt_SLMG.Text, out soLuongTien);
+            et.SoLuongTien = soLuongTien;
             et.ComBarCode = cbo_Barcode.Text;
             IDE_Web.AppCode.CmdKEEPS.et_PortThietBi = et;
 
