@@ -50,7 +50,7 @@ namespace dalsaTec.NghiepVu
                 // String 17 must hold at least two characters, or Substring throws
                 // ArgumentOutOfRangeException.
                 s = s.Substring(s.Length - 2, 2);
-                if (!(_tbl_MenhGia.Select("Notes='" + s.Trim() + "'").Length > 0))
+                if (_tbl_MenhGia == null || !(_tbl_MenhGia.Select("Notes='" + s.Trim() + "'").Length > 0))
                     int_Slepp_Tien = 30000;
                 _dt_Run = DateTime.Now;
             }
@@ -63,7 +63,7 @@ namespace dalsaTec.NghiepVu
                 s = s.Substring(s.Length - 2, 2);
                 bool b_ = false;
 
-                DataRow[] dr = _tbl_MenhGia.Select("Notes='" + s.Trim() + "'");
+                DataRow[] dr = _tbl_MenhGia == null ? new DataRow[0] : _tbl_MenhGia.Select("Notes='" + s.Trim() + "'");
                 if (dr.Length > 0)
                 {
                     // A note counts only when the stored procedure returns 100. Any other result
