@@ -253,7 +253,7 @@ namespace Welvidor.ThietBi
                     data = data.Substring(data.Length - 2, 2);
                     // A code with no row in the denomination table is not recorded and delays the
                     // next cycle by 30 s.
-                    if (_tbl_MenhGia.Select("Notes='" + data.Trim() + "'").Length != 0)
+                    if (_tbl_MenhGia != null && _tbl_MenhGia.Select("Notes='" + data.Trim() + "'").Length != 0)
                     {
                     }
                     else int_Slepp_Tien = 30000;
@@ -264,9 +264,9 @@ namespace Welvidor.ThietBi
 
                     String data = _objeBox._propertyTCD[17]._String;
                     data = data.Substring(data.Length - 2, 2);
-                    // 100 is the success result; any other result ends the loop after this cycle
-                    // by re-enabling Start.
-                    if (Insert_Record_to_2_Diem_Tien(data.Trim()) != 100)
+                    // 100 is the success result; any other result, or no denomination table, ends
+                    // the loop after this cycle by re-enabling Start.
+                    if (_tbl_MenhGia == null || Insert_Record_to_2_Diem_Tien(data.Trim()) != 100)
                     {
                         tol_Start.Enabled = true;
                         tol_Stop.Enabled = false;
