@@ -92,22 +92,28 @@ namespace dalsaTec.NghiepVu.ColseOpen.Box
         /// </summary>
         private void OpenPort()
         {
-            if (LOAIPHIEU == 81)
+            // A row value that cannot be converted would otherwise end the kiosk from this
+            // thread; the mail is skipped instead.
+            try
             {
-                SendMail_LayDo_ve_Ship();
+                if (LOAIPHIEU == 81)
+                {
+                    SendMail_LayDo_ve_Ship();
+                }
+                else if (LOAIPHIEU == 71)
+                {
+                    SendEmail_GuiDo_V2();
+                }
+                else if (LOAIPHIEU == 80)
+                {
+                    return;
+                }
+                else
+                {
+                    SendEmail();
+                }
             }
-            else if (LOAIPHIEU == 71)
-            {
-                SendEmail_GuiDo_V2();
-            }
-            else if (LOAIPHIEU == 80)
-            {
-                return;
-            }
-            else
-            {
-                SendEmail();
-            }
+            catch { }
         }
 
 
