@@ -458,6 +458,8 @@ namespace dalsaTec.UI
             } catch { }
             try
             {
+                // While an upload is still running, the remaining rows go with the next upload.
+                if (Upload_thread != null && Upload_thread.IsAlive) return;
                 Upload_thread = null;
                 // A new background upload starts after every closed session. IsBackground keeps it
                 // from holding the process open on exit.
@@ -643,12 +645,12 @@ namespace dalsaTec.UI
         private void SerialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             // This runs on a serial-port thread, so the text box is set through Invoke.
-            // ReadExisting returns whatever has arrived so far, and each chunk replaces the box
-            // value.
+            // ReadExisting returns whatever has arrived so far, and each chunk is appended to the
+            // box value, which starts again once it holds 6 or more characters.
             string Inputdata = serialPort1.ReadExisting();
             if (Inputdata == string.Empty) return;
             this.Invoke(new Action(() => {
-                txt_MaVach.Value = Inputdata;
+                txt_MaVach.Value = (txt_MaVach.Text.Length >= 6 ? "" : txt_MaVach.Text) + Inputdata;
             }));
         }
         private void ThreadBarcode()
