@@ -27,7 +27,10 @@ namespace Welvidor.ThietBi
             PortThietBi s = new PortThietBi();
             s.ComBox = cbo_Money.Text;
             s.ComLock = cbo_Lock.Text;
-            s.SoLuongTien = Convert.ToInt32(txt_SLMG.Text);
+            // Text that is not a plain integer is taken as 0 instead of stopping the save.
+            int soLuongTien;
+            int.TryParse(txt_SLMG.Text, out soLuongTien);
+            s.SoLuongTien = soLuongTien;
             s.ComBarCode = cbo_Barcode.Text;
             s.LockVersion = cbo_VersionLock.Text;
             if (dc_Hour.Text.Trim().Length > 0) s.HourDayBiiling = Convert.ToDecimal(dc_Hour.Text);
