@@ -53,8 +53,7 @@ namespace Welvidor.ThietBi.Control.New
             {
                 byte[] _data = new byte[3];
                 // MaNgan holds "panel-port", for example "2-5" gives panel 2, port 5. A missing
-                // part or a value over 255 throws, and the catch below then ends the tap with no
-                // change.
+                // part or a value over 255 throws, and the catch below then shows the error.
                 byte _PortOpen = Convert.ToByte(_flex.Rows[_flex.RowSel]["MaNgan"].ToString().Split('-')[1]);
                 byte _PanalOpen = Convert.ToByte(_flex.Rows[_flex.RowSel]["MaNgan"].ToString().Split('-')[0]);
                 int _Status = Cmd._epanel.PanelOpenClock(_PanalOpen, _PortOpen, ref _data, IDE_Web.AppCode.CmdKEEPS.et_PortThietBi.ComLock);
@@ -96,8 +95,13 @@ namespace Welvidor.ThietBi.Control.New
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                _timer.Enabled = false;
+                this.Show();
+                MessageBox.Show(this, ex.Message);
+                _date_colse = DateTime.Now;
+                _timer.Enabled = true;
             }
         }
 
