@@ -33,7 +33,7 @@ namespace TALVONIA.BLL.DMS
         /// </summary>
         public string TALVONIAException
         {
-            // Overwritten by every wrapper call except AddNew(ListDataEntity); read it right after
+            // Overwritten by every wrapper call; read it right after
             // the call you need to check.
             get { return _TALVONIAException; }
         }
@@ -240,9 +240,9 @@ namespace TALVONIA.BLL.DMS
         /// <returns>Trả về số bản ghi thêm mới thành công</returns>
         public int AddNew(ListDataEntity Item)
         {
-           // The error text is not copied here, so TALVONIAException still holds the result of the
-           // previous call.
-           return _objCmd.AddNew(Item);
+           int intTemp = _objCmd.AddNew(Item);
+           _TALVONIAException = _objCmd.TALVONIAException;
+           return intTemp;
         }
 
         /// <summary>

@@ -140,12 +140,13 @@ namespace TALVONIA.KEEP.BLL.DMS
 		}
 
 		/// <summary>
-		/// This overload does not copy the data-layer message, so TALVONIAException still shows the
-		/// message from the previous call.
+		/// This overload copies the data layer's message into TALVONIAException, as the others do.
 		/// </summary>
 		public int AddNew(ListDataEntity Item)
 		{
-			return _objCmd.AddNew(Item);
+			int _Result = _objCmd.AddNew(Item);
+			_TALVONIAException = _objCmd.TALVONIAException;
+			return _Result;
 		}
 
 		public int DeleteByID(string ID)

@@ -33,7 +33,7 @@ namespace TALVONIA.KEEP.BLL.DMS
         /// </summary>
         public string TALVONIAException
         {
-            // Overwritten by every wrapper call except AddNew(ListDataEntity).
+            // Overwritten by every wrapper call.
             get { return _TALVONIAException; }
         }
 
@@ -237,9 +237,9 @@ namespace TALVONIA.KEEP.BLL.DMS
         /// <returns>Trả về số bản ghi thêm mới thành công</returns>
         public int AddNew(ListDataEntity Item)
         {
-           // The error text is not copied here, so TALVONIAException still holds the result of the
-           // previous call.
-           return _objCmd.AddNew(Item);
+           int intTemp = _objCmd.AddNew(Item);
+           _TALVONIAException = _objCmd.TALVONIAException;
+           return intTemp;
         }
 
         /// <summary>

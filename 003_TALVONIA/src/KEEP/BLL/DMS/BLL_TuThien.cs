@@ -130,7 +130,9 @@ namespace TALVONIA.KEEP.BLL.DMS
 
         public int AddNew(ListDataEntity Item)
         {
-            return _objCmd.AddNew(Item);
+            int intTemp = _objCmd.AddNew(Item);
+            _TALVONIAException = _objCmd.TALVONIAException;
+            return intTemp;
         }
 
         public int DeleteByID(string ID)

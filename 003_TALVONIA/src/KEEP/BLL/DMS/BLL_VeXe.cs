@@ -120,12 +120,13 @@ namespace TALVONIA.KEEP.BLL.DMS
             return result;
         }
         /// <summary>
-        /// This overload does not copy the data layer's message, so TALVONIAException still holds
-        /// whatever the previous call left there.
+        /// This overload copies the data layer's message into TALVONIAException, as the others do.
         /// </summary>
         public int AddNew(ListDataEntity Item)
         {
-            return _objCmd.AddNew(Item);
+            int result = _objCmd.AddNew(Item);
+            _TALVONIAException = _objCmd.TALVONIAException;
+            return result;
         }
         public int DeleteByID(string ID)
         {
