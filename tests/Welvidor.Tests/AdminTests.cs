@@ -160,8 +160,11 @@ namespace Welvidor.Tests
                 Assert.Equal("25/" + user, NganState(ngan));
                 Pick(f, "_flex", "FK_SoNganID", ngan);
                 Call(f, "Tol_Pay_Click");
+                // An edit saved afterwards keeps the payment.
+                Get<TelsaRel.AZICTC1TextBox>(f, "txt_GhiChu").Value = "Sửa";
+                Call(f, "Tol_save_Click");
             }
-            Assert.True(Convert.ToBoolean(One("select IsPay from T_THUETU where FK_UserID=" + user)));
+            Assert.Equal("1/Sửa", One("select concat(IsPay, '/', GhiChu) from T_THUETU where FK_UserID=" + user));
         }
 
         [Fact]

@@ -34,11 +34,16 @@ namespace Welvidor.Tests
         [Fact]
         public void SetLogIn_shows_only_the_bars_granted_to_the_user()
         {
-            string phone = "08" + new Random().Next(10000000, 99999999), module = Guid.NewGuid().ToString();
+            string phone = "08" + new Random().Next(10000000, 99999999);
             CmdKEEPS.ObjCmd.ExecuteObj("insert into T_Users (DienThoai, TenGoi, RoleName) values ('" + phone + "', 'Nhân viên', 2)");
             int user = Convert.ToInt32(CmdKEEPS.ObjCmd.GetListDataSet("select PK_ID from T_Users where DienThoai='" + phone + "'").Tables[0].Rows[0][0]);
-            CmdKEEPS.ObjCmd.ExecuteObj("insert into T_Module (PK_ID, Ma, LoaiID) values ('" + module + "', 'QT_TSTC', 0)");
-            CmdKEEPS.ObjCmd.ExecuteObj("insert into T_ModuleUser (PK_ID, FK_UserID, FK_ModuleID, LoaiID) values ('" + Guid.NewGuid() + "', " + user + ", '" + module + "', 0)");
+            // An administration bar and the report bar, whose tab is outside the first three panels.
+            foreach (string code in new[] { "QT_TSTC", "BCC2KhoHangCmd" })
+            {
+                string module = Guid.NewGuid().ToString();
+                CmdKEEPS.ObjCmd.ExecuteObj("insert into T_Module (PK_ID, Ma, LoaiID) values ('" + module + "', '" + code + "', 0)");
+                CmdKEEPS.ObjCmd.ExecuteObj("insert into T_ModuleUser (PK_ID, FK_UserID, FK_ModuleID, LoaiID) values ('" + Guid.NewGuid() + "', " + user + ", '" + module + "', 0)");
+            }
             CmdKEEPS.et_UserLogin = new TALVONIA.KEEP.ETL.DMS.ETL_NhanVien { Data = CmdKEEPS.NhanViencmd.GetByID(user.ToString(), null) };
 
             using (frmMain main = new frmMain())
@@ -50,6 +55,7 @@ namespace Welvidor.Tests
                 RibbonTabItem quanTri = Field<RibbonTabItem>(main, "QUANTRI");
                 Assert.True(quanTri.Visible);
                 Assert.False(Field<RibbonTabItem>(main, "DANHMUC").Visible);
+                Assert.True(Field<RibbonTabItem>(main, "INBAOCAO").Visible);
                 quanTri.Select();
                 Assert.True(Find(main, "QT_TSTC").Visible);
                 Assert.False(Find(main, "QTC2NguoiDungCmd").Visible);

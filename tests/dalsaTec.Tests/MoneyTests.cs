@@ -137,6 +137,22 @@ namespace dalsaTec.Tests
         }
 
         [Fact]
+        public void A_note_at_a_station_without_denominations_is_only_logged()
+        {
+            User(0);
+            CmdKEEPS.et_DiemLogin = new ETL_Diem { PK_ID = 900000 + new Random().Next(1, 99999) };
+            using (frm_NapTien f = new frm_NapTien())
+            {
+                f.Show();
+                int logged = Cmd.DataSet_LogDiem.Tables[0].Rows.Count;
+                Device(7022, "insert 3");
+                Assert.True(Pump(() => Cmd.DataSet_LogDiem.Tables[0].Rows.Count > logged, 45));
+                Assert.Equal(0m, CmdKEEPS.et_UserLogin.SoDu);
+                Call(f, "btn_Back_Click");
+            }
+        }
+
+        [Fact]
         public void Staff_collect_dirty_laundry_and_put_clean_laundry_into_a_free_compartment_opening_each_lock()
         {
             int staff = User(3);
