@@ -468,29 +468,10 @@ namespace KEEPING.UI
             if ((l != null && l.Tables.Count != 0) && l.Tables[0].Rows.Count != 0)
             {
 
-                RibbonTabItem DANHMUCt = DANHMUC;
-                RibbonTabItem QUANLYKHOt = QUANLYKHO;
-                RibbonTabItem NGHIEPVUKETOANt = NGHIEPVUKETOAN;
-                RibbonTabItem TAISANCDt = TAISANCD;
-                RibbonTabItem KETCHUYENt = KETCHUYEN;
-                RibbonTabItem GIAVONt = GIAVON;
-                RibbonTabItem THANHPHAMt = THANHPHAM;
-                RibbonTabItem DULIEUBANDAUt = DULIEUBANDAU;
-                RibbonTabItem QUANTRIt = QUANTRI;
-                RibbonTabItem INBAOCAOt = INBAOCAO;
-                bool flag;
-
-                // Hides QUANTRI and INBAOCAO. flag then copies QUANTRI's new value (false), so
-                // every other tab is hidden too.
-                QUANTRIt.Visible = INBAOCAOt.Visible = false;
-                DULIEUBANDAUt.Visible = flag = QUANTRIt.Visible;
-                THANHPHAMt.Visible = flag;
-                GIAVONt.Visible = flag;
-                KETCHUYENt.Visible = flag;
-                TAISANCDt.Visible = flag;
-                NGHIEPVUKETOANt.Visible = flag;
-                QUANLYKHOt.Visible = flag;
-                DANHMUCt.Visible = flag;
+                // Every tab is hidden first; an allowed bar below shows its tab again.
+                QUANTRI.Visible = INBAOCAO.Visible = false;
+                DULIEUBANDAU.Visible = THANHPHAM.Visible = GIAVON.Visible = KETCHUYEN.Visible = false;
+                TAISANCD.Visible = NGHIEPVUKETOAN.Visible = QUANLYKHO.Visible = DANHMUC.Visible = false;
 
                 // Only the bars in the panels checked below are considered. Tabs for any other
                 // panels stay hidden whatever codes the user has.
@@ -503,10 +484,9 @@ namespace KEEPING.UI
                         // code. Renaming a bar in the designer therefore removes it for every
                         // non-admin user.
                         if (l.Tables[0].Select("Ma='" + c.Name.Trim() + "'").Length == 0) continue;
-                        RibbonTabItem DANHMUCt1 = DANHMUC;
                         // A bar that is allowed also makes its tab visible, so a tab appears only
                         // when at least one of its groups is allowed.
-                        c.Visible = DANHMUCt1.Visible = flag = true;
+                        c.Visible = DANHMUC.Visible = true;
                     }
                 }
                 foreach (Control c in rip_NVKeToan.Controls)
@@ -515,8 +495,7 @@ namespace KEEPING.UI
                     {
                         c.Visible = false;
                         if (l.Tables[0].Select("Ma='" + c.Name.Trim() + "'").Length == 0) continue;
-                        RibbonTabItem NGHIEPVUKETOANt1 = NGHIEPVUKETOAN;
-                        c.Visible = NGHIEPVUKETOANt1.Visible = flag = true;
+                        c.Visible = NGHIEPVUKETOAN.Visible = true;
                     }
                 }
                 foreach (Control c in rip_QuanTri.Controls)
@@ -525,8 +504,7 @@ namespace KEEPING.UI
                     {
                         c.Visible = false;
                         if (l.Tables[0].Select("Ma='" + c.Name.Trim() + "'").Length == 0) continue;
-                        RibbonTabItem QUANTRIt1 = QUANTRI;
-                        c.Visible = QUANTRIt1.Visible = flag =true;
+                        c.Visible = QUANTRI.Visible = true;
                     }
                 }
 
@@ -536,8 +514,7 @@ namespace KEEPING.UI
                     {
                         c.Visible = false;
                         if (l.Tables[0].Select("Ma='" + c.Name.Trim() + "'").Length == 0) continue;
-                        RibbonTabItem QUANLYKHOt1 = QUANLYKHO;
-                        c.Visible = QUANLYKHOt1.Visible = flag = true;
+                        c.Visible = QUANLYKHO.Visible = true;
                     }
                 }
                 foreach (Control c in rip_DLBanDau.Controls)
@@ -546,8 +523,7 @@ namespace KEEPING.UI
                     {
                         c.Visible = false;
                         if (l.Tables[0].Select("Ma='" + c.Name.Trim() + "'").Length == 0) continue;
-                        RibbonTabItem DULIEUBANDAUt1 = DULIEUBANDAU;
-                        c.Visible = DULIEUBANDAUt1.Visible = flag = true;
+                        c.Visible = DULIEUBANDAU.Visible = true;
                     }
                 }
                 foreach (Control c in rip_InBaoCao.Controls)
@@ -556,8 +532,7 @@ namespace KEEPING.UI
                     {
                         c.Visible = false;
                         if (l.Tables[0].Select("Ma='" + c.Name.Trim() + "'").Length == 0) continue;
-                        RibbonTabItem INBAOCAOt1 = INBAOCAO;
-                        c.Visible = INBAOCAOt1.Visible = flag = true;
+                        c.Visible = INBAOCAO.Visible = true;
                     }
                 }
                 foreach (Control c in rip_GiaVon.Controls)
@@ -566,8 +541,7 @@ namespace KEEPING.UI
                     {
                         c.Visible = false;
                         if (l.Tables[0].Select("Ma='" + c.Name.Trim() + "'").Length == 0) continue;
-                        RibbonTabItem GIAVONt1 = GIAVON;
-                        c.Visible = GIAVONt1.Visible = flag = true;
+                        c.Visible = GIAVON.Visible = true;
                     }
                 }
 
