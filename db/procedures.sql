@@ -412,7 +412,7 @@ END//
 --     and must keep its stored value. Such a drop (14 with a compartment) leaves the order for its
 --     customer: stored as 41 (what frm_Home_07 and login_form list) dated now (NgayGui, which the
 --     storage fee counts from), and the compartment taken by it (12, freed by LdShip_Finish);
---   * back office (W/Giat/frm_GiatTELVILIN.3.cs:64-92) sends the full row for new and existing
+--   * back office (W/Giat/frm_GiatTELVILIN.ShipAndLog.cs:64-92) sends the full row for new and existing
 --     orders, without TinhTrang for a new one.
 -- So an existing row keeps a column whose parameter is NULL (COALESCE), unlike the other upserts.
 -- Both callers send AddOrEdit = false for new and existing rows, and NoiDung1/NoiDung2 are always

@@ -117,8 +117,8 @@ CREATE TABLE T_THPS_GRP (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
 
 -- Stations (locker points, laundry workshops). ETL_Diem.cs; selects "PK_ID,MaDiem,DiaChi,LoaiDiem"
--- (frm_GiatTELVILIN.2.cs:333, frm_BaoCao.cs:148) and "SoTien" (frm_ThueXe.cs:245).
--- LoaiDiem 4 = laundry workshop (frm_GiatTELVILIN.2.cs:355), 5 = locker point (TINH_TRANG.DIEM_TU_GIAT).
+-- (frm_GiatTELVILIN.Tabs.cs:333, frm_BaoCao.cs:148) and "SoTien" (frm_ThueXe.cs:245).
+-- LoaiDiem 4 = laundry workshop (frm_GiatTELVILIN.Tabs.cs:355), 5 = locker point (TINH_TRANG.DIEM_TU_GIAT).
 -- NgayOnline: last heartbeat of the station's device loop (Edit_Diem_Onlie, frm_DieuKhien.cs).
 DROP TABLE IF EXISTS T_Diem;
 CREATE TABLE T_Diem (
@@ -197,7 +197,7 @@ CREATE TABLE T_Diem_PS (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
 
 -- Point log uploaded from the kiosk's local XML log. Edit_LogDiem params (home.cs:420-441),
--- LogDiem (D/AppCode/ListTable.cs), raw SQL (frm_GiatTELVILIN.3.cs:341-369).
+-- LogDiem (D/AppCode/ListTable.cs), raw SQL (frm_GiatTELVILIN.ShipAndLog.cs:341-369).
 DROP TABLE IF EXISTS T_LogDiem;
 CREATE TABLE T_LogDiem (
     ID            VARCHAR(36) NOT NULL,
@@ -303,7 +303,7 @@ CREATE TABLE T_THPSDL (
 -- Business records
 -- ---------------------------------------------------------------------------------------------
 
--- Laundry tickets. ETL_Giat.cs; sv_Edit_Giat inline set (frm_GiatTELVILIN.2.cs:187-221);
+-- Laundry tickets. ETL_Giat.cs; sv_Edit_Giat inline set (frm_GiatTELVILIN.Tabs.cs:187-221);
 -- raw SQL (Xuong/frm_NhanDoGiat.cs:71, Xuong/frm_YeuCauNhanDo.cs:67-90).
 -- TinhTrang 20 at locker, 21 back to workshop, 30 pick-up requested, 31-35 workshop steps,
 -- 40 out, 41 clean in locker, 42 collected, -20 charity (frm_Talmevia.cs TINH_TRANG).
@@ -471,7 +471,7 @@ CREATE TABLE T_SHIP_User (
 -- Pick-up orders brought to the locker by a courier. Same 16 columns as T_SHIP
 -- (ETL_LayDoShip.Field). TinhTrang 40 waiting for the courier, 41 dropped for the customer (the
 -- courier's 14, Edit_LayDoShip), 42 collected
--- (frm_Home_06.cs, frm_Home_07.cs, frm_GiatTELVILIN.3.cs).
+-- (frm_Home_06.cs, frm_Home_07.cs, frm_GiatTELVILIN.ShipAndLog.cs).
 DROP TABLE IF EXISTS T_LayDoShip;
 CREATE TABLE T_LayDoShip (
     PK_SHIP       VARCHAR(36) NOT NULL,
@@ -514,7 +514,7 @@ CREATE TABLE T_SHIP_V2 (
     NoiNhan       VARCHAR(255) NULL,
     Phi           DECIMAL(18,2) NULL,
     ThuHo         DECIMAL(18,2) NULL,
-    TinhTrang     INT NULL,                  -- 41 delivered, 42 finished (frm_GiatTELVILIN.3.cs)
+    TinhTrang     INT NULL,                  -- 41 delivered, 42 finished (frm_GiatTELVILIN.ShipAndLog.cs)
     DTGiao        VARCHAR(255) NULL,
     NguoiGiao     VARCHAR(255) NULL,
     NoiGiao       VARCHAR(255) NULL,

@@ -23,7 +23,7 @@ INSERT INTO T_TSTC (PK_ID, Ten1, Ten2, DienThoai, Email, Zalo, Face, LoaiID, Phi
 -- ---------------------------------------------------------------------------------------------
 -- T_TSTC: status names shown in the status pickers (Bind_data_cbo_TinhTrang, "PK_ID,Ten1"):
 --   laundry tickets: "and LoaiID=1 and PK_ID>19 and PK_ID<50" (Frm_Giat.cs:706,
---   frm_GiatTELVILIN.2.cs:310); rentals: "PK_ID in (31,35,60,61,62,63)" (frm_ThueXe.cs:364).
+--   frm_GiatTELVILIN.Tabs.cs:310); rentals: "PK_ID in (31,35,60,61,62,63)" (frm_ThueXe.cs:364).
 -- Codes and names from frm_Talmevia.cs TINH_TRANG; 30 (pick-up requested) from
 -- Xuong/frm_YeuCauNhanDo.cs (T_Giat.TinhTrang='30').
 -- ---------------------------------------------------------------------------------------------
@@ -46,7 +46,7 @@ INSERT INTO T_TSTC (PK_ID, Ten1, LoaiID) VALUES
 
 -- ---------------------------------------------------------------------------------------------
 -- One station (T_Diem PK_ID 1). LoaiDiem 5 = locker point (TINH_TRANG.DIEM_TU_GIAT; 4 is a
--- laundry workshop, frm_GiatTELVILIN.2.cs:355).
+-- laundry workshop, frm_GiatTELVILIN.Tabs.cs:355).
 -- Its adverts: T_Module rows with Ma = MaDiem and LoaiID 4 (KIEU_DT.HINH_ANH) whose NoiDung is
 -- the picture's URL (D/UI/frm_Main.cs:266), here pictures the web stand-in serves.
 -- ---------------------------------------------------------------------------------------------
