@@ -475,75 +475,13 @@ namespace KEEPING.UI
 
                 // Only the bars in the panels checked below are considered. Tabs for any other
                 // panels stay hidden whatever codes the user has.
-                foreach (Control c in rip_DanhMuc.Controls)
-                {
-                    if (c is RibbonBar)
-                    {
-                        c.Visible = false;
-                        // A ribbon bar is shown only when its control Name, trimmed, equals a Ma
-                        // code. Renaming a bar in the designer therefore removes it for every
-                        // non-admin user.
-                        if (l.Tables[0].Select("Ma='" + c.Name.Trim() + "'").Length == 0) continue;
-                        // A bar that is allowed also makes its tab visible, so a tab appears only
-                        // when at least one of its groups is allowed.
-                        c.Visible = DANHMUC.Visible = true;
-                    }
-                }
-                foreach (Control c in rip_NVKeToan.Controls)
-                {
-                    if (c is RibbonBar)
-                    {
-                        c.Visible = false;
-                        if (l.Tables[0].Select("Ma='" + c.Name.Trim() + "'").Length == 0) continue;
-                        c.Visible = NGHIEPVUKETOAN.Visible = true;
-                    }
-                }
-                foreach (Control c in rip_QuanTri.Controls)
-                {
-                    if (c is RibbonBar)
-                    {
-                        c.Visible = false;
-                        if (l.Tables[0].Select("Ma='" + c.Name.Trim() + "'").Length == 0) continue;
-                        c.Visible = QUANTRI.Visible = true;
-                    }
-                }
-
-                foreach (Control c in rip_QLKho.Controls)
-                {
-                    if (c is RibbonBar)
-                    {
-                        c.Visible = false;
-                        if (l.Tables[0].Select("Ma='" + c.Name.Trim() + "'").Length == 0) continue;
-                        c.Visible = QUANLYKHO.Visible = true;
-                    }
-                }
-                foreach (Control c in rip_DLBanDau.Controls)
-                {
-                    if (c is RibbonBar)
-                    {
-                        c.Visible = false;
-                        if (l.Tables[0].Select("Ma='" + c.Name.Trim() + "'").Length == 0) continue;
-                        c.Visible = DULIEUBANDAU.Visible = true;
-                    }
-                }
-                foreach (Control c in rip_InBaoCao.Controls)
-                {
-                    if (c is RibbonBar)
-                    {
-                        c.Visible = false;
-                        if (l.Tables[0].Select("Ma='" + c.Name.Trim() + "'").Length == 0) continue;
-                        c.Visible = INBAOCAO.Visible = true;
-                    }
-                }
-                foreach (Control c in rip_GiaVon.Controls)
-                {
-                    if (c is RibbonBar)
-                    {
-                        c.Visible = false;
-                        if (l.Tables[0].Select("Ma='" + c.Name.Trim() + "'").Length == 0) continue;
-                        c.Visible = GIAVON.Visible = true;
-                    }
-                }
+                ShowGrantedBars(rip_DanhMuc, DANHMUC, l.Tables[0]);
+                ShowGrantedBars(rip_NVKeToan, NGHIEPVUKETOAN, l.Tables[0]);
+                ShowGrantedBars(rip_QuanTri, QUANTRI, l.Tables[0]);
+                ShowGrantedBars(rip_QLKho, QUANLYKHO, l.Tables[0]);
+                ShowGrantedBars(rip_DLBanDau, DULIEUBANDAU, l.Tables[0]);
+                ShowGrantedBars(rip_InBaoCao, INBAOCAO, l.Tables[0]);
+                ShowGrantedBars(rip_GiaVon, GIAVON, l.Tables[0]);
 
                 // Makes NGHIEPVUKETOAN the selected tab after visibility is settled. This runs
                 // even when that tab was left hidden because none of its bars matched.
@@ -552,6 +490,25 @@ namespace KEEPING.UI
             }
 
 
+        }
+
+        /// <summary>
+        /// A ribbon bar is shown only when its control Name, trimmed, equals a Ma code. Renaming a
+        /// bar in the designer therefore removes it for every non-admin user. A bar that is allowed
+        /// also makes its tab visible, so a tab appears only when at least one of its groups is
+        /// allowed.
+        /// </summary>
+        void ShowGrantedBars(Control panel, RibbonTabItem tab, System.Data.DataTable codes)
+        {
+            foreach (Control c in panel.Controls)
+            {
+                if (c is RibbonBar)
+                {
+                    c.Visible = false;
+                    if (codes.Select("Ma='" + c.Name.Trim() + "'").Length == 0) continue;
+                    c.Visible = tab.Visible = true;
+                }
+            }
         }
     }
 }
