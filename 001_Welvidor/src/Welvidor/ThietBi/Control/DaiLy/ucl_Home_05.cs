@@ -118,7 +118,8 @@ namespace Welvidor.ThietBi.Control.DaiLy
                     string _hoten_sdt = _listRows[0]["NguoiGui"].ToString();
                     // NguoiGui is DienThoai$TenGoi$Email. Only phone and name are kept, so
                     // "0901$An$a@b" becomes "0901,An".
-                    _hoten_sdt = _hoten_sdt.Split('$').Length > 1 ? _hoten_sdt.Split('$')[0] + "," + _hoten_sdt.Split('$')[1] : _hoten_sdt;
+                    string[] _parts = _hoten_sdt.Split('$');
+                    _hoten_sdt = _parts.Length > 1 ? _parts[0] + "," + _parts[1] : _hoten_sdt;
 
                     string _nhan = "Tiền cọc giao đơn hàng của  " + _hoten_sdt;
 
