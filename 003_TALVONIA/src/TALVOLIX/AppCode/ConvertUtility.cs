@@ -177,7 +177,6 @@ namespace TALVOLIX.AppCode
                         // Under a "," decimal culture only the "." group marks are removed, so
                         // "1.234,50" parses as 1234.50.
                         t = t.Replace(".", "");
-                        t = t.Replace(",", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         decimal tempValue = Convert.ToDecimal(t);
                         return tempValue;
                     }
@@ -209,7 +208,6 @@ namespace TALVOLIX.AppCode
                     if (NumberFormatInfo.CurrentInfo.NumberDecimalSeparator == ",")
                     {
                         t = t.Replace(".", "");
-                        t = t.Replace(",", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         double tempValue = Convert.ToDouble(t);
                         return tempValue;
                     }
