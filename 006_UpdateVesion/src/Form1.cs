@@ -30,7 +30,7 @@ namespace UpdateVesion
 
         string m_PathSRVDLL = @"\Update\Eden\";
         // App.config's ServiceHost, when set, points the update server at this machine.
-        string m_Server = System.Configuration.ConfigurationManager.AppSettings["ServiceHost"] ?? "http://www.updateserver.example";
+        string m_Server = System.Configuration.ConfigurationManager.AppSettings["ServiceHost"] ?? "https://www.updateserver.example";
 
         private System.ComponentModel.IContainer components = null;
 

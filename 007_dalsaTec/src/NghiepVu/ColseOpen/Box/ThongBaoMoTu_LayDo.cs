@@ -191,7 +191,7 @@ namespace dalsaTec.NghiepVu.ColseOpen.Box
         private void Call_Web(WinEmail objEmail)
         {
             string dlData = Newtonsoft.Json.JsonConvert.SerializeObject(objEmail);
-            string url = "http://api.tuthongminh.example/Service.svc/Win/SendMail.html";
+            string url = "https://api.tuthongminh.example/Service.svc/Win/SendMail.html";
             string kq = "";
 
             // Failures are swallowed, so the screen never learns that a mail was not sent.

@@ -158,7 +158,7 @@ namespace dalsaTec.NghiepVu.ColseOpen.Box
             if (Client_SendMail(IDE_Web.AppCode.CmdKEEPS.et_UserLogin.Email, p.Title1, p.Body1) == 100) return;
 
             string json = Newtonsoft.Json.JsonConvert.SerializeObject(p);
-            string URL = "http://mail.lockerservice.example/Service.svc/Win/SendMail.html";
+            string URL = "https://mail.lockerservice.example/Service.svc/Win/SendMail.html";
             string sReceiveResult = "";
             // A failed POST is swallowed and the reply is never read, so the thread ends quietly.
             try
@@ -201,7 +201,7 @@ namespace dalsaTec.NghiepVu.ColseOpen.Box
             if (Client_SendMail(this.p_Row["Email"].ToString(), p.Title1, p.Body1) == 100) return;
 
             string json = Newtonsoft.Json.JsonConvert.SerializeObject(p);
-            string URL = "http://mail.lockerservice.example/Service.svc/Win/SendMail.html";
+            string URL = "https://mail.lockerservice.example/Service.svc/Win/SendMail.html";
             string sReceiveResult = "";
             try
             {
@@ -239,7 +239,7 @@ namespace dalsaTec.NghiepVu.ColseOpen.Box
             if (Client_SendMail(IDE_Web.AppCode.CmdKEEPS.et_UserLogin.Email, p.Title1, p.Body1) == 100) p.ID1 = "NOT";
 
             string json = Newtonsoft.Json.JsonConvert.SerializeObject(p);
-            string URL = "http://mail.lockerservice.example/Service.svc/Win/SendMail.html";
+            string URL = "https://mail.lockerservice.example/Service.svc/Win/SendMail.html";
             string sReceiveResult = "";
             try
             {
@@ -265,7 +265,7 @@ namespace dalsaTec.NghiepVu.ColseOpen.Box
             if (Client_SendMail(this.p_Row["NguoiGui"].ToString().Split('$')[2], p.Title1, p.Body1) == 100) return;
 
             string json = Newtonsoft.Json.JsonConvert.SerializeObject(p);
-            string URL = "http://mail.lockerservice.example/Service.svc/Win/SendMail.html";
+            string URL = "https://mail.lockerservice.example/Service.svc/Win/SendMail.html";
             string sReceiveResult = "";
             try
             {

@@ -236,7 +236,7 @@ namespace Welvidor.ThietBi.Control.New.ColseOpen.Box
             // Both mails go in one JSON POST. Any failure is swallowed, so nothing is retried and
             // the screen is unaffected.
             string str = Newtonsoft.Json.JsonConvert.SerializeObject(objEmail);
-            string address = "http://api.smartlocker.example/Service.svc/Win/SendMail.html";
+            string address = "https://api.smartlocker.example/Service.svc/Win/SendMail.html";
             string str2 = "";
             try
             {
