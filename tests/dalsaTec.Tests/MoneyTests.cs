@@ -185,6 +185,22 @@ namespace dalsaTec.Tests
             Assert.True(Opened(clean));
             Assert.Equal(clean, Int("select FK_NganID from T_Giat where TinhTrang=41 and PK_ID='" + g2 + "'"));
             Assert.Equal(11, Int("select TinhTrang from T_Diem_Ngan where PK_ID=" + clean));
+
+            // The lock test (frm_Sale's "Kiểm tra tủ") opens the chosen compartment; at a station with no
+            // compartments there is none to open.
+            using (frm_Sale_TestBox f = new frm_Sale_TestBox())
+            {
+                f.Show();
+                Select(f, "_flex_KichThuc", "PK_ID", 18);
+                Call(f, "_flex_KichThuc_RowColChange");
+                Select(f, "_flex_Ngan", "PK_ID", clean);
+                Assert.Single(Dialogs(f, () => Call(f, "Btn_OpenLock_Click")));
+                Assert.True(Opened(clean));
+                Exec("insert into T_Diem (MaDiem, DiaChi, LoaiDiem, SoTien) values ('T" + clean + "', 'Số " + clean + "', 5, 0)");
+                CmdKEEPS.et_DiemLogin = new ETL_Diem { Data = CmdKEEPS.Diemcmd.GetByID(One("select PK_ID from T_Diem where MaDiem='T" + clean + "'").ToString(), null) };
+                Call(f, "_flex_KichThuc_RowColChange");
+                Assert.Empty(Dialogs(f, () => Call(f, "Btn_OpenLock_Click")));
+            }
         }
     }
 }

@@ -71,6 +71,8 @@ namespace dalsaTec.NghiepVu
 
         private void Btn_OpenLock_Click(object sender, EventArgs e)
         {
+            // Rows.Fixed is 0, so an empty grid has no row to read.
+            if (_flex_Ngan.Rows.Count == 0) return;
             // Num is read before the try block so that the error message can show which
             // compartment failed.
             var Num = _flex_Ngan.Rows[_flex_Ngan.RowSel]["MaNgan"].ToString();

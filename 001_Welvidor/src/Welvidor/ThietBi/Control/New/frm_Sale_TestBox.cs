@@ -109,6 +109,8 @@ namespace Welvidor.ThietBi.Control.New
 
         private void Btn_OpenLock_Click(object sender, EventArgs e)
         {
+            // Rows.Fixed is 0, so an empty grid has no row to read.
+            if (this._flex_Ngan.Rows.Count == 0) return;
             // The code is read before the try so the catch message can append it.
             string readcock = this._flex_Ngan.Rows[this._flex_Ngan.RowSel]["MaNgan"].ToString();
             try

@@ -83,17 +83,23 @@ namespace Welvidor.ThietBi.Control.Sale
         private void Btn_status_Click(object sender, EventArgs e)
         {
             byte[] textpass = new byte[3];
-            var _Ngan = _flex_Ngan.Rows[_flex_Ngan.RowSel ]["MaNgan"].ToString();
-            // MaNgan is read as "panel-no", so "3-12" gives panel 3 and lock 12. Each part must
-            // fit a byte, 0 to 255.
-            byte no = Convert.ToByte(_Ngan.Split('-')[1]);
-            byte panel = Convert.ToByte(_Ngan.Split('-')[0]);
+            try
+            {
+                var _Ngan = _flex_Ngan.Rows[_flex_Ngan.RowSel ]["MaNgan"].ToString();
+                // MaNgan is read as "panel-no", so "3-12" gives panel 3 and lock 12. Each part must
+                // fit a byte, 0 to 255.
+                byte no = Convert.ToByte(_Ngan.Split('-')[1]);
+                byte panel = Convert.ToByte(_Ngan.Split('-')[0]);
 
-            MessageBox.Show(KEEPING.AppCode.Cmd._epanel.PanelReadClockStatus(panel, no, ref textpass) + " Cod: " + textpass[0]);
+                MessageBox.Show(KEEPING.AppCode.Cmd._epanel.PanelReadClockStatus(panel, no, ref textpass) + " Cod: " + textpass[0]);
+            }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         private void Btn_OpenLock_Click(object sender, EventArgs e)
         {
+            // Rows.Fixed is 0, so an empty grid has no row to read.
+            if (_flex_Ngan.Rows.Count == 0) return;
             // This is read before the try so the error message can name the compartment.
             var _Ngan_Lay_Do = _flex_Ngan.Rows[_flex_Ngan.RowSel]["MaNgan"].ToString();
             try
