@@ -410,6 +410,14 @@ namespace dalsaTec.Tests
             Exec("update T_Diem_Ngan set Khoa=3 where LoaiNgan=15 and Khoa=2");
             try { Assert.Equal(new[] { "frm_Keybourd", "frm_MessageBox:Không còn ngăn trống!" }, Deposit(100, Phone(poor), 15, f => { })); }
             finally { Exec("update T_Diem_Ngan set Khoa=2 where Khoa=3"); }
+
+            // A number corrected on the keypad (backspace) before Enter is the one the form keeps.
+            using (frm_GUIDO_V2 f = new frm_GUIDO_V2 { LOAIPHIEU = 100 })
+            using (Driver d = new Driver(f).On("frm_Keybourd", k => { Type(k, "080"); Call(k, "Btn_back_Click"); Call(k, "Btn_enter_Click1"); }))
+            {
+                f.Show();
+                Assert.Equal("08", Get<Control>(f, "txt_SoDienThoai").Text);
+            }
         }
 
         [Fact]

@@ -138,6 +138,8 @@ namespace dalsaTec.UI
         {
             _date_colse = DateTime.Now;
             this.txt_So.Value = "";
+            // In phone modes the bound textbox follows the correction, as it follows each digit.
+            if (this.LoaiPhieu != 700) _txtBox.Value = this.txt_So.Text;
         }
 
         private void Btn_back_Click(object sender, EventArgs e)
@@ -147,6 +149,7 @@ namespace dalsaTec.UI
             {
                 // On empty text Substring throws, and the catch turns backspace into a no-op.
                 this.txt_So.Value = this.txt_So.Text.Substring(0, this.txt_So.Text.Length - 1);
+                if (this.LoaiPhieu != 700) _txtBox.Value = this.txt_So.Text;
             }
             catch { }
         }
