@@ -90,6 +90,10 @@ namespace dalsaTec.Tests
                 Call(form, "WB_ReadBarcode", "zz" + new Random().Next(1000, 9999));
                 Assert.Null(CmdKEEPS.et_UserLogin);
                 Assert.Equal(200, typeof(frm_Main).GetField("_rowIndex", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                // The clock shows that picture, also while the ports are unset (frm_Config closed without saving).
+                CmdKEEPS.et_PortThietBi = null;
+                Call(form, "_timer_Tick", null, EventArgs.Empty);
+                Assert.Equal(0, typeof(frm_Main).GetField("_rowIndex", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
             }
         }
 
