@@ -199,12 +199,13 @@ namespace Welvidor.ThietBi
                     // The status is kept in err, and the completion handler reads the device flags
                     // only when it is 0.
                     err = _objeBox.Boxcommand(SLMenhGia);
-                    txt_NoiDung.Value = "Chay dc....." + err;
+                    // The worker thread hands the text to the UI thread that owns the box.
+                    this.Invoke(new Action(() => txt_NoiDung.Value = "Chay dc....." + err));
                 }
             }
             catch (Exception error)
             {
-                txt_NoiDung.Value = " Error: " + error.Message + " Ma loi :" + err;
+                this.Invoke(new Action(() => txt_NoiDung.Value = " Error: " + error.Message + " Ma loi :" + err));
             }
         }
         private void bw_ProgressChanged(object sender, ProgressChangedEventArgs e)
