@@ -52,6 +52,9 @@ namespace KEEPING.Admin
             // fresh object.
             if (row["PK_ID"].ToString().Length > 0)
                 O.Data =IDE_Web.AppCode.CmdKEEPS.TSTCmd.GetByID(row["PK_ID"].ToString(), null);
+            // The row's values, as edited in the grid, are what is saved.
+            foreach (DataColumn item in ((DataTable)_flex.DataSource).Columns)
+                O.Data[item.ColumnName].EntityValue = row[item.ColumnName];
            
             int ID = IDE_Web.AppCode.CmdKEEPS.TSTCmd.AddNew(O.Data);
             if (ID > 1)
