@@ -312,6 +312,42 @@ namespace Welvidor.Tests
             }
         }
 
+        /// <summary>The shop's orders of the point are listed from the shop service and the chosen one is marked complete
+        /// there; when the service can't be reached, the operator is told.</summary>
+        [Fact]
+        public void Console_marks_a_shop_order_complete_and_tells_when_the_shop_is_unreachable()
+        {
+            int diem = Diem(), id = Convert.ToInt32(Uniq());
+            string orders = System.IO.Path.Combine(Environment.GetEnvironmentVariable("KEEPING_RUN") ?? "/tmp/keeping", "web", "shop", "orders.json");
+            Newtonsoft.Json.Linq.JArray all = Newtonsoft.Json.Linq.JArray.Parse(System.IO.File.ReadAllText(orders));
+            all.Add(Newtonsoft.Json.Linq.JObject.FromObject(new { PK_ORDER_ID = id, C_CODE = "DH" + id, C_USER_ID = 2, C_DIEM_TU_ID = diem.ToString(), C_STATUS = 0 }));
+            System.IO.File.WriteAllText(orders, all.ToString());
+            Login(User(diem, 2));
+            string host = KEEPING.AppCode.CreateRequest.ServiceHost;
+            KEEPING.AppCode.CreateRequest.ServiceHost = "http://127.0.0.1:8090";
+            try
+            {
+                using (frm_GiatTELVILIN f = Console(diem, "tab_MKDonHang"))
+                {
+                    C1FlexGrid g = Get<C1FlexGrid>(f, "_MK_Flex");
+                    g.Select(RowOf(g, "PK_ORDER_ID", id), 1);
+                    Call(f, "Btn_HoanThanh_Click");
+                    Assert.Equal(1, (int)Newtonsoft.Json.Linq.JArray.Parse(System.IO.File.ReadAllText(orders)).Single(o => (int)o["PK_ORDER_ID"] == id)["C_STATUS"]);
+                    KEEPING.AppCode.CreateRequest.ServiceHost = "http://127.0.0.1:9";
+                    int told = 0;
+                    using (Yes y = new Yes("MessageBoxForm", m => { told++; m.DialogResult = DialogResult.OK; }))
+                    {
+                        Call(f, "Btn_HoanThanh_Click");
+                        // The list can't be loaded either, so there is no order to mark.
+                        Call(f, "Btn_timkiem_Click");
+                        Call(f, "Btn_HoanThanh_Click");
+                    }
+                    Assert.Equal(1, told);
+                }
+            }
+            finally { KEEPING.AppCode.CreateRequest.ServiceHost = host; }
+        }
+
         // ---- frm_ThueXe ------------------------------------------------------------------------------
         /// <summary>A new rental is saved for the chosen customer (the item's price 20,000, quantity 2), paid (balance → point takings), then edited
         /// in the list while another customer is chosen: it keeps its customer and pick-up date, and saves the return date.</summary>

@@ -213,6 +213,8 @@ namespace Welvidor.Giat
 
         private void Mk_Update()
         {
+            // Rows.Count of 1 means only the header row, so there is no order to mark.
+            if (_MK_Flex.Rows.Count == 1) return;
             KEEPING.AppCode.MK_UpDon _oInput = new KEEPING.AppCode.MK_UpDon();
             _oInput.C_CODE = _MK_Flex.Rows[_MK_Flex.RowSel]["C_CODE"].ToString();
             _oInput.PK_ORDER_ID = Convert.ToInt32(_MK_Flex.Rows[_MK_Flex.RowSel]["PK_ORDER_ID"]);
@@ -229,7 +231,7 @@ namespace Welvidor.Giat
             }
             catch
             {
-
+                DevComponents.DotNetBar.MessageBoxEx.Show("Lưu dữ liệu không hoàn thành!", "Hệ thống", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
