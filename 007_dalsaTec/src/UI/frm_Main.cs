@@ -213,7 +213,8 @@ namespace dalsaTec.UI
         {
             lbl_Title.Text = "BẤM GỬI ĐỒ VÀO TỦ";
             // A ComBarCode of "0" means no serial scanner. Otherwise a closed port is retried on
-            // every one-second tick. Ports left unset (frm_Config closed without saving) mean no scanner yet.
+            // every one-second tick. Ports left unset (frm_Config closed without saving) mean no
+            // scanner yet.
             if (IDE_Web.AppCode.CmdKEEPS.et_PortThietBi != null && IDE_Web.AppCode.CmdKEEPS.et_PortThietBi.ComBarCode != "0")
                 if (!serialPort1.IsOpen)
                     inicial_serial_port();
