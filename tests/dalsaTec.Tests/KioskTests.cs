@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using dalsaTec.UI;
@@ -79,6 +80,75 @@ namespace dalsaTec.Tests
                 Assert.Null(CmdKEEPS.et_UserLogin);
                 // Back at the attract screen, ready for the next code.
                 Assert.True(form.Enabled);
+
+                // The session's end left the clock and the polling worker running. While the deposit keypad is
+                // open, a code scanned into the box signs nobody in. Once it closes, a scanned code opens its
+                // session, and polling runs again after that session. Each screen closed clears the box.
+                const BindingFlags F = BindingFlags.NonPublic | BindingFlags.Instance;
+                Timer clock = (Timer)typeof(frm_Main).GetField("_timer", F).GetValue(form);
+                System.ComponentModel.BackgroundWorker worker = (System.ComponentModel.BackgroundWorker)typeof(frm_Main).GetField("bw_MaVach", F).GetValue(form);
+                Control box = (Control)typeof(frm_Main).GetField("txt_MaVach", F).GetValue(form);
+                string kept = Guid.NewGuid().ToString("N").Substring(0, 6);
+                Customer(kept, 100);
+                bool signedIn = false;
+                string opened = null;
+                int ticks = 0;
+                using (Timer scanner = new Timer { Interval = 100 })
+                {
+                    scanner.Tick += (s, e) =>
+                    {
+                        signedIn |= CmdKEEPS.et_UserLogin != null;
+                        if (++ticks == 3) box.Text = kept;
+                        foreach (Form f in new System.Collections.Generic.List<Form>(Application.OpenForms.Cast<Form>()))
+                            if (f != form && f.Visible && (f is frm_Keybourd ? ticks == 15 : !(f is NghiepVu.frm_NhapMaTu)))
+                            {
+                                box.Text = "";
+                                opened = f.GetType().Name;
+                                f.Dispose();
+                            }
+                    };
+                    scanner.Start();
+                    Call(form, "Btn_GuiDoGiat_Click", null, EventArgs.Empty);
+                    Assert.False(signedIn);
+                    Assert.Equal("frm_Keybourd", opened);
+                    box.Text = kept;
+                    for (int i = 0; i < 100 && opened != "frm_ThongBao"; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                    Assert.Equal("frm_ThongBao", opened);
+                    for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    Assert.True(worker.IsBusy);
+                    // Stopping the clock, as a modal form does, ends the loop before the form goes.
+                    clock.Enabled = false;
+                    for (int i = 0; i < 100 && worker.IsBusy; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                }
+            }
+        }
+
+        [Fact]
+        public void The_start_takes_the_ports_from_sys_config_where_a_missing_shipping_setting_reads_as_off()
+        {
+            string dir = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            string saved = System.IO.File.ReadAllText("sys.config");
+            try
+            {
+                using (frm_Main form = new frm_Main())
+                using (frm_Config config = new frm_Config())
+                {
+                    System.IO.File.WriteAllText("sys.config", saved.Replace("key=\"Shipping\" value=\"False\"", "key=\"Shipping\" value=\"True\""));
+                    form.setPort();
+                    Assert.True(CmdKEEPS.et_PortThietBi.Shipping);
+                    System.IO.File.WriteAllText("sys.config", saved.Replace("<add key=\"Shipping\" value=\"False\" />", ""));
+                    form.setPort();
+                    Assert.False(CmdKEEPS.et_PortThietBi.Shipping);
+                    // The config form shows it unticked.
+                    typeof(frm_Config).GetMethod("load_Header", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(config, null);
+                    Assert.False(((CheckBox)typeof(frm_Config).GetField("ch_TinhPhi", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(config)).Checked);
+                }
+            }
+            finally
+            {
+                System.IO.File.WriteAllText("sys.config", saved);
+                Environment.CurrentDirectory = dir;
             }
         }
 

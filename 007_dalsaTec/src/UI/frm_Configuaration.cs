@@ -106,8 +106,8 @@ namespace dalsaTec.UI
             txt_Lg_UR.Value = dalsaTec.AppCode.CreateRequest.Base64Decode(txt_Lg_UR.Text);
             cbo_VersionLock.Text = config.GetValue_Style("VersionLock");
             dc_Hour.Value = config.GetValue_Style("HourDayBiiling");
-            // A null stored value reads as false.
-            ch_TinhPhi.Checked = Convert.ToBoolean(config.GetValue_Style("Shipping"));
+            // A missing ("Blue") or empty stored value reads as false.
+            ch_TinhPhi.Checked = string.Equals(config.GetValue_Style("Shipping"), "True", StringComparison.OrdinalIgnoreCase);
             txt_Company.Value = config.GetValue_Style("CompanyName");
             txt_Acc.Value = config.GetValue_Style("AccountBank");
             txt_bank.Value = config.GetValue_Style("NameBank");

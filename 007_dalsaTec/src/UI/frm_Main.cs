@@ -71,7 +71,9 @@ namespace dalsaTec.UI
                 // The worker runs one pass per start and restarts itself here while nobody is
                 // signed in, so it keeps polling the barcode box. wb_Open_Page_Store clears
                 // et_UserLogin when its screens close, which lets this handler restart the loop.
-                if(IDE_Web.AppCode.CmdKEEPS.et_UserLogin == null)
+                // CancelAsync has no effect on this worker, so a pause shows as the stopped _timer:
+                // while a modal form is open, the loop waits for its handler to restart it.
+                if(IDE_Web.AppCode.CmdKEEPS.et_UserLogin == null && _timer.Enabled)
                     bw_MaVach.RunWorkerAsync();
             } catch
             {
@@ -599,7 +601,8 @@ namespace dalsaTec.UI
             t_value = aConfig.GetValue_Style("HourDayBiiling");
             if (t_value.Trim().Length > 0)
                 _pot.HourDayBiiling = Convert.ToDecimal(t_value);
-            _pot.Shipping = Convert.ToBoolean(aConfig.GetValue_Style("Shipping"));
+            // A missing ("Blue") or empty Shipping reads as false.
+            _pot.Shipping = string.Equals(aConfig.GetValue_Style("Shipping"), "True", StringComparison.OrdinalIgnoreCase);
             try
             {
                 // Any of these values missing sends the user to frm_Config, and et_PortThietBi is
