@@ -22,6 +22,8 @@ namespace dalsaTec.Tests
             CmdKEEPS.et_UserLogin = null;
         }
 
+        private static T Get<T>(object o, string f) { return (T)o.GetType().GetField(f, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o); }
+
         private static object Call(frm_Main form, string method, params object[] args)
         {
             return typeof(frm_Main).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
@@ -84,10 +86,9 @@ namespace dalsaTec.Tests
                 // The session's end left the clock and the polling worker running. While the deposit keypad is
                 // open, a code scanned into the box signs nobody in. Once it closes, a scanned code opens its
                 // session, and polling runs again after that session. Each screen closed clears the box.
-                const BindingFlags F = BindingFlags.NonPublic | BindingFlags.Instance;
-                Timer clock = (Timer)typeof(frm_Main).GetField("_timer", F).GetValue(form);
-                System.ComponentModel.BackgroundWorker worker = (System.ComponentModel.BackgroundWorker)typeof(frm_Main).GetField("bw_MaVach", F).GetValue(form);
-                Control box = (Control)typeof(frm_Main).GetField("txt_MaVach", F).GetValue(form);
+                Timer clock = Get<Timer>(form, "_timer");
+                System.ComponentModel.BackgroundWorker worker = Get<System.ComponentModel.BackgroundWorker>(form, "bw_MaVach");
+                Control box = Get<Control>(form, "txt_MaVach");
                 string kept = Guid.NewGuid().ToString("N").Substring(0, 6);
                 Customer(kept, 100);
                 bool signedIn = false;
@@ -142,7 +143,7 @@ namespace dalsaTec.Tests
                     Assert.False(CmdKEEPS.et_PortThietBi.Shipping);
                     // The config form shows it unticked.
                     typeof(frm_Config).GetMethod("load_Header", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(config, null);
-                    Assert.False(((CheckBox)typeof(frm_Config).GetField("ch_TinhPhi", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(config)).Checked);
+                    Assert.False(Get<CheckBox>(config, "ch_TinhPhi").Checked);
                 }
             }
             finally
@@ -159,11 +160,11 @@ namespace dalsaTec.Tests
             {
                 Call(form, "WB_ReadBarcode", "zz" + new Random().Next(1000, 9999));
                 Assert.Null(CmdKEEPS.et_UserLogin);
-                Assert.Equal(200, typeof(frm_Main).GetField("_rowIndex", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                Assert.Equal(200, Get<int>(form, "_rowIndex"));
                 // The clock shows that picture, also while the ports are unset (frm_Config closed without saving).
                 CmdKEEPS.et_PortThietBi = null;
                 Call(form, "_timer_Tick", null, EventArgs.Empty);
-                Assert.Equal(0, typeof(frm_Main).GetField("_rowIndex", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                Assert.Equal(0, Get<int>(form, "_rowIndex"));
             }
         }
 
